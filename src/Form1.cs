@@ -12,6 +12,128 @@ namespace VelriVex
 {
     public partial class Form1 : Form
     {
+        int Relay_Count = 12, Input_Count = 8, Analog_Count = 8, HW_Model = 12, HW_Version = 4, HW_Memory2X = 0;
+        int AnalogFormat = 0;
+        int ReportDataFilter = 0, RefreshtimerInterval = 1000;
+        string ReportData = "";
+        System.Windows.Forms.Timer Refreshtimer;
+        string Password = "";
+        bool FirstConnect = true;
+        string FileLocation = "";
+        UdpClient client = new UdpClient();
+        IPEndPoint UDPEndPoint;
+        int[] Interlock = new int[16];
+        int[] WeekFilter = new int[12];
+        int[] MonthFilter = new int[12];
+        string[] LogicBox = new string[16];
+        CheckBox[] RelayStatus_Array, RelayEnable_Array, MemoryStatus_Array, MemoryEnable_Array, LogicStatus_Array, PhoneEnable_Array, GUIEnable_Array;
+        ComboBox[] RelayDefault_Array;
+        Button[] RelayInterlock_Array;
+        TextBox[] txtRelayON_Array, txtRelayOFF_Array, txtRelayDelay_Array, txtMemoryON_Array, txtMemoryOFF_Array, txtMemoryDelay_Array;
+
+        // Dialling code and country, in the order of cmbCountryCode's items.
+        string[,] countery_code = {
+            { "+93", "Afghanistan" }, { "+355", "Albania" }, { "+213", "Algeria" }, { "+54", "Argentina" },
+            { "+374", "Armenia" }, { "+61", "Australia" }, { "+43", "Austria" }, { "+994", "Azerbaijan" },
+            { "+973", "Bahrain" }, { "+880", "Bangladesh" }, { "+375", "Belarus" }, { "+32", "Belgium" },
+            { "+55", "Brazil" }, { "+359", "Bulgaria" }, { "+1", "Canada / USA" }, { "+56", "Chile" },
+            { "+86", "China" }, { "+57", "Colombia" }, { "+385", "Croatia" }, { "+357", "Cyprus" },
+            { "+420", "Czech Republic" }, { "+45", "Denmark" }, { "+20", "Egypt" }, { "+372", "Estonia" },
+            { "+358", "Finland" }, { "+33", "France" }, { "+995", "Georgia" }, { "+49", "Germany" },
+            { "+30", "Greece" }, { "+852", "Hong Kong" }, { "+36", "Hungary" }, { "+354", "Iceland" },
+            { "+91", "India" }, { "+62", "Indonesia" }, { "+98", "Iran" }, { "+964", "Iraq" },
+            { "+353", "Ireland" }, { "+39", "Italy" }, { "+81", "Japan" }, { "+962", "Jordan" },
+            { "+7", "Kazakhstan / Russia" }, { "+254", "Kenya" }, { "+82", "Korea, South" }, { "+965", "Kuwait" },
+            { "+996", "Kyrgyzstan" }, { "+371", "Latvia" }, { "+961", "Lebanon" }, { "+218", "Libya" },
+            { "+370", "Lithuania" }, { "+352", "Luxembourg" }, { "+60", "Malaysia" }, { "+52", "Mexico" },
+            { "+212", "Morocco" }, { "+31", "Netherlands" }, { "+64", "New Zealand" }, { "+234", "Nigeria" },
+            { "+47", "Norway" }, { "+968", "Oman" }, { "+92", "Pakistan" }, { "+63", "Philippines" },
+            { "+48", "Poland" }, { "+351", "Portugal" }, { "+974", "Qatar" }, { "+40", "Romania" },
+            { "+966", "Saudi Arabia" }, { "+381", "Serbia" }, { "+65", "Singapore" }, { "+421", "Slovakia" },
+            { "+386", "Slovenia" }, { "+27", "South Africa" }, { "+34", "Spain" }, { "+94", "Sri Lanka" },
+            { "+46", "Sweden" }, { "+41", "Switzerland" }, { "+963", "Syria" }, { "+992", "Tajikistan" },
+            { "+66", "Thailand" }, { "+216", "Tunisia" }, { "+90", "Turkey" }, { "+993", "Turkmenistan" },
+            { "+971", "United Arab Emirates" }, { "+44", "United Kingdom" }, { "+380", "Ukraine" }, { "+998", "Uzbekistan" },
+            { "+58", "Venezuela" }, { "+84", "Vietnam" }, { "+967", "Yemen" }
+        };
+
+        public Form1()
+        {
+            InitializeComponent();
+            RelayStatus_Array = new CheckBox[] { chbRstatus1, chbRstatus2, chbRstatus3, chbRstatus4, chbRstatus5, chbRstatus6, chbRstatus7, chbRstatus8, chbRstatus9, chbRstatus10, chbRstatus11, chbRstatus12, chbRstatus13, chbRstatus14, chbRstatus15, chbRstatus16 };
+            RelayEnable_Array = new CheckBox[] { chbREN1, chbREN2, chbREN3, chbREN4, chbREN5, chbREN6, chbREN7, chbREN8, chbREN9, chbREN10, chbREN11, chbREN12, chbREN13, chbREN14, chbREN15, chbREN16 };
+            RelayDefault_Array = new ComboBox[] { cmbRelayDefault1, cmbRelayDefault2, cmbRelayDefault3, cmbRelayDefault4, cmbRelayDefault5, cmbRelayDefault6, cmbRelayDefault7, cmbRelayDefault8, cmbRelayDefault9, cmbRelayDefault10, cmbRelayDefault11, cmbRelayDefault12, cmbRelayDefault13, cmbRelayDefault14, cmbRelayDefault15, cmbRelayDefault16 };
+            RelayInterlock_Array = new Button[] { btnInterlock1, btnInterlock2, btnInterlock3, btnInterlock4, btnInterlock5, btnInterlock6, btnInterlock7, btnInterlock8, btnInterlock9, btnInterlock10, btnInterlock11, btnInterlock12, btnInterlock13, btnInterlock14, btnInterlock15, btnInterlock16 };
+            txtRelayON_Array = new TextBox[] { txtSetCMD1, txtSetCMD2, txtSetCMD3, txtSetCMD4, txtSetCMD5, txtSetCMD6, txtSetCMD7, txtSetCMD8, txtSetCMD9, txtSetCMD10, txtSetCMD11, txtSetCMD12, txtSetCMD13, txtSetCMD14, txtSetCMD15, txtSetCMD16 };
+            txtRelayOFF_Array = new TextBox[] { txtResetCMD1, txtResetCMD2, txtResetCMD3, txtResetCMD4, txtResetCMD5, txtResetCMD6, txtResetCMD7, txtResetCMD8, txtResetCMD9, txtResetCMD10, txtResetCMD11, txtResetCMD12, txtResetCMD13, txtResetCMD14, txtResetCMD15, txtResetCMD16 };
+            txtRelayDelay_Array = new TextBox[] { txtRDelay1, txtRDelay2, txtRDelay3, txtRDelay4, txtRDelay5, txtRDelay6, txtRDelay7, txtRDelay8, txtRDelay9, txtRDelay10, txtRDelay11, txtRDelay12, txtRDelay13, txtRDelay14, txtRDelay15, txtRDelay16 };
+            txtMemoryON_Array = new TextBox[] { txtMemoryON1, txtMemoryON2, txtMemoryON3, txtMemoryON4, txtMemoryON5, txtMemoryON6, txtMemoryON7, txtMemoryON8, txtMemoryON9, txtMemoryON10, txtMemoryON11, txtMemoryON12, txtMemoryON13, txtMemoryON14, txtMemoryON15, txtMemoryON16 };
+            txtMemoryOFF_Array = new TextBox[] { txtMemoryOFF1, txtMemoryOFF2, txtMemoryOFF3, txtMemoryOFF4, txtMemoryOFF5, txtMemoryOFF6, txtMemoryOFF7, txtMemoryOFF8, txtMemoryOFF9, txtMemoryOFF10, txtMemoryOFF11, txtMemoryOFF12, txtMemoryOFF13, txtMemoryOFF14, txtMemoryOFF15, txtMemoryOFF16 };
+            txtMemoryDelay_Array = new TextBox[] { txtMemoryDelay1, txtMemoryDelay2, txtMemoryDelay3, txtMemoryDelay4, txtMemoryDelay5, txtMemoryDelay6, txtMemoryDelay7, txtMemoryDelay8, txtMemoryDelay9, txtMemoryDelay10, txtMemoryDelay11, txtMemoryDelay12, txtMemoryDelay13, txtMemoryDelay14, txtMemoryDelay15, txtMemoryDelay16 };
+            MemoryStatus_Array = new CheckBox[] { chbMstatus1, chbMstatus2, chbMstatus3, chbMstatus4, chbMstatus5, chbMstatus6, chbMstatus7, chbMstatus8, chbMstatus9, chbMstatus10, chbMstatus11, chbMstatus12, chbMstatus13, chbMstatus14, chbMstatus15, chbMstatus16 };
+            MemoryEnable_Array = new CheckBox[] { chbMEN1, chbMEN2, chbMEN3, chbMEN4, chbMEN5, chbMEN6, chbMEN7, chbMEN8, chbMEN9, chbMEN10, chbMEN11, chbMEN12, chbMEN13, chbMEN14, chbMEN15, chbMEN16 };
+            LogicStatus_Array = new CheckBox[] { chbLstatus1, chbLstatus2, chbLstatus3, chbLstatus4, chbLstatus5, chbLstatus6, chbLstatus7, chbLstatus8, chbLstatus9, chbLstatus10, chbLstatus11, chbLstatus12, chbLstatus13, chbLstatus14, chbLstatus15, chbLstatus16 };
+            PhoneEnable_Array = new CheckBox[] { chbPhoneEN1, chbPhoneEN2, chbPhoneEN3, chbPhoneEN4, chbPhoneEN5, chbPhoneEN6, chbPhoneEN7, chbPhoneEN8, chbPhoneEN9, chbPhoneEN10 };
+            GUIEnable_Array = new CheckBox[] { chbGUIEN1, chbGUIEN2, chbGUIEN3, chbGUIEN4, chbGUIEN5, chbGUIEN6, chbGUIEN7, chbGUIEN8, chbGUIEN9, chbGUIEN10, chbGUIEN11, chbGUIEN12, chbGUIEN13, chbGUIEN14, chbGUIEN15, chbGUIEN16 };
+            for (int i = 0; i < LogicBox.Length; i++)
+                LogicBox[i] = "";
+            for (int i = 0; i < countery_code.Length / 2; i++)
+                cmbCountryCode.Items.Add("(" + countery_code[i, 0] + ") " + countery_code[i, 1]);
+            UpdateList();
+            UpdateActionList(0);
+        }
+
+        void UpdateList()
+        {
+            cmbComList.Items.Clear();
+            cmbComList.Items.AddRange(SerialPort.GetPortNames());
+            if (cmbComList.Items.Count > 0)
+                cmbComList.SelectedIndex = 0;
+        }
+
+        // The default settings ship as a project file beside the program.
+        void LoadDefaultProject()
+        {
+            LoadProject(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Default.dgt"));
+        }
+
+        bool CheckAllFildValidation()
+        {
+            Stack<Control> controls = new Stack<Control>();
+            controls.Push(this);
+            while (controls.Count > 0)
+            {
+                Control control = controls.Pop();
+                if (nameErrorProvider.GetError(control).Length > 0)
+                    return false;
+                foreach (Control child in control.Controls)
+                    controls.Push(child);
+            }
+            return true;
+        }
+
+        // A note is kept on its one line of the project file: backslash, CR and LF are escaped.
+        string encode_note(string note)
+        {
+            return note.Replace("\\", "\\\\").Replace("\r", "\\r").Replace("\n", "\\n");
+        }
+
+        string decode_note(string note)
+        {
+            StringBuilder text = new StringBuilder();
+            for (int i = 0; i < note.Length; i++)
+            {
+                if (note[i] == '\\' && i + 1 < note.Length)
+                {
+                    char c = note[++i];
+                    text.Append(c == 'n' ? '\n' : c == 'r' ? '\r' : c);
+                }
+                else
+                    text.Append(note[i]);
+            }
+            return text.ToString();
+        }
+
         private void UpdateActionList(int mini)
         {
             String[] Actions = { "Send relays status", "Send inputs status", "Send analogs status", "Send power status", "Send signal status",
