@@ -262,69 +262,47 @@ namespace VelriVex
             this.Input6_Note = new System.Windows.Forms.Label();
             this.Input7_Note = new System.Windows.Forms.Label();
             this.Input8_Note = new System.Windows.Forms.Label();
-            this.label111 = new System.Windows.Forms.Label();
-            this.txtDigitalTitle = new System.Windows.Forms.TextBox();
-            this.chbICR = new System.Windows.Forms.CheckBox();
-            this.chbOCR = new System.Windows.Forms.CheckBox();
             this.tabPageAnalog = new System.Windows.Forms.TabPage();
             this.label17 = new System.Windows.Forms.Label();
             this.chbAEN1 = new System.Windows.Forms.CheckBox();
             this.chbAEN2 = new System.Windows.Forms.CheckBox();
             this.chbAEN3 = new System.Windows.Forms.CheckBox();
             this.chbAEN4 = new System.Windows.Forms.CheckBox();
-            this.chbAEN9 = new System.Windows.Forms.CheckBox();
-            this.chbAEN10 = new System.Windows.Forms.CheckBox();
             this.label18 = new System.Windows.Forms.Label();
             this.btnAnalogStatus1 = new System.Windows.Forms.Button();
             this.btnAnalogStatus2 = new System.Windows.Forms.Button();
             this.btnAnalogStatus3 = new System.Windows.Forms.Button();
             this.btnAnalogStatus4 = new System.Windows.Forms.Button();
-            this.btnAnalogStatus9 = new System.Windows.Forms.Button();
-            this.btnAnalogStatus10 = new System.Windows.Forms.Button();
             this.label19 = new System.Windows.Forms.Label();
             this.txtADelay1 = new System.Windows.Forms.TextBox();
             this.txtADelay2 = new System.Windows.Forms.TextBox();
             this.txtADelay3 = new System.Windows.Forms.TextBox();
             this.txtADelay4 = new System.Windows.Forms.TextBox();
-            this.txtADelay9 = new System.Windows.Forms.TextBox();
-            this.txtADelay10 = new System.Windows.Forms.TextBox();
             this.label20 = new System.Windows.Forms.Label();
             this.txtLowLevel1 = new System.Windows.Forms.TextBox();
             this.txtLowLevel2 = new System.Windows.Forms.TextBox();
             this.txtLowLevel3 = new System.Windows.Forms.TextBox();
             this.txtLowLevel4 = new System.Windows.Forms.TextBox();
-            this.txtLowLevel9 = new System.Windows.Forms.TextBox();
-            this.txtLowLevel10 = new System.Windows.Forms.TextBox();
             this.label21 = new System.Windows.Forms.Label();
             this.txtHighLevel1 = new System.Windows.Forms.TextBox();
             this.txtHighLevel2 = new System.Windows.Forms.TextBox();
             this.txtHighLevel3 = new System.Windows.Forms.TextBox();
             this.txtHighLevel4 = new System.Windows.Forms.TextBox();
-            this.txtHighLevel9 = new System.Windows.Forms.TextBox();
-            this.txtHighLevel10 = new System.Windows.Forms.TextBox();
             this.label22 = new System.Windows.Forms.Label();
             this.txtLowReport1 = new System.Windows.Forms.TextBox();
             this.txtLowReport2 = new System.Windows.Forms.TextBox();
             this.txtLowReport3 = new System.Windows.Forms.TextBox();
             this.txtLowReport4 = new System.Windows.Forms.TextBox();
-            this.txtLowReport9 = new System.Windows.Forms.TextBox();
-            this.txtLowReport10 = new System.Windows.Forms.TextBox();
             this.label23 = new System.Windows.Forms.Label();
             this.txtHighReport1 = new System.Windows.Forms.TextBox();
             this.txtHighReport2 = new System.Windows.Forms.TextBox();
             this.txtHighReport3 = new System.Windows.Forms.TextBox();
             this.txtHighReport4 = new System.Windows.Forms.TextBox();
-            this.txtHighReport9 = new System.Windows.Forms.TextBox();
-            this.txtHighReport10 = new System.Windows.Forms.TextBox();
             this.label24 = new System.Windows.Forms.Label();
             this.Analog1_Note = new System.Windows.Forms.Label();
             this.Analog2_Note = new System.Windows.Forms.Label();
             this.Analog3_Note = new System.Windows.Forms.Label();
             this.Analog4_Note = new System.Windows.Forms.Label();
-            this.Analog9_Note = new System.Windows.Forms.Label();
-            this.Analog10_Note = new System.Windows.Forms.Label();
-            this.Analog11_Note = new System.Windows.Forms.Label();
-            this.Analog12_Note = new System.Windows.Forms.Label();
             this.panel_analog4to8 = new System.Windows.Forms.Panel();
             this.chbAEN5 = new System.Windows.Forms.CheckBox();
             this.chbAEN6 = new System.Windows.Forms.CheckBox();
@@ -358,21 +336,42 @@ namespace VelriVex
             this.Analog6_Note = new System.Windows.Forms.Label();
             this.Analog7_Note = new System.Windows.Forms.Label();
             this.Analog8_Note = new System.Windows.Forms.Label();
-            this.label112 = new System.Windows.Forms.Label();
+            this.label121 = new System.Windows.Forms.Label();
             this.cmbAnalogFormat = new System.Windows.Forms.ComboBox();
-            this.label113 = new System.Windows.Forms.Label();
+            this.label122 = new System.Windows.Forms.Label();
             this.txtAnalogFormat = new System.Windows.Forms.TextBox();
             this.chbAnalogOldFormat = new System.Windows.Forms.CheckBox();
-            this.label114 = new System.Windows.Forms.Label();
-            this.txtAnalogTitle = new System.Windows.Forms.TextBox();
-            this.chbACR = new System.Windows.Forms.CheckBox();
             this.tabPagePower = new System.Windows.Forms.TabPage();
+            this.label25 = new System.Windows.Forms.Label();
+            this.chbAEN9 = new System.Windows.Forms.CheckBox();
+            this.chbAEN10 = new System.Windows.Forms.CheckBox();
+            this.label26 = new System.Windows.Forms.Label();
+            this.btnAnalogStatus9 = new System.Windows.Forms.Button();
+            this.btnAnalogStatus10 = new System.Windows.Forms.Button();
+            this.label27 = new System.Windows.Forms.Label();
+            this.txtADelay9 = new System.Windows.Forms.TextBox();
+            this.txtADelay10 = new System.Windows.Forms.TextBox();
+            this.label28 = new System.Windows.Forms.Label();
+            this.txtLowLevel9 = new System.Windows.Forms.TextBox();
+            this.txtLowLevel10 = new System.Windows.Forms.TextBox();
+            this.label29 = new System.Windows.Forms.Label();
+            this.txtHighLevel9 = new System.Windows.Forms.TextBox();
+            this.txtHighLevel10 = new System.Windows.Forms.TextBox();
+            this.label30 = new System.Windows.Forms.Label();
+            this.txtLowReport9 = new System.Windows.Forms.TextBox();
+            this.txtLowReport10 = new System.Windows.Forms.TextBox();
+            this.label31 = new System.Windows.Forms.Label();
+            this.txtHighReport9 = new System.Windows.Forms.TextBox();
+            this.txtHighReport10 = new System.Windows.Forms.TextBox();
+            this.label32 = new System.Windows.Forms.Label();
+            this.Analog9_Note = new System.Windows.Forms.Label();
+            this.Analog10_Note = new System.Windows.Forms.Label();
+            this.Analog11_Note = new System.Windows.Forms.Label();
+            this.Analog12_Note = new System.Windows.Forms.Label();
             this.lblVDC = new System.Windows.Forms.Label();
             this.lblVbat = new System.Windows.Forms.Label();
-            this.chbCCR = new System.Windows.Forms.CheckBox();
-            this.chbSRS = new System.Windows.Forms.CheckBox();
             this.tabPageNumbers = new System.Windows.Forms.TabPage();
-            this.label25 = new System.Windows.Forms.Label();
+            this.label33 = new System.Windows.Forms.Label();
             this.chbPhoneEN1 = new System.Windows.Forms.CheckBox();
             this.chbPhoneEN2 = new System.Windows.Forms.CheckBox();
             this.chbPhoneEN3 = new System.Windows.Forms.CheckBox();
@@ -383,7 +382,7 @@ namespace VelriVex
             this.chbPhoneEN8 = new System.Windows.Forms.CheckBox();
             this.chbPhoneEN9 = new System.Windows.Forms.CheckBox();
             this.chbPhoneEN10 = new System.Windows.Forms.CheckBox();
-            this.label26 = new System.Windows.Forms.Label();
+            this.label34 = new System.Windows.Forms.Label();
             this.txtPhoneNumber1 = new System.Windows.Forms.TextBox();
             this.txtPhoneNumber2 = new System.Windows.Forms.TextBox();
             this.txtPhoneNumber3 = new System.Windows.Forms.TextBox();
@@ -394,7 +393,7 @@ namespace VelriVex
             this.txtPhoneNumber8 = new System.Windows.Forms.TextBox();
             this.txtPhoneNumber9 = new System.Windows.Forms.TextBox();
             this.txtPhoneNumber10 = new System.Windows.Forms.TextBox();
-            this.label27 = new System.Windows.Forms.Label();
+            this.label35 = new System.Windows.Forms.Label();
             this.chbPNadmin1 = new System.Windows.Forms.CheckBox();
             this.chbPNadmin2 = new System.Windows.Forms.CheckBox();
             this.chbPNadmin3 = new System.Windows.Forms.CheckBox();
@@ -405,7 +404,7 @@ namespace VelriVex
             this.chbPNadmin8 = new System.Windows.Forms.CheckBox();
             this.chbPNadmin9 = new System.Windows.Forms.CheckBox();
             this.chbPNadmin10 = new System.Windows.Forms.CheckBox();
-            this.label28 = new System.Windows.Forms.Label();
+            this.label36 = new System.Windows.Forms.Label();
             this.chbPNcommand1 = new System.Windows.Forms.CheckBox();
             this.chbPNcommand2 = new System.Windows.Forms.CheckBox();
             this.chbPNcommand3 = new System.Windows.Forms.CheckBox();
@@ -416,7 +415,7 @@ namespace VelriVex
             this.chbPNcommand8 = new System.Windows.Forms.CheckBox();
             this.chbPNcommand9 = new System.Windows.Forms.CheckBox();
             this.chbPNcommand10 = new System.Windows.Forms.CheckBox();
-            this.label29 = new System.Windows.Forms.Label();
+            this.label37 = new System.Windows.Forms.Label();
             this.chbPNreport1 = new System.Windows.Forms.CheckBox();
             this.chbPNreport2 = new System.Windows.Forms.CheckBox();
             this.chbPNreport3 = new System.Windows.Forms.CheckBox();
@@ -427,7 +426,7 @@ namespace VelriVex
             this.chbPNreport8 = new System.Windows.Forms.CheckBox();
             this.chbPNreport9 = new System.Windows.Forms.CheckBox();
             this.chbPNreport10 = new System.Windows.Forms.CheckBox();
-            this.label30 = new System.Windows.Forms.Label();
+            this.label38 = new System.Windows.Forms.Label();
             this.Number1_Note = new System.Windows.Forms.Label();
             this.Number2_Note = new System.Windows.Forms.Label();
             this.Number3_Note = new System.Windows.Forms.Label();
@@ -438,16 +437,16 @@ namespace VelriVex
             this.Number8_Note = new System.Windows.Forms.Label();
             this.Number9_Note = new System.Windows.Forms.Label();
             this.Number10_Note = new System.Windows.Forms.Label();
-            this.label115 = new System.Windows.Forms.Label();
+            this.label123 = new System.Windows.Forms.Label();
             this.cmbCountryCode = new System.Windows.Forms.ComboBox();
             this.tabPageVoice = new System.Windows.Forms.TabPage();
-            this.label31 = new System.Windows.Forms.Label();
+            this.label39 = new System.Windows.Forms.Label();
             this.chbVoice12 = new System.Windows.Forms.CheckBox();
-            this.label32 = new System.Windows.Forms.Label();
+            this.label40 = new System.Windows.Forms.Label();
             this.cmbVoice12 = new System.Windows.Forms.ComboBox();
-            this.label33 = new System.Windows.Forms.Label();
+            this.label41 = new System.Windows.Forms.Label();
             this.txtVoice12 = new System.Windows.Forms.TextBox();
-            this.label34 = new System.Windows.Forms.Label();
+            this.label42 = new System.Windows.Forms.Label();
             this.Voice12_Note = new System.Windows.Forms.Label();
             this.panelDTMF = new System.Windows.Forms.Panel();
             this.chbVoice0 = new System.Windows.Forms.CheckBox();
@@ -462,6 +461,7 @@ namespace VelriVex
             this.chbVoice9 = new System.Windows.Forms.CheckBox();
             this.chbVoice10 = new System.Windows.Forms.CheckBox();
             this.chbVoice11 = new System.Windows.Forms.CheckBox();
+            this.chbVoiceEstablished = new System.Windows.Forms.CheckBox();
             this.cmbVoice0 = new System.Windows.Forms.ComboBox();
             this.cmbVoice1 = new System.Windows.Forms.ComboBox();
             this.cmbVoice2 = new System.Windows.Forms.ComboBox();
@@ -474,6 +474,7 @@ namespace VelriVex
             this.cmbVoice9 = new System.Windows.Forms.ComboBox();
             this.cmbVoice10 = new System.Windows.Forms.ComboBox();
             this.cmbVoice11 = new System.Windows.Forms.ComboBox();
+            this.cmbVoiceEstablished = new System.Windows.Forms.ComboBox();
             this.txtVoice0 = new System.Windows.Forms.TextBox();
             this.txtVoice1 = new System.Windows.Forms.TextBox();
             this.txtVoice2 = new System.Windows.Forms.TextBox();
@@ -486,6 +487,7 @@ namespace VelriVex
             this.txtVoice9 = new System.Windows.Forms.TextBox();
             this.txtVoice10 = new System.Windows.Forms.TextBox();
             this.txtVoice11 = new System.Windows.Forms.TextBox();
+            this.txtVoiceEstablished = new System.Windows.Forms.TextBox();
             this.Voice0_Note = new System.Windows.Forms.Label();
             this.Voice1_Note = new System.Windows.Forms.Label();
             this.Voice2_Note = new System.Windows.Forms.Label();
@@ -498,16 +500,9 @@ namespace VelriVex
             this.Voice9_Note = new System.Windows.Forms.Label();
             this.Voice10_Note = new System.Windows.Forms.Label();
             this.Voice11_Note = new System.Windows.Forms.Label();
-            this.chbVoiceEstablished = new System.Windows.Forms.CheckBox();
-            this.label116 = new System.Windows.Forms.Label();
-            this.cmbVoiceEstablished = new System.Windows.Forms.ComboBox();
-            this.label117 = new System.Windows.Forms.Label();
-            this.txtVoiceEstablished = new System.Windows.Forms.TextBox();
-            this.label118 = new System.Windows.Forms.Label();
             this.VoiceEstablished_Note = new System.Windows.Forms.Label();
-            this.chbMute = new System.Windows.Forms.CheckBox();
             this.tabPageRemote = new System.Windows.Forms.TabPage();
-            this.label35 = new System.Windows.Forms.Label();
+            this.label43 = new System.Windows.Forms.Label();
             this.chbRemoteEN1 = new System.Windows.Forms.CheckBox();
             this.chbRemoteEN2 = new System.Windows.Forms.CheckBox();
             this.chbRemoteEN3 = new System.Windows.Forms.CheckBox();
@@ -524,7 +519,7 @@ namespace VelriVex
             this.chbRemoteEN14 = new System.Windows.Forms.CheckBox();
             this.chbRemoteEN15 = new System.Windows.Forms.CheckBox();
             this.chbRemoteEN16 = new System.Windows.Forms.CheckBox();
-            this.label36 = new System.Windows.Forms.Label();
+            this.label44 = new System.Windows.Forms.Label();
             this.txtRemoteCode1 = new System.Windows.Forms.TextBox();
             this.txtRemoteCode2 = new System.Windows.Forms.TextBox();
             this.txtRemoteCode3 = new System.Windows.Forms.TextBox();
@@ -541,7 +536,7 @@ namespace VelriVex
             this.txtRemoteCode14 = new System.Windows.Forms.TextBox();
             this.txtRemoteCode15 = new System.Windows.Forms.TextBox();
             this.txtRemoteCode16 = new System.Windows.Forms.TextBox();
-            this.label37 = new System.Windows.Forms.Label();
+            this.label45 = new System.Windows.Forms.Label();
             this.btnLearn1 = new System.Windows.Forms.Button();
             this.btnLearn2 = new System.Windows.Forms.Button();
             this.btnLearn3 = new System.Windows.Forms.Button();
@@ -558,7 +553,7 @@ namespace VelriVex
             this.btnLearn14 = new System.Windows.Forms.Button();
             this.btnLearn15 = new System.Windows.Forms.Button();
             this.btnLearn16 = new System.Windows.Forms.Button();
-            this.label38 = new System.Windows.Forms.Label();
+            this.label46 = new System.Windows.Forms.Label();
             this.cmbRemote1 = new System.Windows.Forms.ComboBox();
             this.cmbRemote2 = new System.Windows.Forms.ComboBox();
             this.cmbRemote3 = new System.Windows.Forms.ComboBox();
@@ -575,7 +570,7 @@ namespace VelriVex
             this.cmbRemote14 = new System.Windows.Forms.ComboBox();
             this.cmbRemote15 = new System.Windows.Forms.ComboBox();
             this.cmbRemote16 = new System.Windows.Forms.ComboBox();
-            this.label39 = new System.Windows.Forms.Label();
+            this.label47 = new System.Windows.Forms.Label();
             this.txtRemoteAction1 = new System.Windows.Forms.TextBox();
             this.txtRemoteAction2 = new System.Windows.Forms.TextBox();
             this.txtRemoteAction3 = new System.Windows.Forms.TextBox();
@@ -592,7 +587,7 @@ namespace VelriVex
             this.txtRemoteAction14 = new System.Windows.Forms.TextBox();
             this.txtRemoteAction15 = new System.Windows.Forms.TextBox();
             this.txtRemoteAction16 = new System.Windows.Forms.TextBox();
-            this.label40 = new System.Windows.Forms.Label();
+            this.label48 = new System.Windows.Forms.Label();
             this.Remote1_Note = new System.Windows.Forms.Label();
             this.Remote2_Note = new System.Windows.Forms.Label();
             this.Remote3_Note = new System.Windows.Forms.Label();
@@ -658,9 +653,8 @@ namespace VelriVex
             this.txtRemoteAction30 = new System.Windows.Forms.TextBox();
             this.txtRemoteAction31 = new System.Windows.Forms.TextBox();
             this.txtRemoteAction32 = new System.Windows.Forms.TextBox();
-            this.chbRemote = new System.Windows.Forms.CheckBox();
             this.tabPageAutomation = new System.Windows.Forms.TabPage();
-            this.label41 = new System.Windows.Forms.Label();
+            this.label49 = new System.Windows.Forms.Label();
             this.chbSEN1 = new System.Windows.Forms.CheckBox();
             this.chbSEN2 = new System.Windows.Forms.CheckBox();
             this.chbSEN3 = new System.Windows.Forms.CheckBox();
@@ -673,7 +667,7 @@ namespace VelriVex
             this.chbSEN10 = new System.Windows.Forms.CheckBox();
             this.chbSEN11 = new System.Windows.Forms.CheckBox();
             this.chbSEN12 = new System.Windows.Forms.CheckBox();
-            this.label42 = new System.Windows.Forms.Label();
+            this.label50 = new System.Windows.Forms.Label();
             this.chbSStaus1 = new System.Windows.Forms.CheckBox();
             this.chbSStaus2 = new System.Windows.Forms.CheckBox();
             this.chbSStaus3 = new System.Windows.Forms.CheckBox();
@@ -686,7 +680,7 @@ namespace VelriVex
             this.chbSStaus10 = new System.Windows.Forms.CheckBox();
             this.chbSStaus11 = new System.Windows.Forms.CheckBox();
             this.chbSStaus12 = new System.Windows.Forms.CheckBox();
-            this.label43 = new System.Windows.Forms.Label();
+            this.label51 = new System.Windows.Forms.Label();
             this.txtSensorName1 = new System.Windows.Forms.ComboBox();
             this.txtSensorName2 = new System.Windows.Forms.ComboBox();
             this.txtSensorName3 = new System.Windows.Forms.ComboBox();
@@ -699,7 +693,7 @@ namespace VelriVex
             this.txtSensorName10 = new System.Windows.Forms.ComboBox();
             this.txtSensorName11 = new System.Windows.Forms.ComboBox();
             this.txtSensorName12 = new System.Windows.Forms.ComboBox();
-            this.label44 = new System.Windows.Forms.Label();
+            this.label52 = new System.Windows.Forms.Label();
             this.txtSensorMin1 = new System.Windows.Forms.TextBox();
             this.txtSensorMin2 = new System.Windows.Forms.TextBox();
             this.txtSensorMin3 = new System.Windows.Forms.TextBox();
@@ -712,7 +706,7 @@ namespace VelriVex
             this.txtSensorMin10 = new System.Windows.Forms.TextBox();
             this.txtSensorMin11 = new System.Windows.Forms.TextBox();
             this.txtSensorMin12 = new System.Windows.Forms.TextBox();
-            this.label45 = new System.Windows.Forms.Label();
+            this.label53 = new System.Windows.Forms.Label();
             this.txtSensorMax1 = new System.Windows.Forms.TextBox();
             this.txtSensorMax2 = new System.Windows.Forms.TextBox();
             this.txtSensorMax3 = new System.Windows.Forms.TextBox();
@@ -738,7 +732,7 @@ namespace VelriVex
             this.txtSensorCMD10 = new System.Windows.Forms.TextBox();
             this.txtSensorCMD11 = new System.Windows.Forms.TextBox();
             this.txtSensorCMD12 = new System.Windows.Forms.TextBox();
-            this.label46 = new System.Windows.Forms.Label();
+            this.label54 = new System.Windows.Forms.Label();
             this.txtSensorLCMD1 = new System.Windows.Forms.TextBox();
             this.txtSensorLCMD2 = new System.Windows.Forms.TextBox();
             this.txtSensorLCMD3 = new System.Windows.Forms.TextBox();
@@ -751,7 +745,7 @@ namespace VelriVex
             this.txtSensorLCMD10 = new System.Windows.Forms.TextBox();
             this.txtSensorLCMD11 = new System.Windows.Forms.TextBox();
             this.txtSensorLCMD12 = new System.Windows.Forms.TextBox();
-            this.label47 = new System.Windows.Forms.Label();
+            this.label55 = new System.Windows.Forms.Label();
             this.txtSensorDelay1 = new System.Windows.Forms.TextBox();
             this.txtSensorDelay2 = new System.Windows.Forms.TextBox();
             this.txtSensorDelay3 = new System.Windows.Forms.TextBox();
@@ -764,7 +758,7 @@ namespace VelriVex
             this.txtSensorDelay10 = new System.Windows.Forms.TextBox();
             this.txtSensorDelay11 = new System.Windows.Forms.TextBox();
             this.txtSensorDelay12 = new System.Windows.Forms.TextBox();
-            this.label48 = new System.Windows.Forms.Label();
+            this.label56 = new System.Windows.Forms.Label();
             this.Sensor1_Note = new System.Windows.Forms.Label();
             this.Sensor2_Note = new System.Windows.Forms.Label();
             this.Sensor3_Note = new System.Windows.Forms.Label();
@@ -890,11 +884,9 @@ namespace VelriVex
             this.pnlTempHum = new System.Windows.Forms.Panel();
             this.lblTemp = new System.Windows.Forms.Label();
             this.lblHUM = new System.Windows.Forms.Label();
-            this.lblDate = new System.Windows.Forms.Label();
-            this.lblTime = new System.Windows.Forms.Label();
             this.lblUPTIME = new System.Windows.Forms.Label();
             this.tabPageLogic = new System.Windows.Forms.TabPage();
-            this.label49 = new System.Windows.Forms.Label();
+            this.label57 = new System.Windows.Forms.Label();
             this.chbLstatus1 = new System.Windows.Forms.CheckBox();
             this.chbLstatus2 = new System.Windows.Forms.CheckBox();
             this.chbLstatus3 = new System.Windows.Forms.CheckBox();
@@ -911,7 +903,7 @@ namespace VelriVex
             this.chbLstatus14 = new System.Windows.Forms.CheckBox();
             this.chbLstatus15 = new System.Windows.Forms.CheckBox();
             this.chbLstatus16 = new System.Windows.Forms.CheckBox();
-            this.label50 = new System.Windows.Forms.Label();
+            this.label58 = new System.Windows.Forms.Label();
             this.btnLogic1 = new System.Windows.Forms.Button();
             this.btnLogic2 = new System.Windows.Forms.Button();
             this.btnLogic3 = new System.Windows.Forms.Button();
@@ -928,7 +920,7 @@ namespace VelriVex
             this.btnLogic14 = new System.Windows.Forms.Button();
             this.btnLogic15 = new System.Windows.Forms.Button();
             this.btnLogic16 = new System.Windows.Forms.Button();
-            this.label51 = new System.Windows.Forms.Label();
+            this.label59 = new System.Windows.Forms.Label();
             this.Logic1_Note = new System.Windows.Forms.Label();
             this.Logic2_Note = new System.Windows.Forms.Label();
             this.Logic3_Note = new System.Windows.Forms.Label();
@@ -946,7 +938,7 @@ namespace VelriVex
             this.Logic15_Note = new System.Windows.Forms.Label();
             this.Logic16_Note = new System.Windows.Forms.Label();
             this.tabPageMemory = new System.Windows.Forms.TabPage();
-            this.label52 = new System.Windows.Forms.Label();
+            this.label60 = new System.Windows.Forms.Label();
             this.chbMEN1 = new System.Windows.Forms.CheckBox();
             this.chbMEN2 = new System.Windows.Forms.CheckBox();
             this.chbMEN3 = new System.Windows.Forms.CheckBox();
@@ -963,7 +955,7 @@ namespace VelriVex
             this.chbMEN14 = new System.Windows.Forms.CheckBox();
             this.chbMEN15 = new System.Windows.Forms.CheckBox();
             this.chbMEN16 = new System.Windows.Forms.CheckBox();
-            this.label53 = new System.Windows.Forms.Label();
+            this.label61 = new System.Windows.Forms.Label();
             this.chbMstatus1 = new System.Windows.Forms.CheckBox();
             this.chbMstatus2 = new System.Windows.Forms.CheckBox();
             this.chbMstatus3 = new System.Windows.Forms.CheckBox();
@@ -980,7 +972,7 @@ namespace VelriVex
             this.chbMstatus14 = new System.Windows.Forms.CheckBox();
             this.chbMstatus15 = new System.Windows.Forms.CheckBox();
             this.chbMstatus16 = new System.Windows.Forms.CheckBox();
-            this.label54 = new System.Windows.Forms.Label();
+            this.label62 = new System.Windows.Forms.Label();
             this.txtMemoryON1 = new System.Windows.Forms.TextBox();
             this.txtMemoryON2 = new System.Windows.Forms.TextBox();
             this.txtMemoryON3 = new System.Windows.Forms.TextBox();
@@ -997,7 +989,7 @@ namespace VelriVex
             this.txtMemoryON14 = new System.Windows.Forms.TextBox();
             this.txtMemoryON15 = new System.Windows.Forms.TextBox();
             this.txtMemoryON16 = new System.Windows.Forms.TextBox();
-            this.label55 = new System.Windows.Forms.Label();
+            this.label63 = new System.Windows.Forms.Label();
             this.txtMemoryOFF1 = new System.Windows.Forms.TextBox();
             this.txtMemoryOFF2 = new System.Windows.Forms.TextBox();
             this.txtMemoryOFF3 = new System.Windows.Forms.TextBox();
@@ -1014,7 +1006,7 @@ namespace VelriVex
             this.txtMemoryOFF14 = new System.Windows.Forms.TextBox();
             this.txtMemoryOFF15 = new System.Windows.Forms.TextBox();
             this.txtMemoryOFF16 = new System.Windows.Forms.TextBox();
-            this.label56 = new System.Windows.Forms.Label();
+            this.label64 = new System.Windows.Forms.Label();
             this.txtMemoryDelay1 = new System.Windows.Forms.TextBox();
             this.txtMemoryDelay2 = new System.Windows.Forms.TextBox();
             this.txtMemoryDelay3 = new System.Windows.Forms.TextBox();
@@ -1031,7 +1023,7 @@ namespace VelriVex
             this.txtMemoryDelay14 = new System.Windows.Forms.TextBox();
             this.txtMemoryDelay15 = new System.Windows.Forms.TextBox();
             this.txtMemoryDelay16 = new System.Windows.Forms.TextBox();
-            this.label57 = new System.Windows.Forms.Label();
+            this.label65 = new System.Windows.Forms.Label();
             this.Memory1_Note = new System.Windows.Forms.Label();
             this.Memory2_Note = new System.Windows.Forms.Label();
             this.Memory3_Note = new System.Windows.Forms.Label();
@@ -1049,7 +1041,7 @@ namespace VelriVex
             this.Memory15_Note = new System.Windows.Forms.Label();
             this.Memory16_Note = new System.Windows.Forms.Label();
             this.tabPageSchedule = new System.Windows.Forms.TabPage();
-            this.label58 = new System.Windows.Forms.Label();
+            this.label66 = new System.Windows.Forms.Label();
             this.chbSchEN1 = new System.Windows.Forms.CheckBox();
             this.chbSchEN2 = new System.Windows.Forms.CheckBox();
             this.chbSchEN3 = new System.Windows.Forms.CheckBox();
@@ -1062,7 +1054,7 @@ namespace VelriVex
             this.chbSchEN10 = new System.Windows.Forms.CheckBox();
             this.chbSchEN11 = new System.Windows.Forms.CheckBox();
             this.chbSchEN12 = new System.Windows.Forms.CheckBox();
-            this.label59 = new System.Windows.Forms.Label();
+            this.label67 = new System.Windows.Forms.Label();
             this.chbSchStaus1 = new System.Windows.Forms.CheckBox();
             this.chbSchStaus2 = new System.Windows.Forms.CheckBox();
             this.chbSchStaus3 = new System.Windows.Forms.CheckBox();
@@ -1075,7 +1067,7 @@ namespace VelriVex
             this.chbSchStaus10 = new System.Windows.Forms.CheckBox();
             this.chbSchStaus11 = new System.Windows.Forms.CheckBox();
             this.chbSchStaus12 = new System.Windows.Forms.CheckBox();
-            this.label60 = new System.Windows.Forms.Label();
+            this.label68 = new System.Windows.Forms.Label();
             this.dtpStartDate1 = new System.Windows.Forms.DateTimePicker();
             this.dtpStartDate2 = new System.Windows.Forms.DateTimePicker();
             this.dtpStartDate3 = new System.Windows.Forms.DateTimePicker();
@@ -1088,7 +1080,7 @@ namespace VelriVex
             this.dtpStartDate10 = new System.Windows.Forms.DateTimePicker();
             this.dtpStartDate11 = new System.Windows.Forms.DateTimePicker();
             this.dtpStartDate12 = new System.Windows.Forms.DateTimePicker();
-            this.label61 = new System.Windows.Forms.Label();
+            this.label69 = new System.Windows.Forms.Label();
             this.dtpStartTime1 = new System.Windows.Forms.DateTimePicker();
             this.dtpStartTime2 = new System.Windows.Forms.DateTimePicker();
             this.dtpStartTime3 = new System.Windows.Forms.DateTimePicker();
@@ -1101,7 +1093,7 @@ namespace VelriVex
             this.dtpStartTime10 = new System.Windows.Forms.DateTimePicker();
             this.dtpStartTime11 = new System.Windows.Forms.DateTimePicker();
             this.dtpStartTime12 = new System.Windows.Forms.DateTimePicker();
-            this.label62 = new System.Windows.Forms.Label();
+            this.label70 = new System.Windows.Forms.Label();
             this.dtpStopDate1 = new System.Windows.Forms.DateTimePicker();
             this.dtpStopDate2 = new System.Windows.Forms.DateTimePicker();
             this.dtpStopDate3 = new System.Windows.Forms.DateTimePicker();
@@ -1114,7 +1106,7 @@ namespace VelriVex
             this.dtpStopDate10 = new System.Windows.Forms.DateTimePicker();
             this.dtpStopDate11 = new System.Windows.Forms.DateTimePicker();
             this.dtpStopDate12 = new System.Windows.Forms.DateTimePicker();
-            this.label63 = new System.Windows.Forms.Label();
+            this.label71 = new System.Windows.Forms.Label();
             this.dtpStopTime1 = new System.Windows.Forms.DateTimePicker();
             this.dtpStopTime2 = new System.Windows.Forms.DateTimePicker();
             this.dtpStopTime3 = new System.Windows.Forms.DateTimePicker();
@@ -1127,7 +1119,7 @@ namespace VelriVex
             this.dtpStopTime10 = new System.Windows.Forms.DateTimePicker();
             this.dtpStopTime11 = new System.Windows.Forms.DateTimePicker();
             this.dtpStopTime12 = new System.Windows.Forms.DateTimePicker();
-            this.label64 = new System.Windows.Forms.Label();
+            this.label72 = new System.Windows.Forms.Label();
             this.txtTimeRepeat1 = new System.Windows.Forms.TextBox();
             this.txtTimeRepeat2 = new System.Windows.Forms.TextBox();
             this.txtTimeRepeat3 = new System.Windows.Forms.TextBox();
@@ -1140,7 +1132,7 @@ namespace VelriVex
             this.txtTimeRepeat10 = new System.Windows.Forms.TextBox();
             this.txtTimeRepeat11 = new System.Windows.Forms.TextBox();
             this.txtTimeRepeat12 = new System.Windows.Forms.TextBox();
-            this.label65 = new System.Windows.Forms.Label();
+            this.label73 = new System.Windows.Forms.Label();
             this.btnWeek1 = new System.Windows.Forms.Button();
             this.btnWeek2 = new System.Windows.Forms.Button();
             this.btnWeek3 = new System.Windows.Forms.Button();
@@ -1153,7 +1145,7 @@ namespace VelriVex
             this.btnWeek10 = new System.Windows.Forms.Button();
             this.btnWeek11 = new System.Windows.Forms.Button();
             this.btnWeek12 = new System.Windows.Forms.Button();
-            this.label66 = new System.Windows.Forms.Label();
+            this.label74 = new System.Windows.Forms.Label();
             this.btnMonth1 = new System.Windows.Forms.Button();
             this.btnMonth2 = new System.Windows.Forms.Button();
             this.btnMonth3 = new System.Windows.Forms.Button();
@@ -1166,7 +1158,7 @@ namespace VelriVex
             this.btnMonth10 = new System.Windows.Forms.Button();
             this.btnMonth11 = new System.Windows.Forms.Button();
             this.btnMonth12 = new System.Windows.Forms.Button();
-            this.label67 = new System.Windows.Forms.Label();
+            this.label75 = new System.Windows.Forms.Label();
             this.txtScheduleCMD1 = new System.Windows.Forms.TextBox();
             this.txtScheduleCMD2 = new System.Windows.Forms.TextBox();
             this.txtScheduleCMD3 = new System.Windows.Forms.TextBox();
@@ -1179,7 +1171,7 @@ namespace VelriVex
             this.txtScheduleCMD10 = new System.Windows.Forms.TextBox();
             this.txtScheduleCMD11 = new System.Windows.Forms.TextBox();
             this.txtScheduleCMD12 = new System.Windows.Forms.TextBox();
-            this.label68 = new System.Windows.Forms.Label();
+            this.label76 = new System.Windows.Forms.Label();
             this.txtStopCMD1 = new System.Windows.Forms.TextBox();
             this.txtStopCMD2 = new System.Windows.Forms.TextBox();
             this.txtStopCMD3 = new System.Windows.Forms.TextBox();
@@ -1192,7 +1184,7 @@ namespace VelriVex
             this.txtStopCMD10 = new System.Windows.Forms.TextBox();
             this.txtStopCMD11 = new System.Windows.Forms.TextBox();
             this.txtStopCMD12 = new System.Windows.Forms.TextBox();
-            this.label69 = new System.Windows.Forms.Label();
+            this.label77 = new System.Windows.Forms.Label();
             this.Schedule1_Note = new System.Windows.Forms.Label();
             this.Schedule2_Note = new System.Windows.Forms.Label();
             this.Schedule3_Note = new System.Windows.Forms.Label();
@@ -1205,99 +1197,100 @@ namespace VelriVex
             this.Schedule10_Note = new System.Windows.Forms.Label();
             this.Schedule11_Note = new System.Windows.Forms.Label();
             this.Schedule12_Note = new System.Windows.Forms.Label();
+            this.lblTime = new System.Windows.Forms.Label();
+            this.lblDate = new System.Windows.Forms.Label();
             this.tabPageTCPIP = new System.Windows.Forms.TabPage();
             this.gpbEthernet = new System.Windows.Forms.GroupBox();
-            this.chbDHCP = new System.Windows.Forms.CheckBox();
-            this.label70 = new System.Windows.Forms.Label();
-            this.txtStaticIP = new System.Windows.Forms.TextBox();
-            this.label71 = new System.Windows.Forms.Label();
-            this.txtNetMask = new System.Windows.Forms.TextBox();
-            this.label72 = new System.Windows.Forms.Label();
-            this.txtGateway = new System.Windows.Forms.TextBox();
-            this.label73 = new System.Windows.Forms.Label();
-            this.txtDNS1 = new System.Windows.Forms.TextBox();
-            this.label74 = new System.Windows.Forms.Label();
-            this.txtDNS2 = new System.Windows.Forms.TextBox();
-            this.label75 = new System.Windows.Forms.Label();
-            this.txtMAC = new System.Windows.Forms.TextBox();
-            this.gpbWiFiModem = new System.Windows.Forms.GroupBox();
-            this.label76 = new System.Windows.Forms.Label();
-            this.cmbWIFIMode = new System.Windows.Forms.ComboBox();
-            this.label77 = new System.Windows.Forms.Label();
-            this.txtWiFiPort = new System.Windows.Forms.TextBox();
-            this.gpbStation = new System.Windows.Forms.GroupBox();
             this.label78 = new System.Windows.Forms.Label();
-            this.txtSTA_SSID = new System.Windows.Forms.TextBox();
+            this.txtMAC = new System.Windows.Forms.TextBox();
+            this.chbDHCP = new System.Windows.Forms.CheckBox();
             this.label79 = new System.Windows.Forms.Label();
-            this.txtSTA_Pass = new System.Windows.Forms.TextBox();
-            this.chbWifiDHCP = new System.Windows.Forms.CheckBox();
+            this.txtStaticIP = new System.Windows.Forms.TextBox();
             this.label80 = new System.Windows.Forms.Label();
-            this.txtWiFiStaticIP = new System.Windows.Forms.TextBox();
+            this.txtNetMask = new System.Windows.Forms.TextBox();
             this.label81 = new System.Windows.Forms.Label();
-            this.txtWiFiCurSTAIP = new System.Windows.Forms.TextBox();
-            this.btnShowPass1 = new System.Windows.Forms.Button();
-            this.gpbAP = new System.Windows.Forms.GroupBox();
+            this.txtGateway = new System.Windows.Forms.TextBox();
             this.label82 = new System.Windows.Forms.Label();
-            this.txtAP_SSID = new System.Windows.Forms.TextBox();
+            this.txtDNS1 = new System.Windows.Forms.TextBox();
             this.label83 = new System.Windows.Forms.Label();
-            this.txtAP_Pass = new System.Windows.Forms.TextBox();
+            this.txtDNS2 = new System.Windows.Forms.TextBox();
             this.label84 = new System.Windows.Forms.Label();
-            this.txtWiFiAPIP = new System.Windows.Forms.TextBox();
-            this.label85 = new System.Windows.Forms.Label();
-            this.txtWiFiCurAPIP = new System.Windows.Forms.TextBox();
-            this.btnShowPass2 = new System.Windows.Forms.Button();
-            this.label86 = new System.Windows.Forms.Label();
-            this.txtTCPport = new System.Windows.Forms.TextBox();
-            this.label87 = new System.Windows.Forms.Label();
-            this.txtUDPport = new System.Windows.Forms.TextBox();
-            this.label88 = new System.Windows.Forms.Label();
-            this.txtHTTPport = new System.Windows.Forms.TextBox();
-            this.label89 = new System.Windows.Forms.Label();
-            this.txtHTTPName = new System.Windows.Forms.TextBox();
-            this.label90 = new System.Windows.Forms.Label();
-            this.txtHTTPPass = new System.Windows.Forms.TextBox();
-            this.label91 = new System.Windows.Forms.Label();
-            this.txtTelnetport = new System.Windows.Forms.TextBox();
-            this.label92 = new System.Windows.Forms.Label();
-            this.txtTelnetName = new System.Windows.Forms.TextBox();
-            this.label93 = new System.Windows.Forms.Label();
-            this.txtTelnetPass = new System.Windows.Forms.TextBox();
-            this.label94 = new System.Windows.Forms.Label();
             this.txtLocalName = new System.Windows.Forms.TextBox();
+            this.label85 = new System.Windows.Forms.Label();
+            this.txtHTTPName = new System.Windows.Forms.TextBox();
+            this.label86 = new System.Windows.Forms.Label();
+            this.txtHTTPPass = new System.Windows.Forms.TextBox();
+            this.label87 = new System.Windows.Forms.Label();
+            this.txtHTTPport = new System.Windows.Forms.TextBox();
+            this.label88 = new System.Windows.Forms.Label();
+            this.txtTelnetName = new System.Windows.Forms.TextBox();
+            this.label89 = new System.Windows.Forms.Label();
+            this.txtTelnetPass = new System.Windows.Forms.TextBox();
+            this.label90 = new System.Windows.Forms.Label();
+            this.txtTelnetport = new System.Windows.Forms.TextBox();
+            this.label91 = new System.Windows.Forms.Label();
+            this.txtTCPport = new System.Windows.Forms.TextBox();
+            this.label92 = new System.Windows.Forms.Label();
+            this.txtUDPport = new System.Windows.Forms.TextBox();
+            this.gpbWiFiModem = new System.Windows.Forms.GroupBox();
+            this.label93 = new System.Windows.Forms.Label();
+            this.cmbWIFIMode = new System.Windows.Forms.ComboBox();
+            this.label94 = new System.Windows.Forms.Label();
+            this.txtWiFiPort = new System.Windows.Forms.TextBox();
+            this.chbIPChangeReport = new System.Windows.Forms.CheckBox();
             this.label95 = new System.Windows.Forms.Label();
             this.txtPublicIP = new System.Windows.Forms.TextBox();
-            this.chbIPChangeReport = new System.Windows.Forms.CheckBox();
+            this.gpbStation = new System.Windows.Forms.GroupBox();
             this.label96 = new System.Windows.Forms.Label();
-            this.txtCloudUserName = new System.Windows.Forms.TextBox();
+            this.txtSTA_SSID = new System.Windows.Forms.TextBox();
             this.label97 = new System.Windows.Forms.Label();
-            this.txtCloudPassword = new System.Windows.Forms.TextBox();
+            this.txtSTA_Pass = new System.Windows.Forms.TextBox();
+            this.chbWifiDHCP = new System.Windows.Forms.CheckBox();
             this.label98 = new System.Windows.Forms.Label();
-            this.txtTrustedUrl1 = new System.Windows.Forms.TextBox();
+            this.txtWiFiStaticIP = new System.Windows.Forms.TextBox();
             this.label99 = new System.Windows.Forms.Label();
-            this.txtTrustedUrl2 = new System.Windows.Forms.TextBox();
+            this.txtWiFiCurSTAIP = new System.Windows.Forms.TextBox();
+            this.gpbAP = new System.Windows.Forms.GroupBox();
             this.label100 = new System.Windows.Forms.Label();
-            this.txtTrustedUrl3 = new System.Windows.Forms.TextBox();
+            this.txtAP_SSID = new System.Windows.Forms.TextBox();
             this.label101 = new System.Windows.Forms.Label();
-            this.txtTrustedUrl4 = new System.Windows.Forms.TextBox();
+            this.txtAP_Pass = new System.Windows.Forms.TextBox();
             this.label102 = new System.Windows.Forms.Label();
+            this.txtWiFiAPIP = new System.Windows.Forms.TextBox();
+            this.label103 = new System.Windows.Forms.Label();
+            this.txtWiFiCurAPIP = new System.Windows.Forms.TextBox();
+            this.label104 = new System.Windows.Forms.Label();
+            this.txtTrustedUrl1 = new System.Windows.Forms.TextBox();
+            this.label105 = new System.Windows.Forms.Label();
+            this.txtTrustedUrl2 = new System.Windows.Forms.TextBox();
+            this.label106 = new System.Windows.Forms.Label();
+            this.txtTrustedUrl3 = new System.Windows.Forms.TextBox();
+            this.label107 = new System.Windows.Forms.Label();
+            this.txtTrustedUrl4 = new System.Windows.Forms.TextBox();
+            this.label108 = new System.Windows.Forms.Label();
             this.txtTrustedUrl5 = new System.Windows.Forms.TextBox();
             this.tabPageInterfaces = new System.Windows.Forms.TabPage();
-            this.chbBluetooth = new System.Windows.Forms.CheckBox();
-            this.chbGSM = new System.Windows.Forms.CheckBox();
-            this.chbWiFi = new System.Windows.Forms.CheckBox();
             this.chbSerial = new System.Windows.Forms.CheckBox();
             this.chbUSB = new System.Windows.Forms.CheckBox();
-            this.chbTCP = new System.Windows.Forms.CheckBox();
-            this.chbUDP = new System.Windows.Forms.CheckBox();
+            this.chbGSM = new System.Windows.Forms.CheckBox();
+            this.chbRemote = new System.Windows.Forms.CheckBox();
+            this.chbWiFi = new System.Windows.Forms.CheckBox();
+            this.chbBluetooth = new System.Windows.Forms.CheckBox();
             this.chbHTTP = new System.Windows.Forms.CheckBox();
             this.chbTelnet = new System.Windows.Forms.CheckBox();
-            this.chbCloud = new System.Windows.Forms.CheckBox();
+            this.chbTCP = new System.Windows.Forms.CheckBox();
+            this.chbUDP = new System.Windows.Forms.CheckBox();
             this.chbModbus = new System.Windows.Forms.CheckBox();
-            this.label103 = new System.Windows.Forms.Label();
+            this.label124 = new System.Windows.Forms.Label();
             this.txtModbusAddress = new System.Windows.Forms.TextBox();
             this.chbIOExpander = new System.Windows.Forms.CheckBox();
-            this.label104 = new System.Windows.Forms.Label();
+            this.label125 = new System.Windows.Forms.Label();
             this.txtIOAdress = new System.Windows.Forms.TextBox();
+            this.chbCloud = new System.Windows.Forms.CheckBox();
+            this.label126 = new System.Windows.Forms.Label();
+            this.txtCloudUserName = new System.Windows.Forms.TextBox();
+            this.label127 = new System.Windows.Forms.Label();
+            this.txtCloudPassword = new System.Windows.Forms.TextBox();
             this.tabPageGUI = new System.Windows.Forms.TabPage();
             this.chbGUIEN1 = new System.Windows.Forms.CheckBox();
             this.chbGUIEN2 = new System.Windows.Forms.CheckBox();
@@ -1315,39 +1308,51 @@ namespace VelriVex
             this.chbGUIEN14 = new System.Windows.Forms.CheckBox();
             this.chbGUIEN15 = new System.Windows.Forms.CheckBox();
             this.chbGUIEN16 = new System.Windows.Forms.CheckBox();
-            this.label105 = new System.Windows.Forms.Label();
-            this.txtGUILOGO = new System.Windows.Forms.TextBox();
-            this.label106 = new System.Windows.Forms.Label();
+            this.label128 = new System.Windows.Forms.Label();
             this.txtGUIRefresh = new System.Windows.Forms.TextBox();
-            this.label107 = new System.Windows.Forms.Label();
-            this.txtConfirmTitle = new System.Windows.Forms.TextBox();
+            this.label129 = new System.Windows.Forms.Label();
+            this.txtGUILOGO = new System.Windows.Forms.TextBox();
             this.tabPageTerminal = new System.Windows.Forms.TabPage();
             this.txtTerminal = new System.Windows.Forms.TextBox();
-            this.label108 = new System.Windows.Forms.Label();
-            this.cmbTerminalCMD = new System.Windows.Forms.ComboBox();
+            this.btnClear = new System.Windows.Forms.Button();
+            this.btnSend = new System.Windows.Forms.Button();
             this.label109 = new System.Windows.Forms.Label();
+            this.txtRefreshPeriod = new System.Windows.Forms.TextBox();
+            this.label110 = new System.Windows.Forms.Label();
+            this.cmbTerminalCMD = new System.Windows.Forms.ComboBox();
+            this.label111 = new System.Windows.Forms.Label();
             this.txtTerminalSend = new System.Windows.Forms.TextBox();
             this.chbPeriodicSend = new System.Windows.Forms.CheckBox();
-            this.label110 = new System.Windows.Forms.Label();
-            this.txtInvertalCMD = new System.Windows.Forms.TextBox();
-            this.chbAddDateTime = new System.Windows.Forms.CheckBox();
-            this.chbEcho = new System.Windows.Forms.CheckBox();
-            this.btnSend = new System.Windows.Forms.Button();
-            this.btnClear = new System.Windows.Forms.Button();
             this.tabPageGeneral = new System.Windows.Forms.TabPage();
-            this.label119 = new System.Windows.Forms.Label();
-            this.txtAdminPass = new System.Windows.Forms.TextBox();
-            this.label120 = new System.Windows.Forms.Label();
-            this.txtSuperPass = new System.Windows.Forms.TextBox();
-            this.label121 = new System.Windows.Forms.Label();
-            this.txtStartupCMD = new System.Windows.Forms.TextBox();
-            this.chbStartupCheck = new System.Windows.Forms.CheckBox();
-            this.label122 = new System.Windows.Forms.Label();
+            this.label112 = new System.Windows.Forms.Label();
             this.nudARI = new System.Windows.Forms.NumericUpDown();
-            this.label123 = new System.Windows.Forms.Label();
+            this.label113 = new System.Windows.Forms.Label();
             this.nudNCI = new System.Windows.Forms.NumericUpDown();
-            this.label124 = new System.Windows.Forms.Label();
-            this.txtRefreshPeriod = new System.Windows.Forms.TextBox();
+            this.chbCCR = new System.Windows.Forms.CheckBox();
+            this.chbICR = new System.Windows.Forms.CheckBox();
+            this.chbOCR = new System.Windows.Forms.CheckBox();
+            this.chbACR = new System.Windows.Forms.CheckBox();
+            this.chbSRS = new System.Windows.Forms.CheckBox();
+            this.chbAddDateTime = new System.Windows.Forms.CheckBox();
+            this.chbMute = new System.Windows.Forms.CheckBox();
+            this.chbEcho = new System.Windows.Forms.CheckBox();
+            this.chbStartupCheck = new System.Windows.Forms.CheckBox();
+            this.label114 = new System.Windows.Forms.Label();
+            this.txtStartupCMD = new System.Windows.Forms.TextBox();
+            this.label115 = new System.Windows.Forms.Label();
+            this.txtInvertalCMD = new System.Windows.Forms.TextBox();
+            this.label116 = new System.Windows.Forms.Label();
+            this.txtConfirmTitle = new System.Windows.Forms.TextBox();
+            this.label117 = new System.Windows.Forms.Label();
+            this.txtDigitalTitle = new System.Windows.Forms.TextBox();
+            this.label118 = new System.Windows.Forms.Label();
+            this.txtAnalogTitle = new System.Windows.Forms.TextBox();
+            this.label119 = new System.Windows.Forms.Label();
+            this.txtSuperPass = new System.Windows.Forms.TextBox();
+            this.label120 = new System.Windows.Forms.Label();
+            this.txtAdminPass = new System.Windows.Forms.TextBox();
+            this.btnShowPass1 = new System.Windows.Forms.Button();
+            this.btnShowPass2 = new System.Windows.Forms.Button();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newProjectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -1355,31 +1360,27 @@ namespace VelriVex
             this.saveProjectToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.saveAsProjectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveProjectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.defaultToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.deviceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.importFromDeviceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.exportToDeviceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.editToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.copyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pasteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.deviceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.importFromDeviceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.exportToDeviceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.defaultToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.quitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.websitePageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.aboutToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.aboutToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItemIO = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemSensors = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemDisable = new System.Windows.Forms.ToolStripMenuItem();
-            this.contextMenuStrip2 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.aboutToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.aboutToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.quitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tsl1 = new System.Windows.Forms.ToolStripStatusLabel();
             this.tsl2 = new System.Windows.Forms.ToolStripStatusLabel();
             this.tsl3 = new System.Windows.Forms.ToolStripStatusLabel();
@@ -1431,7 +1432,6 @@ namespace VelriVex
             ((System.ComponentModel.ISupportInitialize)(this.nudNCI)).BeginInit();
             this.statusStrip1.SuspendLayout();
             this.contextMenuStrip1.SuspendLayout();
-            this.contextMenuStrip2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nameErrorProvider)).BeginInit();
             this.SuspendLayout();
             // 
@@ -1439,8 +1439,8 @@ namespace VelriVex
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.fileToolStripMenuItem,
-                this.deviceToolStripMenuItem,
                 this.editToolStripMenuItem,
+                this.deviceToolStripMenuItem,
                 this.helpToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -1475,6 +1475,7 @@ namespace VelriVex
             this.cmbComList.Name = "cmbComList";
             this.cmbComList.Size = new System.Drawing.Size(150, 21);
             this.cmbComList.TabIndex = 0;
+            this.cmbComList.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // btnRefreshList
             // 
@@ -1504,6 +1505,7 @@ namespace VelriVex
             this.btnImport.TabIndex = 3;
             this.btnImport.Text = "Import";
             this.btnImport.UseVisualStyleBackColor = true;
+            this.btnImport.Enabled = false;
             this.btnImport.Click += new System.EventHandler(this.btnImport_Click);
             // 
             // btnExport
@@ -1514,6 +1516,7 @@ namespace VelriVex
             this.btnExport.TabIndex = 4;
             this.btnExport.Text = "Export";
             this.btnExport.UseVisualStyleBackColor = true;
+            this.btnExport.Enabled = false;
             this.btnExport.Click += new System.EventHandler(this.btnExport_Click);
             // 
             // btnDefault
@@ -1562,6 +1565,7 @@ namespace VelriVex
             this.prbProgress.Name = "prbProgress";
             this.prbProgress.Size = new System.Drawing.Size(150, 23);
             this.prbProgress.TabIndex = 9;
+            this.prbProgress.Maximum = 100;
             // 
             // lblModel
             // 
@@ -1569,7 +1573,7 @@ namespace VelriVex
             this.lblModel.Name = "lblModel";
             this.lblModel.Size = new System.Drawing.Size(180, 13);
             this.lblModel.TabIndex = 10;
-            this.lblModel.Text = "Model";
+            this.lblModel.Text = "-";
             // 
             // lblVersion
             // 
@@ -1577,7 +1581,7 @@ namespace VelriVex
             this.lblVersion.Name = "lblVersion";
             this.lblVersion.Size = new System.Drawing.Size(100, 13);
             this.lblVersion.TabIndex = 11;
-            this.lblVersion.Text = "Version";
+            this.lblVersion.Text = "-";
             // 
             // tabControl1
             // 
@@ -1597,7 +1601,6 @@ namespace VelriVex
             this.tabControl1.Controls.Add(this.tabPageGUI);
             this.tabControl1.Controls.Add(this.tabPageTerminal);
             this.tabControl1.Controls.Add(this.tabPageGeneral);
-            this.tabControl1.ContextMenuStrip = this.contextMenuStrip2;
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl1.Location = new System.Drawing.Point(0, 62);
             this.tabControl1.Name = "tabControl1";
@@ -2147,6 +2150,7 @@ namespace VelriVex
             this.txtSetCMD1.Name = "txtSetCMD1";
             this.txtSetCMD1.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD1.TabIndex = 35;
+            this.txtSetCMD1.AccessibleName = "100";
             this.txtSetCMD1.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD2
@@ -2155,6 +2159,7 @@ namespace VelriVex
             this.txtSetCMD2.Name = "txtSetCMD2";
             this.txtSetCMD2.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD2.TabIndex = 36;
+            this.txtSetCMD2.AccessibleName = "101";
             this.txtSetCMD2.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD3
@@ -2163,6 +2168,7 @@ namespace VelriVex
             this.txtSetCMD3.Name = "txtSetCMD3";
             this.txtSetCMD3.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD3.TabIndex = 37;
+            this.txtSetCMD3.AccessibleName = "102";
             this.txtSetCMD3.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD4
@@ -2171,6 +2177,7 @@ namespace VelriVex
             this.txtSetCMD4.Name = "txtSetCMD4";
             this.txtSetCMD4.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD4.TabIndex = 38;
+            this.txtSetCMD4.AccessibleName = "103";
             this.txtSetCMD4.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD5
@@ -2179,6 +2186,7 @@ namespace VelriVex
             this.txtSetCMD5.Name = "txtSetCMD5";
             this.txtSetCMD5.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD5.TabIndex = 39;
+            this.txtSetCMD5.AccessibleName = "104";
             this.txtSetCMD5.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD6
@@ -2187,6 +2195,7 @@ namespace VelriVex
             this.txtSetCMD6.Name = "txtSetCMD6";
             this.txtSetCMD6.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD6.TabIndex = 40;
+            this.txtSetCMD6.AccessibleName = "105";
             this.txtSetCMD6.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD7
@@ -2195,6 +2204,7 @@ namespace VelriVex
             this.txtSetCMD7.Name = "txtSetCMD7";
             this.txtSetCMD7.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD7.TabIndex = 41;
+            this.txtSetCMD7.AccessibleName = "106";
             this.txtSetCMD7.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD8
@@ -2203,6 +2213,7 @@ namespace VelriVex
             this.txtSetCMD8.Name = "txtSetCMD8";
             this.txtSetCMD8.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD8.TabIndex = 42;
+            this.txtSetCMD8.AccessibleName = "107";
             this.txtSetCMD8.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD9
@@ -2211,6 +2222,7 @@ namespace VelriVex
             this.txtSetCMD9.Name = "txtSetCMD9";
             this.txtSetCMD9.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD9.TabIndex = 43;
+            this.txtSetCMD9.AccessibleName = "108";
             this.txtSetCMD9.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD10
@@ -2219,6 +2231,7 @@ namespace VelriVex
             this.txtSetCMD10.Name = "txtSetCMD10";
             this.txtSetCMD10.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD10.TabIndex = 44;
+            this.txtSetCMD10.AccessibleName = "109";
             this.txtSetCMD10.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD11
@@ -2227,6 +2240,7 @@ namespace VelriVex
             this.txtSetCMD11.Name = "txtSetCMD11";
             this.txtSetCMD11.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD11.TabIndex = 45;
+            this.txtSetCMD11.AccessibleName = "110";
             this.txtSetCMD11.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD12
@@ -2235,6 +2249,7 @@ namespace VelriVex
             this.txtSetCMD12.Name = "txtSetCMD12";
             this.txtSetCMD12.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD12.TabIndex = 46;
+            this.txtSetCMD12.AccessibleName = "111";
             this.txtSetCMD12.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD13
@@ -2243,6 +2258,7 @@ namespace VelriVex
             this.txtSetCMD13.Name = "txtSetCMD13";
             this.txtSetCMD13.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD13.TabIndex = 47;
+            this.txtSetCMD13.AccessibleName = "112";
             this.txtSetCMD13.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD14
@@ -2251,6 +2267,7 @@ namespace VelriVex
             this.txtSetCMD14.Name = "txtSetCMD14";
             this.txtSetCMD14.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD14.TabIndex = 48;
+            this.txtSetCMD14.AccessibleName = "113";
             this.txtSetCMD14.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD15
@@ -2259,6 +2276,7 @@ namespace VelriVex
             this.txtSetCMD15.Name = "txtSetCMD15";
             this.txtSetCMD15.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD15.TabIndex = 49;
+            this.txtSetCMD15.AccessibleName = "114";
             this.txtSetCMD15.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD16
@@ -2267,6 +2285,7 @@ namespace VelriVex
             this.txtSetCMD16.Name = "txtSetCMD16";
             this.txtSetCMD16.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD16.TabIndex = 50;
+            this.txtSetCMD16.AccessibleName = "115";
             this.txtSetCMD16.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // label4
@@ -2284,6 +2303,7 @@ namespace VelriVex
             this.txtResetCMD1.Name = "txtResetCMD1";
             this.txtResetCMD1.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD1.TabIndex = 52;
+            this.txtResetCMD1.AccessibleName = "200";
             this.txtResetCMD1.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD2
@@ -2292,6 +2312,7 @@ namespace VelriVex
             this.txtResetCMD2.Name = "txtResetCMD2";
             this.txtResetCMD2.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD2.TabIndex = 53;
+            this.txtResetCMD2.AccessibleName = "201";
             this.txtResetCMD2.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD3
@@ -2300,6 +2321,7 @@ namespace VelriVex
             this.txtResetCMD3.Name = "txtResetCMD3";
             this.txtResetCMD3.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD3.TabIndex = 54;
+            this.txtResetCMD3.AccessibleName = "202";
             this.txtResetCMD3.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD4
@@ -2308,6 +2330,7 @@ namespace VelriVex
             this.txtResetCMD4.Name = "txtResetCMD4";
             this.txtResetCMD4.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD4.TabIndex = 55;
+            this.txtResetCMD4.AccessibleName = "203";
             this.txtResetCMD4.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD5
@@ -2316,6 +2339,7 @@ namespace VelriVex
             this.txtResetCMD5.Name = "txtResetCMD5";
             this.txtResetCMD5.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD5.TabIndex = 56;
+            this.txtResetCMD5.AccessibleName = "204";
             this.txtResetCMD5.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD6
@@ -2324,6 +2348,7 @@ namespace VelriVex
             this.txtResetCMD6.Name = "txtResetCMD6";
             this.txtResetCMD6.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD6.TabIndex = 57;
+            this.txtResetCMD6.AccessibleName = "205";
             this.txtResetCMD6.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD7
@@ -2332,6 +2357,7 @@ namespace VelriVex
             this.txtResetCMD7.Name = "txtResetCMD7";
             this.txtResetCMD7.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD7.TabIndex = 58;
+            this.txtResetCMD7.AccessibleName = "206";
             this.txtResetCMD7.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD8
@@ -2340,6 +2366,7 @@ namespace VelriVex
             this.txtResetCMD8.Name = "txtResetCMD8";
             this.txtResetCMD8.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD8.TabIndex = 59;
+            this.txtResetCMD8.AccessibleName = "207";
             this.txtResetCMD8.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD9
@@ -2348,6 +2375,7 @@ namespace VelriVex
             this.txtResetCMD9.Name = "txtResetCMD9";
             this.txtResetCMD9.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD9.TabIndex = 60;
+            this.txtResetCMD9.AccessibleName = "208";
             this.txtResetCMD9.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD10
@@ -2356,6 +2384,7 @@ namespace VelriVex
             this.txtResetCMD10.Name = "txtResetCMD10";
             this.txtResetCMD10.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD10.TabIndex = 61;
+            this.txtResetCMD10.AccessibleName = "209";
             this.txtResetCMD10.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD11
@@ -2364,6 +2393,7 @@ namespace VelriVex
             this.txtResetCMD11.Name = "txtResetCMD11";
             this.txtResetCMD11.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD11.TabIndex = 62;
+            this.txtResetCMD11.AccessibleName = "210";
             this.txtResetCMD11.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD12
@@ -2372,6 +2402,7 @@ namespace VelriVex
             this.txtResetCMD12.Name = "txtResetCMD12";
             this.txtResetCMD12.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD12.TabIndex = 63;
+            this.txtResetCMD12.AccessibleName = "211";
             this.txtResetCMD12.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD13
@@ -2380,6 +2411,7 @@ namespace VelriVex
             this.txtResetCMD13.Name = "txtResetCMD13";
             this.txtResetCMD13.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD13.TabIndex = 64;
+            this.txtResetCMD13.AccessibleName = "212";
             this.txtResetCMD13.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD14
@@ -2388,6 +2420,7 @@ namespace VelriVex
             this.txtResetCMD14.Name = "txtResetCMD14";
             this.txtResetCMD14.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD14.TabIndex = 65;
+            this.txtResetCMD14.AccessibleName = "213";
             this.txtResetCMD14.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD15
@@ -2396,6 +2429,7 @@ namespace VelriVex
             this.txtResetCMD15.Name = "txtResetCMD15";
             this.txtResetCMD15.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD15.TabIndex = 66;
+            this.txtResetCMD15.AccessibleName = "214";
             this.txtResetCMD15.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD16
@@ -2404,6 +2438,7 @@ namespace VelriVex
             this.txtResetCMD16.Name = "txtResetCMD16";
             this.txtResetCMD16.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD16.TabIndex = 67;
+            this.txtResetCMD16.AccessibleName = "215";
             this.txtResetCMD16.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // label5
@@ -2543,6 +2578,9 @@ namespace VelriVex
             this.cmbRelayDefault1.Name = "cmbRelayDefault1";
             this.cmbRelayDefault1.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault1.TabIndex = 86;
+            this.cmbRelayDefault1.Items.AddRange(new object[] {"Off", "On", "Last state"});
+            this.cmbRelayDefault1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRelayDefault1.SelectedIndex = 0;
             // 
             // cmbRelayDefault2
             // 
@@ -2551,6 +2589,9 @@ namespace VelriVex
             this.cmbRelayDefault2.Name = "cmbRelayDefault2";
             this.cmbRelayDefault2.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault2.TabIndex = 87;
+            this.cmbRelayDefault2.Items.AddRange(new object[] {"Off", "On", "Last state"});
+            this.cmbRelayDefault2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRelayDefault2.SelectedIndex = 0;
             // 
             // cmbRelayDefault3
             // 
@@ -2559,6 +2600,9 @@ namespace VelriVex
             this.cmbRelayDefault3.Name = "cmbRelayDefault3";
             this.cmbRelayDefault3.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault3.TabIndex = 88;
+            this.cmbRelayDefault3.Items.AddRange(new object[] {"Off", "On", "Last state"});
+            this.cmbRelayDefault3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRelayDefault3.SelectedIndex = 0;
             // 
             // cmbRelayDefault4
             // 
@@ -2567,6 +2611,9 @@ namespace VelriVex
             this.cmbRelayDefault4.Name = "cmbRelayDefault4";
             this.cmbRelayDefault4.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault4.TabIndex = 89;
+            this.cmbRelayDefault4.Items.AddRange(new object[] {"Off", "On", "Last state"});
+            this.cmbRelayDefault4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRelayDefault4.SelectedIndex = 0;
             // 
             // cmbRelayDefault5
             // 
@@ -2575,6 +2622,9 @@ namespace VelriVex
             this.cmbRelayDefault5.Name = "cmbRelayDefault5";
             this.cmbRelayDefault5.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault5.TabIndex = 90;
+            this.cmbRelayDefault5.Items.AddRange(new object[] {"Off", "On", "Last state"});
+            this.cmbRelayDefault5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRelayDefault5.SelectedIndex = 0;
             // 
             // cmbRelayDefault6
             // 
@@ -2583,6 +2633,9 @@ namespace VelriVex
             this.cmbRelayDefault6.Name = "cmbRelayDefault6";
             this.cmbRelayDefault6.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault6.TabIndex = 91;
+            this.cmbRelayDefault6.Items.AddRange(new object[] {"Off", "On", "Last state"});
+            this.cmbRelayDefault6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRelayDefault6.SelectedIndex = 0;
             // 
             // cmbRelayDefault7
             // 
@@ -2591,6 +2644,9 @@ namespace VelriVex
             this.cmbRelayDefault7.Name = "cmbRelayDefault7";
             this.cmbRelayDefault7.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault7.TabIndex = 92;
+            this.cmbRelayDefault7.Items.AddRange(new object[] {"Off", "On", "Last state"});
+            this.cmbRelayDefault7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRelayDefault7.SelectedIndex = 0;
             // 
             // cmbRelayDefault8
             // 
@@ -2599,6 +2655,9 @@ namespace VelriVex
             this.cmbRelayDefault8.Name = "cmbRelayDefault8";
             this.cmbRelayDefault8.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault8.TabIndex = 93;
+            this.cmbRelayDefault8.Items.AddRange(new object[] {"Off", "On", "Last state"});
+            this.cmbRelayDefault8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRelayDefault8.SelectedIndex = 0;
             // 
             // cmbRelayDefault9
             // 
@@ -2607,6 +2666,9 @@ namespace VelriVex
             this.cmbRelayDefault9.Name = "cmbRelayDefault9";
             this.cmbRelayDefault9.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault9.TabIndex = 94;
+            this.cmbRelayDefault9.Items.AddRange(new object[] {"Off", "On", "Last state"});
+            this.cmbRelayDefault9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRelayDefault9.SelectedIndex = 0;
             // 
             // cmbRelayDefault10
             // 
@@ -2615,6 +2677,9 @@ namespace VelriVex
             this.cmbRelayDefault10.Name = "cmbRelayDefault10";
             this.cmbRelayDefault10.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault10.TabIndex = 95;
+            this.cmbRelayDefault10.Items.AddRange(new object[] {"Off", "On", "Last state"});
+            this.cmbRelayDefault10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRelayDefault10.SelectedIndex = 0;
             // 
             // cmbRelayDefault11
             // 
@@ -2623,6 +2688,9 @@ namespace VelriVex
             this.cmbRelayDefault11.Name = "cmbRelayDefault11";
             this.cmbRelayDefault11.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault11.TabIndex = 96;
+            this.cmbRelayDefault11.Items.AddRange(new object[] {"Off", "On", "Last state"});
+            this.cmbRelayDefault11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRelayDefault11.SelectedIndex = 0;
             // 
             // cmbRelayDefault12
             // 
@@ -2631,6 +2699,9 @@ namespace VelriVex
             this.cmbRelayDefault12.Name = "cmbRelayDefault12";
             this.cmbRelayDefault12.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault12.TabIndex = 97;
+            this.cmbRelayDefault12.Items.AddRange(new object[] {"Off", "On", "Last state"});
+            this.cmbRelayDefault12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRelayDefault12.SelectedIndex = 0;
             // 
             // cmbRelayDefault13
             // 
@@ -2639,6 +2710,9 @@ namespace VelriVex
             this.cmbRelayDefault13.Name = "cmbRelayDefault13";
             this.cmbRelayDefault13.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault13.TabIndex = 98;
+            this.cmbRelayDefault13.Items.AddRange(new object[] {"Off", "On", "Last state"});
+            this.cmbRelayDefault13.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRelayDefault13.SelectedIndex = 0;
             // 
             // cmbRelayDefault14
             // 
@@ -2647,6 +2721,9 @@ namespace VelriVex
             this.cmbRelayDefault14.Name = "cmbRelayDefault14";
             this.cmbRelayDefault14.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault14.TabIndex = 99;
+            this.cmbRelayDefault14.Items.AddRange(new object[] {"Off", "On", "Last state"});
+            this.cmbRelayDefault14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRelayDefault14.SelectedIndex = 0;
             // 
             // cmbRelayDefault15
             // 
@@ -2655,6 +2732,9 @@ namespace VelriVex
             this.cmbRelayDefault15.Name = "cmbRelayDefault15";
             this.cmbRelayDefault15.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault15.TabIndex = 100;
+            this.cmbRelayDefault15.Items.AddRange(new object[] {"Off", "On", "Last state"});
+            this.cmbRelayDefault15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRelayDefault15.SelectedIndex = 0;
             // 
             // cmbRelayDefault16
             // 
@@ -2663,6 +2743,9 @@ namespace VelriVex
             this.cmbRelayDefault16.Name = "cmbRelayDefault16";
             this.cmbRelayDefault16.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault16.TabIndex = 101;
+            this.cmbRelayDefault16.Items.AddRange(new object[] {"Off", "On", "Last state"});
+            this.cmbRelayDefault16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbRelayDefault16.SelectedIndex = 0;
             // 
             // label7
             // 
@@ -2679,6 +2762,7 @@ namespace VelriVex
             this.btnInterlock1.Name = "btnInterlock1";
             this.btnInterlock1.Size = new System.Drawing.Size(140, 23);
             this.btnInterlock1.TabIndex = 103;
+            this.btnInterlock1.Text = "Edit";
             this.btnInterlock1.UseVisualStyleBackColor = true;
             this.btnInterlock1.Click += new System.EventHandler(this.btnInterlock1_Click);
             // 
@@ -2688,6 +2772,7 @@ namespace VelriVex
             this.btnInterlock2.Name = "btnInterlock2";
             this.btnInterlock2.Size = new System.Drawing.Size(140, 23);
             this.btnInterlock2.TabIndex = 104;
+            this.btnInterlock2.Text = "Edit";
             this.btnInterlock2.UseVisualStyleBackColor = true;
             this.btnInterlock2.Click += new System.EventHandler(this.btnInterlock2_Click);
             // 
@@ -2697,6 +2782,7 @@ namespace VelriVex
             this.btnInterlock3.Name = "btnInterlock3";
             this.btnInterlock3.Size = new System.Drawing.Size(140, 23);
             this.btnInterlock3.TabIndex = 105;
+            this.btnInterlock3.Text = "Edit";
             this.btnInterlock3.UseVisualStyleBackColor = true;
             this.btnInterlock3.Click += new System.EventHandler(this.btnInterlock3_Click);
             // 
@@ -2706,6 +2792,7 @@ namespace VelriVex
             this.btnInterlock4.Name = "btnInterlock4";
             this.btnInterlock4.Size = new System.Drawing.Size(140, 23);
             this.btnInterlock4.TabIndex = 106;
+            this.btnInterlock4.Text = "Edit";
             this.btnInterlock4.UseVisualStyleBackColor = true;
             // 
             // btnInterlock5
@@ -2714,6 +2801,7 @@ namespace VelriVex
             this.btnInterlock5.Name = "btnInterlock5";
             this.btnInterlock5.Size = new System.Drawing.Size(140, 23);
             this.btnInterlock5.TabIndex = 107;
+            this.btnInterlock5.Text = "Edit";
             this.btnInterlock5.UseVisualStyleBackColor = true;
             // 
             // btnInterlock6
@@ -2722,6 +2810,7 @@ namespace VelriVex
             this.btnInterlock6.Name = "btnInterlock6";
             this.btnInterlock6.Size = new System.Drawing.Size(140, 23);
             this.btnInterlock6.TabIndex = 108;
+            this.btnInterlock6.Text = "Edit";
             this.btnInterlock6.UseVisualStyleBackColor = true;
             // 
             // btnInterlock7
@@ -2730,6 +2819,7 @@ namespace VelriVex
             this.btnInterlock7.Name = "btnInterlock7";
             this.btnInterlock7.Size = new System.Drawing.Size(140, 23);
             this.btnInterlock7.TabIndex = 109;
+            this.btnInterlock7.Text = "Edit";
             this.btnInterlock7.UseVisualStyleBackColor = true;
             // 
             // btnInterlock8
@@ -2738,6 +2828,7 @@ namespace VelriVex
             this.btnInterlock8.Name = "btnInterlock8";
             this.btnInterlock8.Size = new System.Drawing.Size(140, 23);
             this.btnInterlock8.TabIndex = 110;
+            this.btnInterlock8.Text = "Edit";
             this.btnInterlock8.UseVisualStyleBackColor = true;
             // 
             // btnInterlock9
@@ -2746,6 +2837,7 @@ namespace VelriVex
             this.btnInterlock9.Name = "btnInterlock9";
             this.btnInterlock9.Size = new System.Drawing.Size(140, 23);
             this.btnInterlock9.TabIndex = 111;
+            this.btnInterlock9.Text = "Edit";
             this.btnInterlock9.UseVisualStyleBackColor = true;
             // 
             // btnInterlock10
@@ -2754,6 +2846,7 @@ namespace VelriVex
             this.btnInterlock10.Name = "btnInterlock10";
             this.btnInterlock10.Size = new System.Drawing.Size(140, 23);
             this.btnInterlock10.TabIndex = 112;
+            this.btnInterlock10.Text = "Edit";
             this.btnInterlock10.UseVisualStyleBackColor = true;
             // 
             // btnInterlock11
@@ -2762,6 +2855,7 @@ namespace VelriVex
             this.btnInterlock11.Name = "btnInterlock11";
             this.btnInterlock11.Size = new System.Drawing.Size(140, 23);
             this.btnInterlock11.TabIndex = 113;
+            this.btnInterlock11.Text = "Edit";
             this.btnInterlock11.UseVisualStyleBackColor = true;
             // 
             // btnInterlock12
@@ -2770,6 +2864,7 @@ namespace VelriVex
             this.btnInterlock12.Name = "btnInterlock12";
             this.btnInterlock12.Size = new System.Drawing.Size(140, 23);
             this.btnInterlock12.TabIndex = 114;
+            this.btnInterlock12.Text = "Edit";
             this.btnInterlock12.UseVisualStyleBackColor = true;
             // 
             // btnInterlock13
@@ -2778,6 +2873,7 @@ namespace VelriVex
             this.btnInterlock13.Name = "btnInterlock13";
             this.btnInterlock13.Size = new System.Drawing.Size(140, 23);
             this.btnInterlock13.TabIndex = 115;
+            this.btnInterlock13.Text = "Edit";
             this.btnInterlock13.UseVisualStyleBackColor = true;
             // 
             // btnInterlock14
@@ -2786,6 +2882,7 @@ namespace VelriVex
             this.btnInterlock14.Name = "btnInterlock14";
             this.btnInterlock14.Size = new System.Drawing.Size(140, 23);
             this.btnInterlock14.TabIndex = 116;
+            this.btnInterlock14.Text = "Edit";
             this.btnInterlock14.UseVisualStyleBackColor = true;
             // 
             // btnInterlock15
@@ -2794,6 +2891,7 @@ namespace VelriVex
             this.btnInterlock15.Name = "btnInterlock15";
             this.btnInterlock15.Size = new System.Drawing.Size(140, 23);
             this.btnInterlock15.TabIndex = 117;
+            this.btnInterlock15.Text = "Edit";
             this.btnInterlock15.UseVisualStyleBackColor = true;
             // 
             // btnInterlock16
@@ -2802,6 +2900,7 @@ namespace VelriVex
             this.btnInterlock16.Name = "btnInterlock16";
             this.btnInterlock16.Size = new System.Drawing.Size(140, 23);
             this.btnInterlock16.TabIndex = 118;
+            this.btnInterlock16.Text = "Edit";
             this.btnInterlock16.UseVisualStyleBackColor = true;
             // 
             // label8
@@ -2819,7 +2918,7 @@ namespace VelriVex
             this.btnSet1.Name = "btnSet1";
             this.btnSet1.Size = new System.Drawing.Size(50, 23);
             this.btnSet1.TabIndex = 120;
-            this.btnSet1.Text = "Set";
+            this.btnSet1.Text = "ON";
             this.btnSet1.UseVisualStyleBackColor = true;
             this.btnSet1.Click += new System.EventHandler(this.btnSet1_Click);
             // 
@@ -2829,7 +2928,7 @@ namespace VelriVex
             this.btnSet2.Name = "btnSet2";
             this.btnSet2.Size = new System.Drawing.Size(50, 23);
             this.btnSet2.TabIndex = 121;
-            this.btnSet2.Text = "Set";
+            this.btnSet2.Text = "ON";
             this.btnSet2.UseVisualStyleBackColor = true;
             this.btnSet2.Click += new System.EventHandler(this.btnSet2_Click);
             // 
@@ -2839,7 +2938,7 @@ namespace VelriVex
             this.btnSet3.Name = "btnSet3";
             this.btnSet3.Size = new System.Drawing.Size(50, 23);
             this.btnSet3.TabIndex = 122;
-            this.btnSet3.Text = "Set";
+            this.btnSet3.Text = "ON";
             this.btnSet3.UseVisualStyleBackColor = true;
             this.btnSet3.Click += new System.EventHandler(this.btnSet3_Click);
             // 
@@ -2849,7 +2948,7 @@ namespace VelriVex
             this.btnSet4.Name = "btnSet4";
             this.btnSet4.Size = new System.Drawing.Size(50, 23);
             this.btnSet4.TabIndex = 123;
-            this.btnSet4.Text = "Set";
+            this.btnSet4.Text = "ON";
             this.btnSet4.UseVisualStyleBackColor = true;
             this.btnSet4.Click += new System.EventHandler(this.btnSet4_Click);
             // 
@@ -2859,7 +2958,7 @@ namespace VelriVex
             this.btnSet5.Name = "btnSet5";
             this.btnSet5.Size = new System.Drawing.Size(50, 23);
             this.btnSet5.TabIndex = 124;
-            this.btnSet5.Text = "Set";
+            this.btnSet5.Text = "ON";
             this.btnSet5.UseVisualStyleBackColor = true;
             this.btnSet5.Click += new System.EventHandler(this.btnSet5_Click);
             // 
@@ -2869,7 +2968,7 @@ namespace VelriVex
             this.btnSet6.Name = "btnSet6";
             this.btnSet6.Size = new System.Drawing.Size(50, 23);
             this.btnSet6.TabIndex = 125;
-            this.btnSet6.Text = "Set";
+            this.btnSet6.Text = "ON";
             this.btnSet6.UseVisualStyleBackColor = true;
             this.btnSet6.Click += new System.EventHandler(this.btnSet6_Click);
             // 
@@ -2879,7 +2978,7 @@ namespace VelriVex
             this.btnSet7.Name = "btnSet7";
             this.btnSet7.Size = new System.Drawing.Size(50, 23);
             this.btnSet7.TabIndex = 126;
-            this.btnSet7.Text = "Set";
+            this.btnSet7.Text = "ON";
             this.btnSet7.UseVisualStyleBackColor = true;
             this.btnSet7.Click += new System.EventHandler(this.btnSet7_Click);
             // 
@@ -2889,7 +2988,7 @@ namespace VelriVex
             this.btnSet8.Name = "btnSet8";
             this.btnSet8.Size = new System.Drawing.Size(50, 23);
             this.btnSet8.TabIndex = 127;
-            this.btnSet8.Text = "Set";
+            this.btnSet8.Text = "ON";
             this.btnSet8.UseVisualStyleBackColor = true;
             this.btnSet8.Click += new System.EventHandler(this.btnSet8_Click);
             // 
@@ -2899,7 +2998,7 @@ namespace VelriVex
             this.btnSet9.Name = "btnSet9";
             this.btnSet9.Size = new System.Drawing.Size(50, 23);
             this.btnSet9.TabIndex = 128;
-            this.btnSet9.Text = "Set";
+            this.btnSet9.Text = "ON";
             this.btnSet9.UseVisualStyleBackColor = true;
             this.btnSet9.Click += new System.EventHandler(this.btnSet9_Click);
             // 
@@ -2909,7 +3008,7 @@ namespace VelriVex
             this.btnSet10.Name = "btnSet10";
             this.btnSet10.Size = new System.Drawing.Size(50, 23);
             this.btnSet10.TabIndex = 129;
-            this.btnSet10.Text = "Set";
+            this.btnSet10.Text = "ON";
             this.btnSet10.UseVisualStyleBackColor = true;
             this.btnSet10.Click += new System.EventHandler(this.btnSet10_Click);
             // 
@@ -2919,7 +3018,7 @@ namespace VelriVex
             this.btnSet11.Name = "btnSet11";
             this.btnSet11.Size = new System.Drawing.Size(50, 23);
             this.btnSet11.TabIndex = 130;
-            this.btnSet11.Text = "Set";
+            this.btnSet11.Text = "ON";
             this.btnSet11.UseVisualStyleBackColor = true;
             this.btnSet11.Click += new System.EventHandler(this.btnSet11_Click);
             // 
@@ -2929,7 +3028,7 @@ namespace VelriVex
             this.btnSet12.Name = "btnSet12";
             this.btnSet12.Size = new System.Drawing.Size(50, 23);
             this.btnSet12.TabIndex = 131;
-            this.btnSet12.Text = "Set";
+            this.btnSet12.Text = "ON";
             this.btnSet12.UseVisualStyleBackColor = true;
             this.btnSet12.Click += new System.EventHandler(this.btnSet12_Click);
             // 
@@ -2948,7 +3047,7 @@ namespace VelriVex
             this.btnReset1.Name = "btnReset1";
             this.btnReset1.Size = new System.Drawing.Size(50, 23);
             this.btnReset1.TabIndex = 133;
-            this.btnReset1.Text = "Reset";
+            this.btnReset1.Text = "OFF";
             this.btnReset1.UseVisualStyleBackColor = true;
             this.btnReset1.Click += new System.EventHandler(this.btnReset1_Click);
             // 
@@ -2958,7 +3057,7 @@ namespace VelriVex
             this.btnReset2.Name = "btnReset2";
             this.btnReset2.Size = new System.Drawing.Size(50, 23);
             this.btnReset2.TabIndex = 134;
-            this.btnReset2.Text = "Reset";
+            this.btnReset2.Text = "OFF";
             this.btnReset2.UseVisualStyleBackColor = true;
             this.btnReset2.Click += new System.EventHandler(this.btnReset2_Click);
             // 
@@ -2968,7 +3067,7 @@ namespace VelriVex
             this.btnReset3.Name = "btnReset3";
             this.btnReset3.Size = new System.Drawing.Size(50, 23);
             this.btnReset3.TabIndex = 135;
-            this.btnReset3.Text = "Reset";
+            this.btnReset3.Text = "OFF";
             this.btnReset3.UseVisualStyleBackColor = true;
             this.btnReset3.Click += new System.EventHandler(this.btnReset3_Click);
             // 
@@ -2978,7 +3077,7 @@ namespace VelriVex
             this.btnReset4.Name = "btnReset4";
             this.btnReset4.Size = new System.Drawing.Size(50, 23);
             this.btnReset4.TabIndex = 136;
-            this.btnReset4.Text = "Reset";
+            this.btnReset4.Text = "OFF";
             this.btnReset4.UseVisualStyleBackColor = true;
             this.btnReset4.Click += new System.EventHandler(this.btnReset4_Click);
             // 
@@ -2988,7 +3087,7 @@ namespace VelriVex
             this.btnReset5.Name = "btnReset5";
             this.btnReset5.Size = new System.Drawing.Size(50, 23);
             this.btnReset5.TabIndex = 137;
-            this.btnReset5.Text = "Reset";
+            this.btnReset5.Text = "OFF";
             this.btnReset5.UseVisualStyleBackColor = true;
             this.btnReset5.Click += new System.EventHandler(this.btnReset5_Click);
             // 
@@ -2998,7 +3097,7 @@ namespace VelriVex
             this.btnReset6.Name = "btnReset6";
             this.btnReset6.Size = new System.Drawing.Size(50, 23);
             this.btnReset6.TabIndex = 138;
-            this.btnReset6.Text = "Reset";
+            this.btnReset6.Text = "OFF";
             this.btnReset6.UseVisualStyleBackColor = true;
             this.btnReset6.Click += new System.EventHandler(this.btnReset6_Click);
             // 
@@ -3008,7 +3107,7 @@ namespace VelriVex
             this.btnReset7.Name = "btnReset7";
             this.btnReset7.Size = new System.Drawing.Size(50, 23);
             this.btnReset7.TabIndex = 139;
-            this.btnReset7.Text = "Reset";
+            this.btnReset7.Text = "OFF";
             this.btnReset7.UseVisualStyleBackColor = true;
             this.btnReset7.Click += new System.EventHandler(this.btnReset7_Click);
             // 
@@ -3018,7 +3117,7 @@ namespace VelriVex
             this.btnReset8.Name = "btnReset8";
             this.btnReset8.Size = new System.Drawing.Size(50, 23);
             this.btnReset8.TabIndex = 140;
-            this.btnReset8.Text = "Reset";
+            this.btnReset8.Text = "OFF";
             this.btnReset8.UseVisualStyleBackColor = true;
             this.btnReset8.Click += new System.EventHandler(this.btnReset8_Click);
             // 
@@ -3028,7 +3127,7 @@ namespace VelriVex
             this.btnReset9.Name = "btnReset9";
             this.btnReset9.Size = new System.Drawing.Size(50, 23);
             this.btnReset9.TabIndex = 141;
-            this.btnReset9.Text = "Reset";
+            this.btnReset9.Text = "OFF";
             this.btnReset9.UseVisualStyleBackColor = true;
             this.btnReset9.Click += new System.EventHandler(this.btnReset9_Click);
             // 
@@ -3038,7 +3137,7 @@ namespace VelriVex
             this.btnReset10.Name = "btnReset10";
             this.btnReset10.Size = new System.Drawing.Size(50, 23);
             this.btnReset10.TabIndex = 142;
-            this.btnReset10.Text = "Reset";
+            this.btnReset10.Text = "OFF";
             this.btnReset10.UseVisualStyleBackColor = true;
             this.btnReset10.Click += new System.EventHandler(this.btnReset10_Click);
             // 
@@ -3048,7 +3147,7 @@ namespace VelriVex
             this.button11.Name = "button11";
             this.button11.Size = new System.Drawing.Size(50, 23);
             this.button11.TabIndex = 143;
-            this.button11.Text = "Reset";
+            this.button11.Text = "OFF";
             this.button11.UseVisualStyleBackColor = true;
             this.button11.Click += new System.EventHandler(this.button11_Click);
             // 
@@ -3058,7 +3157,7 @@ namespace VelriVex
             this.button12.Name = "button12";
             this.button12.Size = new System.Drawing.Size(50, 23);
             this.button12.TabIndex = 144;
-            this.button12.Text = "Reset";
+            this.button12.Text = "OFF";
             this.button12.UseVisualStyleBackColor = true;
             this.button12.Click += new System.EventHandler(this.button12_Click);
             // 
@@ -3287,10 +3386,6 @@ namespace VelriVex
             this.tabPageInputs.Controls.Add(this.Input6_Note);
             this.tabPageInputs.Controls.Add(this.Input7_Note);
             this.tabPageInputs.Controls.Add(this.Input8_Note);
-            this.tabPageInputs.Controls.Add(this.label111);
-            this.tabPageInputs.Controls.Add(this.txtDigitalTitle);
-            this.tabPageInputs.Controls.Add(this.chbICR);
-            this.tabPageInputs.Controls.Add(this.chbOCR);
             this.tabPageInputs.AutoScroll = true;
             this.tabPageInputs.Location = new System.Drawing.Point(4, 22);
             this.tabPageInputs.Name = "tabPageInputs";
@@ -3404,7 +3499,9 @@ namespace VelriVex
             this.btnDigitalStatus1.Name = "btnDigitalStatus1";
             this.btnDigitalStatus1.Size = new System.Drawing.Size(45, 23);
             this.btnDigitalStatus1.TabIndex = 10;
+            this.btnDigitalStatus1.Text = "0";
             this.btnDigitalStatus1.UseVisualStyleBackColor = true;
+            this.btnDigitalStatus1.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnDigitalStatus2
             // 
@@ -3412,7 +3509,9 @@ namespace VelriVex
             this.btnDigitalStatus2.Name = "btnDigitalStatus2";
             this.btnDigitalStatus2.Size = new System.Drawing.Size(45, 23);
             this.btnDigitalStatus2.TabIndex = 11;
+            this.btnDigitalStatus2.Text = "0";
             this.btnDigitalStatus2.UseVisualStyleBackColor = true;
+            this.btnDigitalStatus2.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnDigitalStatus3
             // 
@@ -3420,7 +3519,9 @@ namespace VelriVex
             this.btnDigitalStatus3.Name = "btnDigitalStatus3";
             this.btnDigitalStatus3.Size = new System.Drawing.Size(45, 23);
             this.btnDigitalStatus3.TabIndex = 12;
+            this.btnDigitalStatus3.Text = "0";
             this.btnDigitalStatus3.UseVisualStyleBackColor = true;
+            this.btnDigitalStatus3.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnDigitalStatus4
             // 
@@ -3428,7 +3529,9 @@ namespace VelriVex
             this.btnDigitalStatus4.Name = "btnDigitalStatus4";
             this.btnDigitalStatus4.Size = new System.Drawing.Size(45, 23);
             this.btnDigitalStatus4.TabIndex = 13;
+            this.btnDigitalStatus4.Text = "0";
             this.btnDigitalStatus4.UseVisualStyleBackColor = true;
+            this.btnDigitalStatus4.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnDigitalStatus5
             // 
@@ -3436,7 +3539,9 @@ namespace VelriVex
             this.btnDigitalStatus5.Name = "btnDigitalStatus5";
             this.btnDigitalStatus5.Size = new System.Drawing.Size(45, 23);
             this.btnDigitalStatus5.TabIndex = 14;
+            this.btnDigitalStatus5.Text = "0";
             this.btnDigitalStatus5.UseVisualStyleBackColor = true;
+            this.btnDigitalStatus5.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnDigitalStatus6
             // 
@@ -3444,7 +3549,9 @@ namespace VelriVex
             this.btnDigitalStatus6.Name = "btnDigitalStatus6";
             this.btnDigitalStatus6.Size = new System.Drawing.Size(45, 23);
             this.btnDigitalStatus6.TabIndex = 15;
+            this.btnDigitalStatus6.Text = "0";
             this.btnDigitalStatus6.UseVisualStyleBackColor = true;
+            this.btnDigitalStatus6.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnDigitalStatus7
             // 
@@ -3452,7 +3559,9 @@ namespace VelriVex
             this.btnDigitalStatus7.Name = "btnDigitalStatus7";
             this.btnDigitalStatus7.Size = new System.Drawing.Size(45, 23);
             this.btnDigitalStatus7.TabIndex = 16;
+            this.btnDigitalStatus7.Text = "0";
             this.btnDigitalStatus7.UseVisualStyleBackColor = true;
+            this.btnDigitalStatus7.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnDigitalStatus8
             // 
@@ -3460,7 +3569,9 @@ namespace VelriVex
             this.btnDigitalStatus8.Name = "btnDigitalStatus8";
             this.btnDigitalStatus8.Size = new System.Drawing.Size(45, 23);
             this.btnDigitalStatus8.TabIndex = 17;
+            this.btnDigitalStatus8.Text = "0";
             this.btnDigitalStatus8.UseVisualStyleBackColor = true;
+            this.btnDigitalStatus8.BackColor = System.Drawing.Color.LightGreen;
             // 
             // label13
             // 
@@ -3762,42 +3873,6 @@ namespace VelriVex
             this.Input8_Note.TabIndex = 53;
             this.Input8_Note.Click += new System.EventHandler(this.Input8_Note_Click);
             // 
-            // label111
-            // 
-            this.label111.AutoSize = true;
-            this.label111.Location = new System.Drawing.Point(8, 258);
-            this.label111.Name = "label111";
-            this.label111.Size = new System.Drawing.Size(105, 13);
-            this.label111.TabIndex = 54;
-            this.label111.Text = "txtDigitalTitle";
-            // 
-            // txtDigitalTitle
-            // 
-            this.txtDigitalTitle.Location = new System.Drawing.Point(158, 255);
-            this.txtDigitalTitle.Name = "txtDigitalTitle";
-            this.txtDigitalTitle.Size = new System.Drawing.Size(200, 20);
-            this.txtDigitalTitle.TabIndex = 55;
-            // 
-            // chbICR
-            // 
-            this.chbICR.AutoSize = true;
-            this.chbICR.Location = new System.Drawing.Point(378, 255);
-            this.chbICR.Name = "chbICR";
-            this.chbICR.Size = new System.Drawing.Size(350, 17);
-            this.chbICR.TabIndex = 56;
-            this.chbICR.Text = "chbICR";
-            this.chbICR.UseVisualStyleBackColor = true;
-            // 
-            // chbOCR
-            // 
-            this.chbOCR.AutoSize = true;
-            this.chbOCR.Location = new System.Drawing.Point(8, 282);
-            this.chbOCR.Name = "chbOCR";
-            this.chbOCR.Size = new System.Drawing.Size(350, 17);
-            this.chbOCR.TabIndex = 57;
-            this.chbOCR.Text = "chbOCR";
-            this.chbOCR.UseVisualStyleBackColor = true;
-            // 
             // tabPageAnalog
             // 
             this.tabPageAnalog.Controls.Add(this.label17);
@@ -3805,68 +3880,47 @@ namespace VelriVex
             this.tabPageAnalog.Controls.Add(this.chbAEN2);
             this.tabPageAnalog.Controls.Add(this.chbAEN3);
             this.tabPageAnalog.Controls.Add(this.chbAEN4);
-            this.tabPageAnalog.Controls.Add(this.chbAEN9);
-            this.tabPageAnalog.Controls.Add(this.chbAEN10);
             this.tabPageAnalog.Controls.Add(this.label18);
             this.tabPageAnalog.Controls.Add(this.btnAnalogStatus1);
             this.tabPageAnalog.Controls.Add(this.btnAnalogStatus2);
             this.tabPageAnalog.Controls.Add(this.btnAnalogStatus3);
             this.tabPageAnalog.Controls.Add(this.btnAnalogStatus4);
-            this.tabPageAnalog.Controls.Add(this.btnAnalogStatus9);
-            this.tabPageAnalog.Controls.Add(this.btnAnalogStatus10);
             this.tabPageAnalog.Controls.Add(this.label19);
             this.tabPageAnalog.Controls.Add(this.txtADelay1);
             this.tabPageAnalog.Controls.Add(this.txtADelay2);
             this.tabPageAnalog.Controls.Add(this.txtADelay3);
             this.tabPageAnalog.Controls.Add(this.txtADelay4);
-            this.tabPageAnalog.Controls.Add(this.txtADelay9);
-            this.tabPageAnalog.Controls.Add(this.txtADelay10);
             this.tabPageAnalog.Controls.Add(this.label20);
             this.tabPageAnalog.Controls.Add(this.txtLowLevel1);
             this.tabPageAnalog.Controls.Add(this.txtLowLevel2);
             this.tabPageAnalog.Controls.Add(this.txtLowLevel3);
             this.tabPageAnalog.Controls.Add(this.txtLowLevel4);
-            this.tabPageAnalog.Controls.Add(this.txtLowLevel9);
-            this.tabPageAnalog.Controls.Add(this.txtLowLevel10);
             this.tabPageAnalog.Controls.Add(this.label21);
             this.tabPageAnalog.Controls.Add(this.txtHighLevel1);
             this.tabPageAnalog.Controls.Add(this.txtHighLevel2);
             this.tabPageAnalog.Controls.Add(this.txtHighLevel3);
             this.tabPageAnalog.Controls.Add(this.txtHighLevel4);
-            this.tabPageAnalog.Controls.Add(this.txtHighLevel9);
-            this.tabPageAnalog.Controls.Add(this.txtHighLevel10);
             this.tabPageAnalog.Controls.Add(this.label22);
             this.tabPageAnalog.Controls.Add(this.txtLowReport1);
             this.tabPageAnalog.Controls.Add(this.txtLowReport2);
             this.tabPageAnalog.Controls.Add(this.txtLowReport3);
             this.tabPageAnalog.Controls.Add(this.txtLowReport4);
-            this.tabPageAnalog.Controls.Add(this.txtLowReport9);
-            this.tabPageAnalog.Controls.Add(this.txtLowReport10);
             this.tabPageAnalog.Controls.Add(this.label23);
             this.tabPageAnalog.Controls.Add(this.txtHighReport1);
             this.tabPageAnalog.Controls.Add(this.txtHighReport2);
             this.tabPageAnalog.Controls.Add(this.txtHighReport3);
             this.tabPageAnalog.Controls.Add(this.txtHighReport4);
-            this.tabPageAnalog.Controls.Add(this.txtHighReport9);
-            this.tabPageAnalog.Controls.Add(this.txtHighReport10);
             this.tabPageAnalog.Controls.Add(this.label24);
             this.tabPageAnalog.Controls.Add(this.Analog1_Note);
             this.tabPageAnalog.Controls.Add(this.Analog2_Note);
             this.tabPageAnalog.Controls.Add(this.Analog3_Note);
             this.tabPageAnalog.Controls.Add(this.Analog4_Note);
-            this.tabPageAnalog.Controls.Add(this.Analog9_Note);
-            this.tabPageAnalog.Controls.Add(this.Analog10_Note);
-            this.tabPageAnalog.Controls.Add(this.Analog11_Note);
-            this.tabPageAnalog.Controls.Add(this.Analog12_Note);
             this.tabPageAnalog.Controls.Add(this.panel_analog4to8);
-            this.tabPageAnalog.Controls.Add(this.label112);
+            this.tabPageAnalog.Controls.Add(this.label121);
             this.tabPageAnalog.Controls.Add(this.cmbAnalogFormat);
-            this.tabPageAnalog.Controls.Add(this.label113);
+            this.tabPageAnalog.Controls.Add(this.label122);
             this.tabPageAnalog.Controls.Add(this.txtAnalogFormat);
             this.tabPageAnalog.Controls.Add(this.chbAnalogOldFormat);
-            this.tabPageAnalog.Controls.Add(this.label114);
-            this.tabPageAnalog.Controls.Add(this.txtAnalogTitle);
-            this.tabPageAnalog.Controls.Add(this.chbACR);
             this.tabPageAnalog.AutoScroll = true;
             this.tabPageAnalog.Location = new System.Drawing.Point(4, 22);
             this.tabPageAnalog.Name = "tabPageAnalog";
@@ -3925,33 +3979,13 @@ namespace VelriVex
             this.chbAEN4.Text = "Analog 4";
             this.chbAEN4.UseVisualStyleBackColor = true;
             // 
-            // chbAEN9
-            // 
-            this.chbAEN9.AutoSize = true;
-            this.chbAEN9.Location = new System.Drawing.Point(8, 244);
-            this.chbAEN9.Name = "chbAEN9";
-            this.chbAEN9.Size = new System.Drawing.Size(80, 17);
-            this.chbAEN9.TabIndex = 5;
-            this.chbAEN9.Text = "Analog 9";
-            this.chbAEN9.UseVisualStyleBackColor = true;
-            // 
-            // chbAEN10
-            // 
-            this.chbAEN10.AutoSize = true;
-            this.chbAEN10.Location = new System.Drawing.Point(8, 271);
-            this.chbAEN10.Name = "chbAEN10";
-            this.chbAEN10.Size = new System.Drawing.Size(80, 17);
-            this.chbAEN10.TabIndex = 6;
-            this.chbAEN10.Text = "Analog 10";
-            this.chbAEN10.UseVisualStyleBackColor = true;
-            // 
             // label18
             // 
             this.label18.AutoSize = true;
             this.label18.Location = new System.Drawing.Point(94, 8);
             this.label18.Name = "label18";
             this.label18.Size = new System.Drawing.Size(40, 13);
-            this.label18.TabIndex = 7;
+            this.label18.TabIndex = 5;
             this.label18.Text = "Value";
             // 
             // btnAnalogStatus1
@@ -3959,48 +3993,40 @@ namespace VelriVex
             this.btnAnalogStatus1.Location = new System.Drawing.Point(94, 28);
             this.btnAnalogStatus1.Name = "btnAnalogStatus1";
             this.btnAnalogStatus1.Size = new System.Drawing.Size(60, 23);
-            this.btnAnalogStatus1.TabIndex = 8;
+            this.btnAnalogStatus1.TabIndex = 6;
+            this.btnAnalogStatus1.Text = "0";
             this.btnAnalogStatus1.UseVisualStyleBackColor = true;
+            this.btnAnalogStatus1.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnAnalogStatus2
             // 
             this.btnAnalogStatus2.Location = new System.Drawing.Point(94, 55);
             this.btnAnalogStatus2.Name = "btnAnalogStatus2";
             this.btnAnalogStatus2.Size = new System.Drawing.Size(60, 23);
-            this.btnAnalogStatus2.TabIndex = 9;
+            this.btnAnalogStatus2.TabIndex = 7;
+            this.btnAnalogStatus2.Text = "0";
             this.btnAnalogStatus2.UseVisualStyleBackColor = true;
+            this.btnAnalogStatus2.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnAnalogStatus3
             // 
             this.btnAnalogStatus3.Location = new System.Drawing.Point(94, 82);
             this.btnAnalogStatus3.Name = "btnAnalogStatus3";
             this.btnAnalogStatus3.Size = new System.Drawing.Size(60, 23);
-            this.btnAnalogStatus3.TabIndex = 10;
+            this.btnAnalogStatus3.TabIndex = 8;
+            this.btnAnalogStatus3.Text = "0";
             this.btnAnalogStatus3.UseVisualStyleBackColor = true;
+            this.btnAnalogStatus3.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnAnalogStatus4
             // 
             this.btnAnalogStatus4.Location = new System.Drawing.Point(94, 109);
             this.btnAnalogStatus4.Name = "btnAnalogStatus4";
             this.btnAnalogStatus4.Size = new System.Drawing.Size(60, 23);
-            this.btnAnalogStatus4.TabIndex = 11;
+            this.btnAnalogStatus4.TabIndex = 9;
+            this.btnAnalogStatus4.Text = "0";
             this.btnAnalogStatus4.UseVisualStyleBackColor = true;
-            // 
-            // btnAnalogStatus9
-            // 
-            this.btnAnalogStatus9.Location = new System.Drawing.Point(94, 244);
-            this.btnAnalogStatus9.Name = "btnAnalogStatus9";
-            this.btnAnalogStatus9.Size = new System.Drawing.Size(60, 23);
-            this.btnAnalogStatus9.TabIndex = 12;
-            this.btnAnalogStatus9.UseVisualStyleBackColor = true;
-            // 
-            // btnAnalogStatus10
-            // 
-            this.btnAnalogStatus10.Location = new System.Drawing.Point(94, 271);
-            this.btnAnalogStatus10.Name = "btnAnalogStatus10";
-            this.btnAnalogStatus10.Size = new System.Drawing.Size(60, 23);
-            this.btnAnalogStatus10.TabIndex = 13;
-            this.btnAnalogStatus10.UseVisualStyleBackColor = true;
+            this.btnAnalogStatus4.BackColor = System.Drawing.Color.LightGreen;
             // 
             // label19
             // 
@@ -4008,7 +4034,7 @@ namespace VelriVex
             this.label19.Location = new System.Drawing.Point(160, 8);
             this.label19.Name = "label19";
             this.label19.Size = new System.Drawing.Size(40, 13);
-            this.label19.TabIndex = 14;
+            this.label19.TabIndex = 10;
             this.label19.Text = "Delay";
             // 
             // txtADelay1
@@ -4016,42 +4042,28 @@ namespace VelriVex
             this.txtADelay1.Location = new System.Drawing.Point(160, 28);
             this.txtADelay1.Name = "txtADelay1";
             this.txtADelay1.Size = new System.Drawing.Size(55, 20);
-            this.txtADelay1.TabIndex = 15;
+            this.txtADelay1.TabIndex = 11;
             // 
             // txtADelay2
             // 
             this.txtADelay2.Location = new System.Drawing.Point(160, 55);
             this.txtADelay2.Name = "txtADelay2";
             this.txtADelay2.Size = new System.Drawing.Size(55, 20);
-            this.txtADelay2.TabIndex = 16;
+            this.txtADelay2.TabIndex = 12;
             // 
             // txtADelay3
             // 
             this.txtADelay3.Location = new System.Drawing.Point(160, 82);
             this.txtADelay3.Name = "txtADelay3";
             this.txtADelay3.Size = new System.Drawing.Size(55, 20);
-            this.txtADelay3.TabIndex = 17;
+            this.txtADelay3.TabIndex = 13;
             // 
             // txtADelay4
             // 
             this.txtADelay4.Location = new System.Drawing.Point(160, 109);
             this.txtADelay4.Name = "txtADelay4";
             this.txtADelay4.Size = new System.Drawing.Size(55, 20);
-            this.txtADelay4.TabIndex = 18;
-            // 
-            // txtADelay9
-            // 
-            this.txtADelay9.Location = new System.Drawing.Point(160, 244);
-            this.txtADelay9.Name = "txtADelay9";
-            this.txtADelay9.Size = new System.Drawing.Size(55, 20);
-            this.txtADelay9.TabIndex = 19;
-            // 
-            // txtADelay10
-            // 
-            this.txtADelay10.Location = new System.Drawing.Point(160, 271);
-            this.txtADelay10.Name = "txtADelay10";
-            this.txtADelay10.Size = new System.Drawing.Size(55, 20);
-            this.txtADelay10.TabIndex = 20;
+            this.txtADelay4.TabIndex = 14;
             // 
             // label20
             // 
@@ -4059,7 +4071,7 @@ namespace VelriVex
             this.label20.Location = new System.Drawing.Point(221, 8);
             this.label20.Name = "label20";
             this.label20.Size = new System.Drawing.Size(63, 13);
-            this.label20.TabIndex = 21;
+            this.label20.TabIndex = 15;
             this.label20.Text = "Low level";
             // 
             // txtLowLevel1
@@ -4067,42 +4079,28 @@ namespace VelriVex
             this.txtLowLevel1.Location = new System.Drawing.Point(221, 28);
             this.txtLowLevel1.Name = "txtLowLevel1";
             this.txtLowLevel1.Size = new System.Drawing.Size(65, 20);
-            this.txtLowLevel1.TabIndex = 22;
+            this.txtLowLevel1.TabIndex = 16;
             // 
             // txtLowLevel2
             // 
             this.txtLowLevel2.Location = new System.Drawing.Point(221, 55);
             this.txtLowLevel2.Name = "txtLowLevel2";
             this.txtLowLevel2.Size = new System.Drawing.Size(65, 20);
-            this.txtLowLevel2.TabIndex = 23;
+            this.txtLowLevel2.TabIndex = 17;
             // 
             // txtLowLevel3
             // 
             this.txtLowLevel3.Location = new System.Drawing.Point(221, 82);
             this.txtLowLevel3.Name = "txtLowLevel3";
             this.txtLowLevel3.Size = new System.Drawing.Size(65, 20);
-            this.txtLowLevel3.TabIndex = 24;
+            this.txtLowLevel3.TabIndex = 18;
             // 
             // txtLowLevel4
             // 
             this.txtLowLevel4.Location = new System.Drawing.Point(221, 109);
             this.txtLowLevel4.Name = "txtLowLevel4";
             this.txtLowLevel4.Size = new System.Drawing.Size(65, 20);
-            this.txtLowLevel4.TabIndex = 25;
-            // 
-            // txtLowLevel9
-            // 
-            this.txtLowLevel9.Location = new System.Drawing.Point(221, 244);
-            this.txtLowLevel9.Name = "txtLowLevel9";
-            this.txtLowLevel9.Size = new System.Drawing.Size(65, 20);
-            this.txtLowLevel9.TabIndex = 26;
-            // 
-            // txtLowLevel10
-            // 
-            this.txtLowLevel10.Location = new System.Drawing.Point(221, 271);
-            this.txtLowLevel10.Name = "txtLowLevel10";
-            this.txtLowLevel10.Size = new System.Drawing.Size(65, 20);
-            this.txtLowLevel10.TabIndex = 27;
+            this.txtLowLevel4.TabIndex = 19;
             // 
             // label21
             // 
@@ -4110,7 +4108,7 @@ namespace VelriVex
             this.label21.Location = new System.Drawing.Point(292, 8);
             this.label21.Name = "label21";
             this.label21.Size = new System.Drawing.Size(70, 13);
-            this.label21.TabIndex = 28;
+            this.label21.TabIndex = 20;
             this.label21.Text = "High level";
             // 
             // txtHighLevel1
@@ -4118,42 +4116,28 @@ namespace VelriVex
             this.txtHighLevel1.Location = new System.Drawing.Point(292, 28);
             this.txtHighLevel1.Name = "txtHighLevel1";
             this.txtHighLevel1.Size = new System.Drawing.Size(65, 20);
-            this.txtHighLevel1.TabIndex = 29;
+            this.txtHighLevel1.TabIndex = 21;
             // 
             // txtHighLevel2
             // 
             this.txtHighLevel2.Location = new System.Drawing.Point(292, 55);
             this.txtHighLevel2.Name = "txtHighLevel2";
             this.txtHighLevel2.Size = new System.Drawing.Size(65, 20);
-            this.txtHighLevel2.TabIndex = 30;
+            this.txtHighLevel2.TabIndex = 22;
             // 
             // txtHighLevel3
             // 
             this.txtHighLevel3.Location = new System.Drawing.Point(292, 82);
             this.txtHighLevel3.Name = "txtHighLevel3";
             this.txtHighLevel3.Size = new System.Drawing.Size(65, 20);
-            this.txtHighLevel3.TabIndex = 31;
+            this.txtHighLevel3.TabIndex = 23;
             // 
             // txtHighLevel4
             // 
             this.txtHighLevel4.Location = new System.Drawing.Point(292, 109);
             this.txtHighLevel4.Name = "txtHighLevel4";
             this.txtHighLevel4.Size = new System.Drawing.Size(65, 20);
-            this.txtHighLevel4.TabIndex = 32;
-            // 
-            // txtHighLevel9
-            // 
-            this.txtHighLevel9.Location = new System.Drawing.Point(292, 244);
-            this.txtHighLevel9.Name = "txtHighLevel9";
-            this.txtHighLevel9.Size = new System.Drawing.Size(65, 20);
-            this.txtHighLevel9.TabIndex = 33;
-            // 
-            // txtHighLevel10
-            // 
-            this.txtHighLevel10.Location = new System.Drawing.Point(292, 271);
-            this.txtHighLevel10.Name = "txtHighLevel10";
-            this.txtHighLevel10.Size = new System.Drawing.Size(65, 20);
-            this.txtHighLevel10.TabIndex = 34;
+            this.txtHighLevel4.TabIndex = 24;
             // 
             // label22
             // 
@@ -4161,7 +4145,7 @@ namespace VelriVex
             this.label22.Location = new System.Drawing.Point(363, 8);
             this.label22.Name = "label22";
             this.label22.Size = new System.Drawing.Size(70, 13);
-            this.label22.TabIndex = 35;
+            this.label22.TabIndex = 25;
             this.label22.Text = "Low report";
             // 
             // txtLowReport1
@@ -4169,7 +4153,7 @@ namespace VelriVex
             this.txtLowReport1.Location = new System.Drawing.Point(363, 28);
             this.txtLowReport1.Name = "txtLowReport1";
             this.txtLowReport1.Size = new System.Drawing.Size(180, 20);
-            this.txtLowReport1.TabIndex = 36;
+            this.txtLowReport1.TabIndex = 26;
             this.txtLowReport1.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtLowReport2
@@ -4177,7 +4161,7 @@ namespace VelriVex
             this.txtLowReport2.Location = new System.Drawing.Point(363, 55);
             this.txtLowReport2.Name = "txtLowReport2";
             this.txtLowReport2.Size = new System.Drawing.Size(180, 20);
-            this.txtLowReport2.TabIndex = 37;
+            this.txtLowReport2.TabIndex = 27;
             this.txtLowReport2.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtLowReport3
@@ -4185,7 +4169,7 @@ namespace VelriVex
             this.txtLowReport3.Location = new System.Drawing.Point(363, 82);
             this.txtLowReport3.Name = "txtLowReport3";
             this.txtLowReport3.Size = new System.Drawing.Size(180, 20);
-            this.txtLowReport3.TabIndex = 38;
+            this.txtLowReport3.TabIndex = 28;
             this.txtLowReport3.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtLowReport4
@@ -4193,24 +4177,8 @@ namespace VelriVex
             this.txtLowReport4.Location = new System.Drawing.Point(363, 109);
             this.txtLowReport4.Name = "txtLowReport4";
             this.txtLowReport4.Size = new System.Drawing.Size(180, 20);
-            this.txtLowReport4.TabIndex = 39;
+            this.txtLowReport4.TabIndex = 29;
             this.txtLowReport4.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
-            // 
-            // txtLowReport9
-            // 
-            this.txtLowReport9.Location = new System.Drawing.Point(363, 244);
-            this.txtLowReport9.Name = "txtLowReport9";
-            this.txtLowReport9.Size = new System.Drawing.Size(180, 20);
-            this.txtLowReport9.TabIndex = 40;
-            this.txtLowReport9.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
-            // 
-            // txtLowReport10
-            // 
-            this.txtLowReport10.Location = new System.Drawing.Point(363, 271);
-            this.txtLowReport10.Name = "txtLowReport10";
-            this.txtLowReport10.Size = new System.Drawing.Size(180, 20);
-            this.txtLowReport10.TabIndex = 41;
-            this.txtLowReport10.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // label23
             // 
@@ -4218,7 +4186,7 @@ namespace VelriVex
             this.label23.Location = new System.Drawing.Point(549, 8);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(77, 13);
-            this.label23.TabIndex = 42;
+            this.label23.TabIndex = 30;
             this.label23.Text = "High report";
             // 
             // txtHighReport1
@@ -4226,7 +4194,7 @@ namespace VelriVex
             this.txtHighReport1.Location = new System.Drawing.Point(549, 28);
             this.txtHighReport1.Name = "txtHighReport1";
             this.txtHighReport1.Size = new System.Drawing.Size(180, 20);
-            this.txtHighReport1.TabIndex = 43;
+            this.txtHighReport1.TabIndex = 31;
             this.txtHighReport1.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtHighReport2
@@ -4234,7 +4202,7 @@ namespace VelriVex
             this.txtHighReport2.Location = new System.Drawing.Point(549, 55);
             this.txtHighReport2.Name = "txtHighReport2";
             this.txtHighReport2.Size = new System.Drawing.Size(180, 20);
-            this.txtHighReport2.TabIndex = 44;
+            this.txtHighReport2.TabIndex = 32;
             this.txtHighReport2.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtHighReport3
@@ -4242,7 +4210,7 @@ namespace VelriVex
             this.txtHighReport3.Location = new System.Drawing.Point(549, 82);
             this.txtHighReport3.Name = "txtHighReport3";
             this.txtHighReport3.Size = new System.Drawing.Size(180, 20);
-            this.txtHighReport3.TabIndex = 45;
+            this.txtHighReport3.TabIndex = 33;
             this.txtHighReport3.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtHighReport4
@@ -4250,24 +4218,8 @@ namespace VelriVex
             this.txtHighReport4.Location = new System.Drawing.Point(549, 109);
             this.txtHighReport4.Name = "txtHighReport4";
             this.txtHighReport4.Size = new System.Drawing.Size(180, 20);
-            this.txtHighReport4.TabIndex = 46;
+            this.txtHighReport4.TabIndex = 34;
             this.txtHighReport4.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
-            // 
-            // txtHighReport9
-            // 
-            this.txtHighReport9.Location = new System.Drawing.Point(549, 244);
-            this.txtHighReport9.Name = "txtHighReport9";
-            this.txtHighReport9.Size = new System.Drawing.Size(180, 20);
-            this.txtHighReport9.TabIndex = 47;
-            this.txtHighReport9.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
-            // 
-            // txtHighReport10
-            // 
-            this.txtHighReport10.Location = new System.Drawing.Point(549, 271);
-            this.txtHighReport10.Name = "txtHighReport10";
-            this.txtHighReport10.Size = new System.Drawing.Size(180, 20);
-            this.txtHighReport10.TabIndex = 48;
-            this.txtHighReport10.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // label24
             // 
@@ -4275,7 +4227,7 @@ namespace VelriVex
             this.label24.Location = new System.Drawing.Point(735, 8);
             this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(40, 13);
-            this.label24.TabIndex = 49;
+            this.label24.TabIndex = 35;
             this.label24.Text = "Note";
             // 
             // Analog1_Note
@@ -4285,7 +4237,7 @@ namespace VelriVex
             this.Analog1_Note.Location = new System.Drawing.Point(735, 28);
             this.Analog1_Note.Name = "Analog1_Note";
             this.Analog1_Note.Size = new System.Drawing.Size(150, 20);
-            this.Analog1_Note.TabIndex = 50;
+            this.Analog1_Note.TabIndex = 36;
             this.Analog1_Note.Click += new System.EventHandler(this.Analog1_Note_Click);
             // 
             // Analog2_Note
@@ -4295,7 +4247,7 @@ namespace VelriVex
             this.Analog2_Note.Location = new System.Drawing.Point(735, 55);
             this.Analog2_Note.Name = "Analog2_Note";
             this.Analog2_Note.Size = new System.Drawing.Size(150, 20);
-            this.Analog2_Note.TabIndex = 51;
+            this.Analog2_Note.TabIndex = 37;
             this.Analog2_Note.Click += new System.EventHandler(this.Analog2_Note_Click);
             // 
             // Analog3_Note
@@ -4305,7 +4257,7 @@ namespace VelriVex
             this.Analog3_Note.Location = new System.Drawing.Point(735, 82);
             this.Analog3_Note.Name = "Analog3_Note";
             this.Analog3_Note.Size = new System.Drawing.Size(150, 20);
-            this.Analog3_Note.TabIndex = 52;
+            this.Analog3_Note.TabIndex = 38;
             this.Analog3_Note.Click += new System.EventHandler(this.Analog3_Note_Click);
             // 
             // Analog4_Note
@@ -4315,48 +4267,8 @@ namespace VelriVex
             this.Analog4_Note.Location = new System.Drawing.Point(735, 109);
             this.Analog4_Note.Name = "Analog4_Note";
             this.Analog4_Note.Size = new System.Drawing.Size(150, 20);
-            this.Analog4_Note.TabIndex = 53;
+            this.Analog4_Note.TabIndex = 39;
             this.Analog4_Note.Click += new System.EventHandler(this.Analog4_Note_Click);
-            // 
-            // Analog9_Note
-            // 
-            this.Analog9_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Analog9_Note.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Analog9_Note.Location = new System.Drawing.Point(735, 244);
-            this.Analog9_Note.Name = "Analog9_Note";
-            this.Analog9_Note.Size = new System.Drawing.Size(150, 20);
-            this.Analog9_Note.TabIndex = 54;
-            this.Analog9_Note.Click += new System.EventHandler(this.Analog9_Note_Click);
-            // 
-            // Analog10_Note
-            // 
-            this.Analog10_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Analog10_Note.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Analog10_Note.Location = new System.Drawing.Point(735, 271);
-            this.Analog10_Note.Name = "Analog10_Note";
-            this.Analog10_Note.Size = new System.Drawing.Size(150, 20);
-            this.Analog10_Note.TabIndex = 55;
-            this.Analog10_Note.Click += new System.EventHandler(this.Analog10_Note_Click);
-            // 
-            // Analog11_Note
-            // 
-            this.Analog11_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Analog11_Note.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Analog11_Note.Location = new System.Drawing.Point(735, 298);
-            this.Analog11_Note.Name = "Analog11_Note";
-            this.Analog11_Note.Size = new System.Drawing.Size(150, 20);
-            this.Analog11_Note.TabIndex = 56;
-            this.Analog11_Note.Click += new System.EventHandler(this.Analog11_Note_Click);
-            // 
-            // Analog12_Note
-            // 
-            this.Analog12_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.Analog12_Note.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Analog12_Note.Location = new System.Drawing.Point(735, 325);
-            this.Analog12_Note.Name = "Analog12_Note";
-            this.Analog12_Note.Size = new System.Drawing.Size(150, 20);
-            this.Analog12_Note.TabIndex = 57;
-            this.Analog12_Note.Click += new System.EventHandler(this.Analog12_Note_Click);
             // 
             // panel_analog4to8
             // 
@@ -4395,7 +4307,7 @@ namespace VelriVex
             this.panel_analog4to8.Location = new System.Drawing.Point(4, 132);
             this.panel_analog4to8.Name = "panel_analog4to8";
             this.panel_analog4to8.Size = new System.Drawing.Size(891, 114);
-            this.panel_analog4to8.TabIndex = 58;
+            this.panel_analog4to8.TabIndex = 40;
             // 
             // chbAEN5
             // 
@@ -4443,7 +4355,9 @@ namespace VelriVex
             this.btnAnalogStatus5.Name = "btnAnalogStatus5";
             this.btnAnalogStatus5.Size = new System.Drawing.Size(60, 23);
             this.btnAnalogStatus5.TabIndex = 4;
+            this.btnAnalogStatus5.Text = "0";
             this.btnAnalogStatus5.UseVisualStyleBackColor = true;
+            this.btnAnalogStatus5.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnAnalogStatus6
             // 
@@ -4451,7 +4365,9 @@ namespace VelriVex
             this.btnAnalogStatus6.Name = "btnAnalogStatus6";
             this.btnAnalogStatus6.Size = new System.Drawing.Size(60, 23);
             this.btnAnalogStatus6.TabIndex = 5;
+            this.btnAnalogStatus6.Text = "0";
             this.btnAnalogStatus6.UseVisualStyleBackColor = true;
+            this.btnAnalogStatus6.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnAnalogStatus7
             // 
@@ -4459,7 +4375,9 @@ namespace VelriVex
             this.btnAnalogStatus7.Name = "btnAnalogStatus7";
             this.btnAnalogStatus7.Size = new System.Drawing.Size(60, 23);
             this.btnAnalogStatus7.TabIndex = 6;
+            this.btnAnalogStatus7.Text = "0";
             this.btnAnalogStatus7.UseVisualStyleBackColor = true;
+            this.btnAnalogStatus7.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnAnalogStatus8
             // 
@@ -4467,7 +4385,9 @@ namespace VelriVex
             this.btnAnalogStatus8.Name = "btnAnalogStatus8";
             this.btnAnalogStatus8.Size = new System.Drawing.Size(60, 23);
             this.btnAnalogStatus8.TabIndex = 7;
+            this.btnAnalogStatus8.Text = "0";
             this.btnAnalogStatus8.UseVisualStyleBackColor = true;
+            this.btnAnalogStatus8.BackColor = System.Drawing.Color.LightGreen;
             // 
             // txtADelay5
             // 
@@ -4657,82 +4577,85 @@ namespace VelriVex
             this.Analog8_Note.TabIndex = 31;
             this.Analog8_Note.Click += new System.EventHandler(this.Analog8_Note_Click);
             // 
-            // label112
+            // label121
             // 
-            this.label112.AutoSize = true;
-            this.label112.Location = new System.Drawing.Point(8, 366);
-            this.label112.Name = "label112";
-            this.label112.Size = new System.Drawing.Size(105, 13);
-            this.label112.TabIndex = 59;
-            this.label112.Text = "cmbAnalogFormat";
+            this.label121.AutoSize = true;
+            this.label121.Location = new System.Drawing.Point(8, 263);
+            this.label121.Name = "label121";
+            this.label121.Size = new System.Drawing.Size(91, 13);
+            this.label121.TabIndex = 41;
+            this.label121.Text = "Analog format";
             // 
             // cmbAnalogFormat
             // 
             this.cmbAnalogFormat.FormattingEnabled = true;
-            this.cmbAnalogFormat.Location = new System.Drawing.Point(158, 363);
+            this.cmbAnalogFormat.Location = new System.Drawing.Point(208, 260);
             this.cmbAnalogFormat.Name = "cmbAnalogFormat";
             this.cmbAnalogFormat.Size = new System.Drawing.Size(200, 21);
-            this.cmbAnalogFormat.TabIndex = 60;
+            this.cmbAnalogFormat.TabIndex = 42;
+            this.cmbAnalogFormat.Items.AddRange(new object[] {"0 - 3.3 V", "0 - 6.6 V", "0 - 36.3 V", "0 - 36.6 V", "Format 4", "Format 5"});
+            this.cmbAnalogFormat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbAnalogFormat.SelectedIndex = 0;
             this.cmbAnalogFormat.SelectedIndexChanged += new System.EventHandler(this.cmbAnalogFormat_SelectedIndexChanged);
             // 
-            // label113
+            // label122
             // 
-            this.label113.AutoSize = true;
-            this.label113.Location = new System.Drawing.Point(378, 366);
-            this.label113.Name = "label113";
-            this.label113.Size = new System.Drawing.Size(105, 13);
-            this.label113.TabIndex = 61;
-            this.label113.Text = "txtAnalogFormat";
+            this.label122.AutoSize = true;
+            this.label122.Location = new System.Drawing.Point(428, 263);
+            this.label122.Name = "label122";
+            this.label122.Size = new System.Drawing.Size(91, 13);
+            this.label122.TabIndex = 43;
+            this.label122.Text = "Analog format";
             // 
             // txtAnalogFormat
             // 
-            this.txtAnalogFormat.Location = new System.Drawing.Point(528, 363);
+            this.txtAnalogFormat.Location = new System.Drawing.Point(628, 260);
             this.txtAnalogFormat.Name = "txtAnalogFormat";
             this.txtAnalogFormat.Size = new System.Drawing.Size(200, 20);
-            this.txtAnalogFormat.TabIndex = 62;
+            this.txtAnalogFormat.TabIndex = 44;
+            this.txtAnalogFormat.Text = "Analog Format = ";
+            this.txtAnalogFormat.ReadOnly = true;
             // 
             // chbAnalogOldFormat
             // 
             this.chbAnalogOldFormat.AutoSize = true;
-            this.chbAnalogOldFormat.Location = new System.Drawing.Point(8, 390);
+            this.chbAnalogOldFormat.Location = new System.Drawing.Point(8, 287);
             this.chbAnalogOldFormat.Name = "chbAnalogOldFormat";
-            this.chbAnalogOldFormat.Size = new System.Drawing.Size(350, 17);
-            this.chbAnalogOldFormat.TabIndex = 63;
-            this.chbAnalogOldFormat.Text = "chbAnalogOldFormat";
+            this.chbAnalogOldFormat.Size = new System.Drawing.Size(400, 17);
+            this.chbAnalogOldFormat.TabIndex = 45;
+            this.chbAnalogOldFormat.Text = "Old analog format (raw counts shown in volts)";
             this.chbAnalogOldFormat.UseVisualStyleBackColor = true;
-            // 
-            // label114
-            // 
-            this.label114.AutoSize = true;
-            this.label114.Location = new System.Drawing.Point(378, 393);
-            this.label114.Name = "label114";
-            this.label114.Size = new System.Drawing.Size(98, 13);
-            this.label114.TabIndex = 64;
-            this.label114.Text = "txtAnalogTitle";
-            // 
-            // txtAnalogTitle
-            // 
-            this.txtAnalogTitle.Location = new System.Drawing.Point(528, 390);
-            this.txtAnalogTitle.Name = "txtAnalogTitle";
-            this.txtAnalogTitle.Size = new System.Drawing.Size(200, 20);
-            this.txtAnalogTitle.TabIndex = 65;
-            // 
-            // chbACR
-            // 
-            this.chbACR.AutoSize = true;
-            this.chbACR.Location = new System.Drawing.Point(8, 417);
-            this.chbACR.Name = "chbACR";
-            this.chbACR.Size = new System.Drawing.Size(350, 17);
-            this.chbACR.TabIndex = 66;
-            this.chbACR.Text = "chbACR";
-            this.chbACR.UseVisualStyleBackColor = true;
             // 
             // tabPagePower
             // 
+            this.tabPagePower.Controls.Add(this.label25);
+            this.tabPagePower.Controls.Add(this.chbAEN9);
+            this.tabPagePower.Controls.Add(this.chbAEN10);
+            this.tabPagePower.Controls.Add(this.label26);
+            this.tabPagePower.Controls.Add(this.btnAnalogStatus9);
+            this.tabPagePower.Controls.Add(this.btnAnalogStatus10);
+            this.tabPagePower.Controls.Add(this.label27);
+            this.tabPagePower.Controls.Add(this.txtADelay9);
+            this.tabPagePower.Controls.Add(this.txtADelay10);
+            this.tabPagePower.Controls.Add(this.label28);
+            this.tabPagePower.Controls.Add(this.txtLowLevel9);
+            this.tabPagePower.Controls.Add(this.txtLowLevel10);
+            this.tabPagePower.Controls.Add(this.label29);
+            this.tabPagePower.Controls.Add(this.txtHighLevel9);
+            this.tabPagePower.Controls.Add(this.txtHighLevel10);
+            this.tabPagePower.Controls.Add(this.label30);
+            this.tabPagePower.Controls.Add(this.txtLowReport9);
+            this.tabPagePower.Controls.Add(this.txtLowReport10);
+            this.tabPagePower.Controls.Add(this.label31);
+            this.tabPagePower.Controls.Add(this.txtHighReport9);
+            this.tabPagePower.Controls.Add(this.txtHighReport10);
+            this.tabPagePower.Controls.Add(this.label32);
+            this.tabPagePower.Controls.Add(this.Analog9_Note);
+            this.tabPagePower.Controls.Add(this.Analog10_Note);
+            this.tabPagePower.Controls.Add(this.Analog11_Note);
+            this.tabPagePower.Controls.Add(this.Analog12_Note);
             this.tabPagePower.Controls.Add(this.lblVDC);
             this.tabPagePower.Controls.Add(this.lblVbat);
-            this.tabPagePower.Controls.Add(this.chbCCR);
-            this.tabPagePower.Controls.Add(this.chbSRS);
             this.tabPagePower.AutoScroll = true;
             this.tabPagePower.Location = new System.Drawing.Point(4, 22);
             this.tabPagePower.Name = "tabPagePower";
@@ -4742,45 +4665,249 @@ namespace VelriVex
             this.tabPagePower.Text = "Power";
             this.tabPagePower.UseVisualStyleBackColor = true;
             // 
+            // label25
+            // 
+            this.label25.AutoSize = true;
+            this.label25.Location = new System.Drawing.Point(8, 8);
+            this.label25.Name = "label25";
+            this.label25.Size = new System.Drawing.Size(42, 13);
+            this.label25.TabIndex = 0;
+            this.label25.Text = "Analog";
+            // 
+            // chbAEN9
+            // 
+            this.chbAEN9.AutoSize = true;
+            this.chbAEN9.Location = new System.Drawing.Point(8, 28);
+            this.chbAEN9.Name = "chbAEN9";
+            this.chbAEN9.Size = new System.Drawing.Size(80, 17);
+            this.chbAEN9.TabIndex = 1;
+            this.chbAEN9.Text = "V(DC)";
+            this.chbAEN9.UseVisualStyleBackColor = true;
+            // 
+            // chbAEN10
+            // 
+            this.chbAEN10.AutoSize = true;
+            this.chbAEN10.Location = new System.Drawing.Point(8, 55);
+            this.chbAEN10.Name = "chbAEN10";
+            this.chbAEN10.Size = new System.Drawing.Size(80, 17);
+            this.chbAEN10.TabIndex = 2;
+            this.chbAEN10.Text = "V(Bat)";
+            this.chbAEN10.UseVisualStyleBackColor = true;
+            // 
+            // label26
+            // 
+            this.label26.AutoSize = true;
+            this.label26.Location = new System.Drawing.Point(94, 8);
+            this.label26.Name = "label26";
+            this.label26.Size = new System.Drawing.Size(40, 13);
+            this.label26.TabIndex = 3;
+            this.label26.Text = "Value";
+            // 
+            // btnAnalogStatus9
+            // 
+            this.btnAnalogStatus9.Location = new System.Drawing.Point(94, 28);
+            this.btnAnalogStatus9.Name = "btnAnalogStatus9";
+            this.btnAnalogStatus9.Size = new System.Drawing.Size(60, 23);
+            this.btnAnalogStatus9.TabIndex = 4;
+            this.btnAnalogStatus9.UseVisualStyleBackColor = true;
+            this.btnAnalogStatus9.BackColor = System.Drawing.Color.LightGreen;
+            // 
+            // btnAnalogStatus10
+            // 
+            this.btnAnalogStatus10.Location = new System.Drawing.Point(94, 55);
+            this.btnAnalogStatus10.Name = "btnAnalogStatus10";
+            this.btnAnalogStatus10.Size = new System.Drawing.Size(60, 23);
+            this.btnAnalogStatus10.TabIndex = 5;
+            this.btnAnalogStatus10.UseVisualStyleBackColor = true;
+            this.btnAnalogStatus10.BackColor = System.Drawing.Color.LightGreen;
+            // 
+            // label27
+            // 
+            this.label27.AutoSize = true;
+            this.label27.Location = new System.Drawing.Point(160, 8);
+            this.label27.Name = "label27";
+            this.label27.Size = new System.Drawing.Size(40, 13);
+            this.label27.TabIndex = 6;
+            this.label27.Text = "Delay";
+            // 
+            // txtADelay9
+            // 
+            this.txtADelay9.Location = new System.Drawing.Point(160, 28);
+            this.txtADelay9.Name = "txtADelay9";
+            this.txtADelay9.Size = new System.Drawing.Size(55, 20);
+            this.txtADelay9.TabIndex = 7;
+            // 
+            // txtADelay10
+            // 
+            this.txtADelay10.Location = new System.Drawing.Point(160, 55);
+            this.txtADelay10.Name = "txtADelay10";
+            this.txtADelay10.Size = new System.Drawing.Size(55, 20);
+            this.txtADelay10.TabIndex = 8;
+            // 
+            // label28
+            // 
+            this.label28.AutoSize = true;
+            this.label28.Location = new System.Drawing.Point(221, 8);
+            this.label28.Name = "label28";
+            this.label28.Size = new System.Drawing.Size(63, 13);
+            this.label28.TabIndex = 9;
+            this.label28.Text = "Low level";
+            // 
+            // txtLowLevel9
+            // 
+            this.txtLowLevel9.Location = new System.Drawing.Point(221, 28);
+            this.txtLowLevel9.Name = "txtLowLevel9";
+            this.txtLowLevel9.Size = new System.Drawing.Size(65, 20);
+            this.txtLowLevel9.TabIndex = 10;
+            // 
+            // txtLowLevel10
+            // 
+            this.txtLowLevel10.Location = new System.Drawing.Point(221, 55);
+            this.txtLowLevel10.Name = "txtLowLevel10";
+            this.txtLowLevel10.Size = new System.Drawing.Size(65, 20);
+            this.txtLowLevel10.TabIndex = 11;
+            // 
+            // label29
+            // 
+            this.label29.AutoSize = true;
+            this.label29.Location = new System.Drawing.Point(292, 8);
+            this.label29.Name = "label29";
+            this.label29.Size = new System.Drawing.Size(70, 13);
+            this.label29.TabIndex = 12;
+            this.label29.Text = "High level";
+            // 
+            // txtHighLevel9
+            // 
+            this.txtHighLevel9.Location = new System.Drawing.Point(292, 28);
+            this.txtHighLevel9.Name = "txtHighLevel9";
+            this.txtHighLevel9.Size = new System.Drawing.Size(65, 20);
+            this.txtHighLevel9.TabIndex = 13;
+            // 
+            // txtHighLevel10
+            // 
+            this.txtHighLevel10.Location = new System.Drawing.Point(292, 55);
+            this.txtHighLevel10.Name = "txtHighLevel10";
+            this.txtHighLevel10.Size = new System.Drawing.Size(65, 20);
+            this.txtHighLevel10.TabIndex = 14;
+            // 
+            // label30
+            // 
+            this.label30.AutoSize = true;
+            this.label30.Location = new System.Drawing.Point(363, 8);
+            this.label30.Name = "label30";
+            this.label30.Size = new System.Drawing.Size(70, 13);
+            this.label30.TabIndex = 15;
+            this.label30.Text = "Low report";
+            // 
+            // txtLowReport9
+            // 
+            this.txtLowReport9.Location = new System.Drawing.Point(363, 28);
+            this.txtLowReport9.Name = "txtLowReport9";
+            this.txtLowReport9.Size = new System.Drawing.Size(180, 20);
+            this.txtLowReport9.TabIndex = 16;
+            this.txtLowReport9.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
+            // 
+            // txtLowReport10
+            // 
+            this.txtLowReport10.Location = new System.Drawing.Point(363, 55);
+            this.txtLowReport10.Name = "txtLowReport10";
+            this.txtLowReport10.Size = new System.Drawing.Size(180, 20);
+            this.txtLowReport10.TabIndex = 17;
+            this.txtLowReport10.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
+            // 
+            // label31
+            // 
+            this.label31.AutoSize = true;
+            this.label31.Location = new System.Drawing.Point(549, 8);
+            this.label31.Name = "label31";
+            this.label31.Size = new System.Drawing.Size(77, 13);
+            this.label31.TabIndex = 18;
+            this.label31.Text = "High report";
+            // 
+            // txtHighReport9
+            // 
+            this.txtHighReport9.Location = new System.Drawing.Point(549, 28);
+            this.txtHighReport9.Name = "txtHighReport9";
+            this.txtHighReport9.Size = new System.Drawing.Size(180, 20);
+            this.txtHighReport9.TabIndex = 19;
+            this.txtHighReport9.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
+            // 
+            // txtHighReport10
+            // 
+            this.txtHighReport10.Location = new System.Drawing.Point(549, 55);
+            this.txtHighReport10.Name = "txtHighReport10";
+            this.txtHighReport10.Size = new System.Drawing.Size(180, 20);
+            this.txtHighReport10.TabIndex = 20;
+            this.txtHighReport10.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
+            // 
+            // label32
+            // 
+            this.label32.AutoSize = true;
+            this.label32.Location = new System.Drawing.Point(735, 8);
+            this.label32.Name = "label32";
+            this.label32.Size = new System.Drawing.Size(40, 13);
+            this.label32.TabIndex = 21;
+            this.label32.Text = "Note";
+            // 
+            // Analog9_Note
+            // 
+            this.Analog9_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Analog9_Note.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.Analog9_Note.Location = new System.Drawing.Point(735, 28);
+            this.Analog9_Note.Name = "Analog9_Note";
+            this.Analog9_Note.Size = new System.Drawing.Size(150, 20);
+            this.Analog9_Note.TabIndex = 22;
+            this.Analog9_Note.Click += new System.EventHandler(this.Analog9_Note_Click);
+            // 
+            // Analog10_Note
+            // 
+            this.Analog10_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Analog10_Note.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.Analog10_Note.Location = new System.Drawing.Point(735, 55);
+            this.Analog10_Note.Name = "Analog10_Note";
+            this.Analog10_Note.Size = new System.Drawing.Size(150, 20);
+            this.Analog10_Note.TabIndex = 23;
+            this.Analog10_Note.Click += new System.EventHandler(this.Analog10_Note_Click);
+            // 
+            // Analog11_Note
+            // 
+            this.Analog11_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Analog11_Note.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.Analog11_Note.Location = new System.Drawing.Point(735, 82);
+            this.Analog11_Note.Name = "Analog11_Note";
+            this.Analog11_Note.Size = new System.Drawing.Size(150, 20);
+            this.Analog11_Note.TabIndex = 24;
+            this.Analog11_Note.Click += new System.EventHandler(this.Analog11_Note_Click);
+            // 
+            // Analog12_Note
+            // 
+            this.Analog12_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Analog12_Note.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.Analog12_Note.Location = new System.Drawing.Point(735, 109);
+            this.Analog12_Note.Name = "Analog12_Note";
+            this.Analog12_Note.Size = new System.Drawing.Size(150, 20);
+            this.Analog12_Note.TabIndex = 25;
+            this.Analog12_Note.Click += new System.EventHandler(this.Analog12_Note_Click);
+            // 
             // lblVDC
             // 
-            this.lblVDC.Location = new System.Drawing.Point(8, 14);
+            this.lblVDC.Location = new System.Drawing.Point(8, 147);
             this.lblVDC.Name = "lblVDC";
-            this.lblVDC.Size = new System.Drawing.Size(350, 13);
-            this.lblVDC.TabIndex = 0;
-            this.lblVDC.Text = "lblVDC";
+            this.lblVDC.Size = new System.Drawing.Size(400, 13);
+            this.lblVDC.TabIndex = 26;
+            this.lblVDC.Text = "V(DC) = -";
             // 
             // lblVbat
             // 
-            this.lblVbat.Location = new System.Drawing.Point(378, 14);
+            this.lblVbat.Location = new System.Drawing.Point(428, 147);
             this.lblVbat.Name = "lblVbat";
-            this.lblVbat.Size = new System.Drawing.Size(350, 13);
-            this.lblVbat.TabIndex = 1;
-            this.lblVbat.Text = "lblVbat";
-            // 
-            // chbCCR
-            // 
-            this.chbCCR.AutoSize = true;
-            this.chbCCR.Location = new System.Drawing.Point(8, 41);
-            this.chbCCR.Name = "chbCCR";
-            this.chbCCR.Size = new System.Drawing.Size(350, 17);
-            this.chbCCR.TabIndex = 2;
-            this.chbCCR.Text = "chbCCR";
-            this.chbCCR.UseVisualStyleBackColor = true;
-            // 
-            // chbSRS
-            // 
-            this.chbSRS.AutoSize = true;
-            this.chbSRS.Location = new System.Drawing.Point(378, 41);
-            this.chbSRS.Name = "chbSRS";
-            this.chbSRS.Size = new System.Drawing.Size(350, 17);
-            this.chbSRS.TabIndex = 3;
-            this.chbSRS.Text = "chbSRS";
-            this.chbSRS.UseVisualStyleBackColor = true;
+            this.lblVbat.Size = new System.Drawing.Size(400, 13);
+            this.lblVbat.TabIndex = 27;
+            this.lblVbat.Text = "V(Bat) = -";
             // 
             // tabPageNumbers
             // 
-            this.tabPageNumbers.Controls.Add(this.label25);
+            this.tabPageNumbers.Controls.Add(this.label33);
             this.tabPageNumbers.Controls.Add(this.chbPhoneEN1);
             this.tabPageNumbers.Controls.Add(this.chbPhoneEN2);
             this.tabPageNumbers.Controls.Add(this.chbPhoneEN3);
@@ -4791,7 +4918,7 @@ namespace VelriVex
             this.tabPageNumbers.Controls.Add(this.chbPhoneEN8);
             this.tabPageNumbers.Controls.Add(this.chbPhoneEN9);
             this.tabPageNumbers.Controls.Add(this.chbPhoneEN10);
-            this.tabPageNumbers.Controls.Add(this.label26);
+            this.tabPageNumbers.Controls.Add(this.label34);
             this.tabPageNumbers.Controls.Add(this.txtPhoneNumber1);
             this.tabPageNumbers.Controls.Add(this.txtPhoneNumber2);
             this.tabPageNumbers.Controls.Add(this.txtPhoneNumber3);
@@ -4802,7 +4929,7 @@ namespace VelriVex
             this.tabPageNumbers.Controls.Add(this.txtPhoneNumber8);
             this.tabPageNumbers.Controls.Add(this.txtPhoneNumber9);
             this.tabPageNumbers.Controls.Add(this.txtPhoneNumber10);
-            this.tabPageNumbers.Controls.Add(this.label27);
+            this.tabPageNumbers.Controls.Add(this.label35);
             this.tabPageNumbers.Controls.Add(this.chbPNadmin1);
             this.tabPageNumbers.Controls.Add(this.chbPNadmin2);
             this.tabPageNumbers.Controls.Add(this.chbPNadmin3);
@@ -4813,7 +4940,7 @@ namespace VelriVex
             this.tabPageNumbers.Controls.Add(this.chbPNadmin8);
             this.tabPageNumbers.Controls.Add(this.chbPNadmin9);
             this.tabPageNumbers.Controls.Add(this.chbPNadmin10);
-            this.tabPageNumbers.Controls.Add(this.label28);
+            this.tabPageNumbers.Controls.Add(this.label36);
             this.tabPageNumbers.Controls.Add(this.chbPNcommand1);
             this.tabPageNumbers.Controls.Add(this.chbPNcommand2);
             this.tabPageNumbers.Controls.Add(this.chbPNcommand3);
@@ -4824,7 +4951,7 @@ namespace VelriVex
             this.tabPageNumbers.Controls.Add(this.chbPNcommand8);
             this.tabPageNumbers.Controls.Add(this.chbPNcommand9);
             this.tabPageNumbers.Controls.Add(this.chbPNcommand10);
-            this.tabPageNumbers.Controls.Add(this.label29);
+            this.tabPageNumbers.Controls.Add(this.label37);
             this.tabPageNumbers.Controls.Add(this.chbPNreport1);
             this.tabPageNumbers.Controls.Add(this.chbPNreport2);
             this.tabPageNumbers.Controls.Add(this.chbPNreport3);
@@ -4835,7 +4962,7 @@ namespace VelriVex
             this.tabPageNumbers.Controls.Add(this.chbPNreport8);
             this.tabPageNumbers.Controls.Add(this.chbPNreport9);
             this.tabPageNumbers.Controls.Add(this.chbPNreport10);
-            this.tabPageNumbers.Controls.Add(this.label30);
+            this.tabPageNumbers.Controls.Add(this.label38);
             this.tabPageNumbers.Controls.Add(this.Number1_Note);
             this.tabPageNumbers.Controls.Add(this.Number2_Note);
             this.tabPageNumbers.Controls.Add(this.Number3_Note);
@@ -4846,7 +4973,7 @@ namespace VelriVex
             this.tabPageNumbers.Controls.Add(this.Number8_Note);
             this.tabPageNumbers.Controls.Add(this.Number9_Note);
             this.tabPageNumbers.Controls.Add(this.Number10_Note);
-            this.tabPageNumbers.Controls.Add(this.label115);
+            this.tabPageNumbers.Controls.Add(this.label123);
             this.tabPageNumbers.Controls.Add(this.cmbCountryCode);
             this.tabPageNumbers.AutoScroll = true;
             this.tabPageNumbers.Location = new System.Drawing.Point(4, 22);
@@ -4857,14 +4984,14 @@ namespace VelriVex
             this.tabPageNumbers.Text = "Phone Numbers";
             this.tabPageNumbers.UseVisualStyleBackColor = true;
             // 
-            // label25
+            // label33
             // 
-            this.label25.AutoSize = true;
-            this.label25.Location = new System.Drawing.Point(8, 8);
-            this.label25.Name = "label25";
-            this.label25.Size = new System.Drawing.Size(42, 13);
-            this.label25.TabIndex = 0;
-            this.label25.Text = "Number";
+            this.label33.AutoSize = true;
+            this.label33.Location = new System.Drawing.Point(8, 8);
+            this.label33.Name = "label33";
+            this.label33.Size = new System.Drawing.Size(42, 13);
+            this.label33.TabIndex = 0;
+            this.label33.Text = "Number";
             // 
             // chbPhoneEN1
             // 
@@ -4966,14 +5093,14 @@ namespace VelriVex
             this.chbPhoneEN10.Text = "Number 10";
             this.chbPhoneEN10.UseVisualStyleBackColor = true;
             // 
-            // label26
+            // label34
             // 
-            this.label26.AutoSize = true;
-            this.label26.Location = new System.Drawing.Point(99, 8);
-            this.label26.Name = "label26";
-            this.label26.Size = new System.Drawing.Size(84, 13);
-            this.label26.TabIndex = 11;
-            this.label26.Text = "Phone number";
+            this.label34.AutoSize = true;
+            this.label34.Location = new System.Drawing.Point(99, 8);
+            this.label34.Name = "label34";
+            this.label34.Size = new System.Drawing.Size(84, 13);
+            this.label34.TabIndex = 11;
+            this.label34.Text = "Phone number";
             // 
             // txtPhoneNumber1
             // 
@@ -5045,14 +5172,14 @@ namespace VelriVex
             this.txtPhoneNumber10.Size = new System.Drawing.Size(160, 20);
             this.txtPhoneNumber10.TabIndex = 21;
             // 
-            // label27
+            // label35
             // 
-            this.label27.AutoSize = true;
-            this.label27.Location = new System.Drawing.Point(265, 8);
-            this.label27.Name = "label27";
-            this.label27.Size = new System.Drawing.Size(40, 13);
-            this.label27.TabIndex = 22;
-            this.label27.Text = "Admin";
+            this.label35.AutoSize = true;
+            this.label35.Location = new System.Drawing.Point(265, 8);
+            this.label35.Name = "label35";
+            this.label35.Size = new System.Drawing.Size(40, 13);
+            this.label35.TabIndex = 22;
+            this.label35.Text = "Admin";
             // 
             // chbPNadmin1
             // 
@@ -5154,14 +5281,14 @@ namespace VelriVex
             this.chbPNadmin10.Text = "Admin";
             this.chbPNadmin10.UseVisualStyleBackColor = true;
             // 
-            // label28
+            // label36
             // 
-            this.label28.AutoSize = true;
-            this.label28.Location = new System.Drawing.Point(331, 8);
-            this.label28.Name = "label28";
-            this.label28.Size = new System.Drawing.Size(49, 13);
-            this.label28.TabIndex = 33;
-            this.label28.Text = "Command";
+            this.label36.AutoSize = true;
+            this.label36.Location = new System.Drawing.Point(331, 8);
+            this.label36.Name = "label36";
+            this.label36.Size = new System.Drawing.Size(49, 13);
+            this.label36.TabIndex = 33;
+            this.label36.Text = "Command";
             // 
             // chbPNcommand1
             // 
@@ -5263,14 +5390,14 @@ namespace VelriVex
             this.chbPNcommand10.Text = "Command";
             this.chbPNcommand10.UseVisualStyleBackColor = true;
             // 
-            // label29
+            // label37
             // 
-            this.label29.AutoSize = true;
-            this.label29.Location = new System.Drawing.Point(412, 8);
-            this.label29.Name = "label29";
-            this.label29.Size = new System.Drawing.Size(42, 13);
-            this.label29.TabIndex = 44;
-            this.label29.Text = "Report";
+            this.label37.AutoSize = true;
+            this.label37.Location = new System.Drawing.Point(412, 8);
+            this.label37.Name = "label37";
+            this.label37.Size = new System.Drawing.Size(42, 13);
+            this.label37.TabIndex = 44;
+            this.label37.Text = "Report";
             // 
             // chbPNreport1
             // 
@@ -5372,14 +5499,14 @@ namespace VelriVex
             this.chbPNreport10.Text = "Report";
             this.chbPNreport10.UseVisualStyleBackColor = true;
             // 
-            // label30
+            // label38
             // 
-            this.label30.AutoSize = true;
-            this.label30.Location = new System.Drawing.Point(483, 8);
-            this.label30.Name = "label30";
-            this.label30.Size = new System.Drawing.Size(40, 13);
-            this.label30.TabIndex = 55;
-            this.label30.Text = "Note";
+            this.label38.AutoSize = true;
+            this.label38.Location = new System.Drawing.Point(483, 8);
+            this.label38.Name = "label38";
+            this.label38.Size = new System.Drawing.Size(40, 13);
+            this.label38.TabIndex = 55;
+            this.label38.Text = "Note";
             // 
             // Number1_Note
             // 
@@ -5481,120 +5608,114 @@ namespace VelriVex
             this.Number10_Note.TabIndex = 65;
             this.Number10_Note.Click += new System.EventHandler(this.Number10_Note_Click);
             // 
-            // label115
+            // label123
             // 
-            this.label115.AutoSize = true;
-            this.label115.Location = new System.Drawing.Point(8, 312);
-            this.label115.Name = "label115";
-            this.label115.Size = new System.Drawing.Size(98, 13);
-            this.label115.TabIndex = 66;
-            this.label115.Text = "cmbCountryCode";
+            this.label123.AutoSize = true;
+            this.label123.Location = new System.Drawing.Point(8, 312);
+            this.label123.Name = "label123";
+            this.label123.Size = new System.Drawing.Size(84, 13);
+            this.label123.TabIndex = 66;
+            this.label123.Text = "Country code";
             // 
             // cmbCountryCode
             // 
             this.cmbCountryCode.FormattingEnabled = true;
-            this.cmbCountryCode.Location = new System.Drawing.Point(158, 309);
+            this.cmbCountryCode.Location = new System.Drawing.Point(208, 309);
             this.cmbCountryCode.Name = "cmbCountryCode";
             this.cmbCountryCode.Size = new System.Drawing.Size(200, 21);
             this.cmbCountryCode.TabIndex = 67;
+            this.cmbCountryCode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // tabPageVoice
             // 
-            this.tabPageVoice.Controls.Add(this.label31);
+            this.tabPageVoice.Controls.Add(this.label39);
             this.tabPageVoice.Controls.Add(this.chbVoice12);
-            this.tabPageVoice.Controls.Add(this.label32);
+            this.tabPageVoice.Controls.Add(this.label40);
             this.tabPageVoice.Controls.Add(this.cmbVoice12);
-            this.tabPageVoice.Controls.Add(this.label33);
+            this.tabPageVoice.Controls.Add(this.label41);
             this.tabPageVoice.Controls.Add(this.txtVoice12);
-            this.tabPageVoice.Controls.Add(this.label34);
+            this.tabPageVoice.Controls.Add(this.label42);
             this.tabPageVoice.Controls.Add(this.Voice12_Note);
             this.tabPageVoice.Controls.Add(this.panelDTMF);
-            this.tabPageVoice.Controls.Add(this.chbVoiceEstablished);
-            this.tabPageVoice.Controls.Add(this.label116);
-            this.tabPageVoice.Controls.Add(this.cmbVoiceEstablished);
-            this.tabPageVoice.Controls.Add(this.label117);
-            this.tabPageVoice.Controls.Add(this.txtVoiceEstablished);
-            this.tabPageVoice.Controls.Add(this.label118);
-            this.tabPageVoice.Controls.Add(this.VoiceEstablished_Note);
-            this.tabPageVoice.Controls.Add(this.chbMute);
             this.tabPageVoice.AutoScroll = true;
             this.tabPageVoice.Location = new System.Drawing.Point(4, 22);
             this.tabPageVoice.Name = "tabPageVoice";
             this.tabPageVoice.Padding = new System.Windows.Forms.Padding(3);
             this.tabPageVoice.Size = new System.Drawing.Size(1192, 690);
             this.tabPageVoice.TabIndex = 5;
-            this.tabPageVoice.Text = "Voice";
+            this.tabPageVoice.Text = "Voice / DTMF";
             this.tabPageVoice.UseVisualStyleBackColor = true;
             // 
-            // label31
+            // label39
             // 
-            this.label31.AutoSize = true;
-            this.label31.Location = new System.Drawing.Point(8, 8);
-            this.label31.Name = "label31";
-            this.label31.Size = new System.Drawing.Size(40, 13);
-            this.label31.TabIndex = 0;
-            this.label31.Text = "Voice";
+            this.label39.AutoSize = true;
+            this.label39.Location = new System.Drawing.Point(8, 8);
+            this.label39.Name = "label39";
+            this.label39.Size = new System.Drawing.Size(40, 13);
+            this.label39.TabIndex = 0;
+            this.label39.Text = "Voice";
             // 
             // chbVoice12
             // 
             this.chbVoice12.AutoSize = true;
-            this.chbVoice12.Location = new System.Drawing.Point(8, 352);
+            this.chbVoice12.Location = new System.Drawing.Point(8, 379);
             this.chbVoice12.Name = "chbVoice12";
-            this.chbVoice12.Size = new System.Drawing.Size(85, 17);
+            this.chbVoice12.Size = new System.Drawing.Size(110, 17);
             this.chbVoice12.TabIndex = 1;
             this.chbVoice12.Text = "Voice 12";
             this.chbVoice12.UseVisualStyleBackColor = true;
             this.chbVoice12.CheckedChanged += new System.EventHandler(this.chbVoice12_CheckedChanged);
             // 
-            // label32
+            // label40
             // 
-            this.label32.AutoSize = true;
-            this.label32.Location = new System.Drawing.Point(99, 8);
-            this.label32.Name = "label32";
-            this.label32.Size = new System.Drawing.Size(42, 13);
-            this.label32.TabIndex = 2;
-            this.label32.Text = "Action";
+            this.label40.AutoSize = true;
+            this.label40.Location = new System.Drawing.Point(124, 8);
+            this.label40.Name = "label40";
+            this.label40.Size = new System.Drawing.Size(42, 13);
+            this.label40.TabIndex = 2;
+            this.label40.Text = "Action";
             // 
             // cmbVoice12
             // 
             this.cmbVoice12.FormattingEnabled = true;
-            this.cmbVoice12.Location = new System.Drawing.Point(99, 352);
+            this.cmbVoice12.Location = new System.Drawing.Point(124, 379);
             this.cmbVoice12.Name = "cmbVoice12";
             this.cmbVoice12.Size = new System.Drawing.Size(200, 21);
             this.cmbVoice12.TabIndex = 3;
+            this.cmbVoice12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice12.SelectedIndexChanged += new System.EventHandler(this.cmbVoice12_SelectedIndexChanged);
             // 
-            // label33
+            // label41
             // 
-            this.label33.AutoSize = true;
-            this.label33.Location = new System.Drawing.Point(305, 8);
-            this.label33.Name = "label33";
-            this.label33.Size = new System.Drawing.Size(49, 13);
-            this.label33.TabIndex = 4;
-            this.label33.Text = "Command";
+            this.label41.AutoSize = true;
+            this.label41.Location = new System.Drawing.Point(330, 8);
+            this.label41.Name = "label41";
+            this.label41.Size = new System.Drawing.Size(49, 13);
+            this.label41.TabIndex = 4;
+            this.label41.Text = "Command";
             // 
             // txtVoice12
             // 
-            this.txtVoice12.Location = new System.Drawing.Point(305, 352);
+            this.txtVoice12.Location = new System.Drawing.Point(330, 379);
             this.txtVoice12.Name = "txtVoice12";
             this.txtVoice12.Size = new System.Drawing.Size(220, 20);
             this.txtVoice12.TabIndex = 5;
             this.txtVoice12.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
-            // label34
+            // label42
             // 
-            this.label34.AutoSize = true;
-            this.label34.Location = new System.Drawing.Point(531, 8);
-            this.label34.Name = "label34";
-            this.label34.Size = new System.Drawing.Size(40, 13);
-            this.label34.TabIndex = 6;
-            this.label34.Text = "Note";
+            this.label42.AutoSize = true;
+            this.label42.Location = new System.Drawing.Point(556, 8);
+            this.label42.Name = "label42";
+            this.label42.Size = new System.Drawing.Size(40, 13);
+            this.label42.TabIndex = 6;
+            this.label42.Text = "Note";
             // 
             // Voice12_Note
             // 
             this.Voice12_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Voice12_Note.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Voice12_Note.Location = new System.Drawing.Point(531, 352);
+            this.Voice12_Note.Location = new System.Drawing.Point(556, 379);
             this.Voice12_Note.Name = "Voice12_Note";
             this.Voice12_Note.Size = new System.Drawing.Size(160, 20);
             this.Voice12_Note.TabIndex = 7;
@@ -5614,6 +5735,7 @@ namespace VelriVex
             this.panelDTMF.Controls.Add(this.chbVoice9);
             this.panelDTMF.Controls.Add(this.chbVoice10);
             this.panelDTMF.Controls.Add(this.chbVoice11);
+            this.panelDTMF.Controls.Add(this.chbVoiceEstablished);
             this.panelDTMF.Controls.Add(this.cmbVoice0);
             this.panelDTMF.Controls.Add(this.cmbVoice1);
             this.panelDTMF.Controls.Add(this.cmbVoice2);
@@ -5626,6 +5748,7 @@ namespace VelriVex
             this.panelDTMF.Controls.Add(this.cmbVoice9);
             this.panelDTMF.Controls.Add(this.cmbVoice10);
             this.panelDTMF.Controls.Add(this.cmbVoice11);
+            this.panelDTMF.Controls.Add(this.cmbVoiceEstablished);
             this.panelDTMF.Controls.Add(this.txtVoice0);
             this.panelDTMF.Controls.Add(this.txtVoice1);
             this.panelDTMF.Controls.Add(this.txtVoice2);
@@ -5638,6 +5761,7 @@ namespace VelriVex
             this.panelDTMF.Controls.Add(this.txtVoice9);
             this.panelDTMF.Controls.Add(this.txtVoice10);
             this.panelDTMF.Controls.Add(this.txtVoice11);
+            this.panelDTMF.Controls.Add(this.txtVoiceEstablished);
             this.panelDTMF.Controls.Add(this.Voice0_Note);
             this.panelDTMF.Controls.Add(this.Voice1_Note);
             this.panelDTMF.Controls.Add(this.Voice2_Note);
@@ -5650,9 +5774,10 @@ namespace VelriVex
             this.panelDTMF.Controls.Add(this.Voice9_Note);
             this.panelDTMF.Controls.Add(this.Voice10_Note);
             this.panelDTMF.Controls.Add(this.Voice11_Note);
+            this.panelDTMF.Controls.Add(this.VoiceEstablished_Note);
             this.panelDTMF.Location = new System.Drawing.Point(4, 24);
             this.panelDTMF.Name = "panelDTMF";
-            this.panelDTMF.Size = new System.Drawing.Size(697, 330);
+            this.panelDTMF.Size = new System.Drawing.Size(722, 357);
             this.panelDTMF.TabIndex = 8;
             // 
             // chbVoice0
@@ -5660,7 +5785,7 @@ namespace VelriVex
             this.chbVoice0.AutoSize = true;
             this.chbVoice0.Location = new System.Drawing.Point(8, 4);
             this.chbVoice0.Name = "chbVoice0";
-            this.chbVoice0.Size = new System.Drawing.Size(85, 17);
+            this.chbVoice0.Size = new System.Drawing.Size(110, 17);
             this.chbVoice0.TabIndex = 0;
             this.chbVoice0.Text = "Key 0";
             this.chbVoice0.UseVisualStyleBackColor = true;
@@ -5670,7 +5795,7 @@ namespace VelriVex
             this.chbVoice1.AutoSize = true;
             this.chbVoice1.Location = new System.Drawing.Point(8, 31);
             this.chbVoice1.Name = "chbVoice1";
-            this.chbVoice1.Size = new System.Drawing.Size(85, 17);
+            this.chbVoice1.Size = new System.Drawing.Size(110, 17);
             this.chbVoice1.TabIndex = 1;
             this.chbVoice1.Text = "Key 1";
             this.chbVoice1.UseVisualStyleBackColor = true;
@@ -5680,7 +5805,7 @@ namespace VelriVex
             this.chbVoice2.AutoSize = true;
             this.chbVoice2.Location = new System.Drawing.Point(8, 58);
             this.chbVoice2.Name = "chbVoice2";
-            this.chbVoice2.Size = new System.Drawing.Size(85, 17);
+            this.chbVoice2.Size = new System.Drawing.Size(110, 17);
             this.chbVoice2.TabIndex = 2;
             this.chbVoice2.Text = "Key 2";
             this.chbVoice2.UseVisualStyleBackColor = true;
@@ -5690,7 +5815,7 @@ namespace VelriVex
             this.chbVoice3.AutoSize = true;
             this.chbVoice3.Location = new System.Drawing.Point(8, 85);
             this.chbVoice3.Name = "chbVoice3";
-            this.chbVoice3.Size = new System.Drawing.Size(85, 17);
+            this.chbVoice3.Size = new System.Drawing.Size(110, 17);
             this.chbVoice3.TabIndex = 3;
             this.chbVoice3.Text = "Key 3";
             this.chbVoice3.UseVisualStyleBackColor = true;
@@ -5700,7 +5825,7 @@ namespace VelriVex
             this.chbVoice4.AutoSize = true;
             this.chbVoice4.Location = new System.Drawing.Point(8, 112);
             this.chbVoice4.Name = "chbVoice4";
-            this.chbVoice4.Size = new System.Drawing.Size(85, 17);
+            this.chbVoice4.Size = new System.Drawing.Size(110, 17);
             this.chbVoice4.TabIndex = 4;
             this.chbVoice4.Text = "Key 4";
             this.chbVoice4.UseVisualStyleBackColor = true;
@@ -5710,7 +5835,7 @@ namespace VelriVex
             this.chbVoice5.AutoSize = true;
             this.chbVoice5.Location = new System.Drawing.Point(8, 139);
             this.chbVoice5.Name = "chbVoice5";
-            this.chbVoice5.Size = new System.Drawing.Size(85, 17);
+            this.chbVoice5.Size = new System.Drawing.Size(110, 17);
             this.chbVoice5.TabIndex = 5;
             this.chbVoice5.Text = "Key 5";
             this.chbVoice5.UseVisualStyleBackColor = true;
@@ -5720,7 +5845,7 @@ namespace VelriVex
             this.chbVoice6.AutoSize = true;
             this.chbVoice6.Location = new System.Drawing.Point(8, 166);
             this.chbVoice6.Name = "chbVoice6";
-            this.chbVoice6.Size = new System.Drawing.Size(85, 17);
+            this.chbVoice6.Size = new System.Drawing.Size(110, 17);
             this.chbVoice6.TabIndex = 6;
             this.chbVoice6.Text = "Key 6";
             this.chbVoice6.UseVisualStyleBackColor = true;
@@ -5730,7 +5855,7 @@ namespace VelriVex
             this.chbVoice7.AutoSize = true;
             this.chbVoice7.Location = new System.Drawing.Point(8, 193);
             this.chbVoice7.Name = "chbVoice7";
-            this.chbVoice7.Size = new System.Drawing.Size(85, 17);
+            this.chbVoice7.Size = new System.Drawing.Size(110, 17);
             this.chbVoice7.TabIndex = 7;
             this.chbVoice7.Text = "Key 7";
             this.chbVoice7.UseVisualStyleBackColor = true;
@@ -5740,7 +5865,7 @@ namespace VelriVex
             this.chbVoice8.AutoSize = true;
             this.chbVoice8.Location = new System.Drawing.Point(8, 220);
             this.chbVoice8.Name = "chbVoice8";
-            this.chbVoice8.Size = new System.Drawing.Size(85, 17);
+            this.chbVoice8.Size = new System.Drawing.Size(110, 17);
             this.chbVoice8.TabIndex = 8;
             this.chbVoice8.Text = "Key 8";
             this.chbVoice8.UseVisualStyleBackColor = true;
@@ -5750,7 +5875,7 @@ namespace VelriVex
             this.chbVoice9.AutoSize = true;
             this.chbVoice9.Location = new System.Drawing.Point(8, 247);
             this.chbVoice9.Name = "chbVoice9";
-            this.chbVoice9.Size = new System.Drawing.Size(85, 17);
+            this.chbVoice9.Size = new System.Drawing.Size(110, 17);
             this.chbVoice9.TabIndex = 9;
             this.chbVoice9.Text = "Key 9";
             this.chbVoice9.UseVisualStyleBackColor = true;
@@ -5760,9 +5885,9 @@ namespace VelriVex
             this.chbVoice10.AutoSize = true;
             this.chbVoice10.Location = new System.Drawing.Point(8, 274);
             this.chbVoice10.Name = "chbVoice10";
-            this.chbVoice10.Size = new System.Drawing.Size(85, 17);
+            this.chbVoice10.Size = new System.Drawing.Size(110, 17);
             this.chbVoice10.TabIndex = 10;
-            this.chbVoice10.Text = "Key 10";
+            this.chbVoice10.Text = "Key *";
             this.chbVoice10.UseVisualStyleBackColor = true;
             // 
             // chbVoice11
@@ -5770,411 +5895,388 @@ namespace VelriVex
             this.chbVoice11.AutoSize = true;
             this.chbVoice11.Location = new System.Drawing.Point(8, 301);
             this.chbVoice11.Name = "chbVoice11";
-            this.chbVoice11.Size = new System.Drawing.Size(85, 17);
+            this.chbVoice11.Size = new System.Drawing.Size(110, 17);
             this.chbVoice11.TabIndex = 11;
-            this.chbVoice11.Text = "Key 11";
+            this.chbVoice11.Text = "Key #";
             this.chbVoice11.UseVisualStyleBackColor = true;
+            // 
+            // chbVoiceEstablished
+            // 
+            this.chbVoiceEstablished.AutoSize = true;
+            this.chbVoiceEstablished.Location = new System.Drawing.Point(8, 328);
+            this.chbVoiceEstablished.Name = "chbVoiceEstablished";
+            this.chbVoiceEstablished.Size = new System.Drawing.Size(110, 17);
+            this.chbVoiceEstablished.TabIndex = 12;
+            this.chbVoiceEstablished.Text = "Call established";
+            this.chbVoiceEstablished.UseVisualStyleBackColor = true;
             // 
             // cmbVoice0
             // 
             this.cmbVoice0.FormattingEnabled = true;
-            this.cmbVoice0.Location = new System.Drawing.Point(99, 4);
+            this.cmbVoice0.Location = new System.Drawing.Point(124, 4);
             this.cmbVoice0.Name = "cmbVoice0";
             this.cmbVoice0.Size = new System.Drawing.Size(200, 21);
-            this.cmbVoice0.TabIndex = 12;
+            this.cmbVoice0.TabIndex = 13;
+            this.cmbVoice0.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice0.SelectedIndexChanged += new System.EventHandler(this.cmbVoice0_SelectedIndexChanged);
             // 
             // cmbVoice1
             // 
             this.cmbVoice1.FormattingEnabled = true;
-            this.cmbVoice1.Location = new System.Drawing.Point(99, 31);
+            this.cmbVoice1.Location = new System.Drawing.Point(124, 31);
             this.cmbVoice1.Name = "cmbVoice1";
             this.cmbVoice1.Size = new System.Drawing.Size(200, 21);
-            this.cmbVoice1.TabIndex = 13;
+            this.cmbVoice1.TabIndex = 14;
+            this.cmbVoice1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice1.SelectedIndexChanged += new System.EventHandler(this.cmbVoice1_SelectedIndexChanged);
             // 
             // cmbVoice2
             // 
             this.cmbVoice2.FormattingEnabled = true;
-            this.cmbVoice2.Location = new System.Drawing.Point(99, 58);
+            this.cmbVoice2.Location = new System.Drawing.Point(124, 58);
             this.cmbVoice2.Name = "cmbVoice2";
             this.cmbVoice2.Size = new System.Drawing.Size(200, 21);
-            this.cmbVoice2.TabIndex = 14;
+            this.cmbVoice2.TabIndex = 15;
+            this.cmbVoice2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice2.SelectedIndexChanged += new System.EventHandler(this.cmbVoice2_SelectedIndexChanged);
             // 
             // cmbVoice3
             // 
             this.cmbVoice3.FormattingEnabled = true;
-            this.cmbVoice3.Location = new System.Drawing.Point(99, 85);
+            this.cmbVoice3.Location = new System.Drawing.Point(124, 85);
             this.cmbVoice3.Name = "cmbVoice3";
             this.cmbVoice3.Size = new System.Drawing.Size(200, 21);
-            this.cmbVoice3.TabIndex = 15;
+            this.cmbVoice3.TabIndex = 16;
+            this.cmbVoice3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice3.SelectedIndexChanged += new System.EventHandler(this.cmbVoice3_SelectedIndexChanged);
             // 
             // cmbVoice4
             // 
             this.cmbVoice4.FormattingEnabled = true;
-            this.cmbVoice4.Location = new System.Drawing.Point(99, 112);
+            this.cmbVoice4.Location = new System.Drawing.Point(124, 112);
             this.cmbVoice4.Name = "cmbVoice4";
             this.cmbVoice4.Size = new System.Drawing.Size(200, 21);
-            this.cmbVoice4.TabIndex = 16;
+            this.cmbVoice4.TabIndex = 17;
+            this.cmbVoice4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice4.SelectedIndexChanged += new System.EventHandler(this.cmbVoice4_SelectedIndexChanged);
             // 
             // cmbVoice5
             // 
             this.cmbVoice5.FormattingEnabled = true;
-            this.cmbVoice5.Location = new System.Drawing.Point(99, 139);
+            this.cmbVoice5.Location = new System.Drawing.Point(124, 139);
             this.cmbVoice5.Name = "cmbVoice5";
             this.cmbVoice5.Size = new System.Drawing.Size(200, 21);
-            this.cmbVoice5.TabIndex = 17;
+            this.cmbVoice5.TabIndex = 18;
+            this.cmbVoice5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice5.SelectedIndexChanged += new System.EventHandler(this.cmbVoice5_SelectedIndexChanged);
             // 
             // cmbVoice6
             // 
             this.cmbVoice6.FormattingEnabled = true;
-            this.cmbVoice6.Location = new System.Drawing.Point(99, 166);
+            this.cmbVoice6.Location = new System.Drawing.Point(124, 166);
             this.cmbVoice6.Name = "cmbVoice6";
             this.cmbVoice6.Size = new System.Drawing.Size(200, 21);
-            this.cmbVoice6.TabIndex = 18;
+            this.cmbVoice6.TabIndex = 19;
+            this.cmbVoice6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice6.SelectedIndexChanged += new System.EventHandler(this.cmbVoice6_SelectedIndexChanged);
             // 
             // cmbVoice7
             // 
             this.cmbVoice7.FormattingEnabled = true;
-            this.cmbVoice7.Location = new System.Drawing.Point(99, 193);
+            this.cmbVoice7.Location = new System.Drawing.Point(124, 193);
             this.cmbVoice7.Name = "cmbVoice7";
             this.cmbVoice7.Size = new System.Drawing.Size(200, 21);
-            this.cmbVoice7.TabIndex = 19;
+            this.cmbVoice7.TabIndex = 20;
+            this.cmbVoice7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice7.SelectedIndexChanged += new System.EventHandler(this.cmbVoice7_SelectedIndexChanged);
             // 
             // cmbVoice8
             // 
             this.cmbVoice8.FormattingEnabled = true;
-            this.cmbVoice8.Location = new System.Drawing.Point(99, 220);
+            this.cmbVoice8.Location = new System.Drawing.Point(124, 220);
             this.cmbVoice8.Name = "cmbVoice8";
             this.cmbVoice8.Size = new System.Drawing.Size(200, 21);
-            this.cmbVoice8.TabIndex = 20;
+            this.cmbVoice8.TabIndex = 21;
+            this.cmbVoice8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice8.SelectedIndexChanged += new System.EventHandler(this.cmbVoice8_SelectedIndexChanged);
             // 
             // cmbVoice9
             // 
             this.cmbVoice9.FormattingEnabled = true;
-            this.cmbVoice9.Location = new System.Drawing.Point(99, 247);
+            this.cmbVoice9.Location = new System.Drawing.Point(124, 247);
             this.cmbVoice9.Name = "cmbVoice9";
             this.cmbVoice9.Size = new System.Drawing.Size(200, 21);
-            this.cmbVoice9.TabIndex = 21;
+            this.cmbVoice9.TabIndex = 22;
+            this.cmbVoice9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice9.SelectedIndexChanged += new System.EventHandler(this.cmbVoice9_SelectedIndexChanged);
             // 
             // cmbVoice10
             // 
             this.cmbVoice10.FormattingEnabled = true;
-            this.cmbVoice10.Location = new System.Drawing.Point(99, 274);
+            this.cmbVoice10.Location = new System.Drawing.Point(124, 274);
             this.cmbVoice10.Name = "cmbVoice10";
             this.cmbVoice10.Size = new System.Drawing.Size(200, 21);
-            this.cmbVoice10.TabIndex = 22;
+            this.cmbVoice10.TabIndex = 23;
+            this.cmbVoice10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice10.SelectedIndexChanged += new System.EventHandler(this.cmbVoice10_SelectedIndexChanged);
             // 
             // cmbVoice11
             // 
             this.cmbVoice11.FormattingEnabled = true;
-            this.cmbVoice11.Location = new System.Drawing.Point(99, 301);
+            this.cmbVoice11.Location = new System.Drawing.Point(124, 301);
             this.cmbVoice11.Name = "cmbVoice11";
             this.cmbVoice11.Size = new System.Drawing.Size(200, 21);
-            this.cmbVoice11.TabIndex = 23;
+            this.cmbVoice11.TabIndex = 24;
+            this.cmbVoice11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice11.SelectedIndexChanged += new System.EventHandler(this.cmbVoice11_SelectedIndexChanged);
+            // 
+            // cmbVoiceEstablished
+            // 
+            this.cmbVoiceEstablished.FormattingEnabled = true;
+            this.cmbVoiceEstablished.Location = new System.Drawing.Point(124, 328);
+            this.cmbVoiceEstablished.Name = "cmbVoiceEstablished";
+            this.cmbVoiceEstablished.Size = new System.Drawing.Size(200, 21);
+            this.cmbVoiceEstablished.TabIndex = 25;
+            this.cmbVoiceEstablished.Items.AddRange(new object[] {"Send relays status", "Send inputs status", "Send analogs status", "Send power status", "Send signal status", "Send general report", "Send SMS to all operators", "Send SMS to one operator", "Call operator", "Call number", "Set group of relays", "Reset group of relays", "Toggle group of relays", "Set Relay 1 command", "Set Relay 2 command", "Set Relay 3 command", "Set Relay 4 command", "Set Relay 5 command", "Set Relay 6 command", "Set Relay 7 command", "Set Relay 8 command", "Set Relay 9 command", "Set Relay 10 command", "Set Relay 11 command", "Set Relay 12 command", "Reset Relay 1 command", "Reset Relay 2 command", "Reset Relay 3 command", "Reset Relay 4 command", "Reset Relay 5 command", "Reset Relay 6 command", "Reset Relay 7 command", "Reset Relay 8 command", "Reset Relay 9 command", "Reset Relay 10 command", "Reset Relay 11 command", "Reset Relay 12 command"});
+            this.cmbVoiceEstablished.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbVoiceEstablished.SelectedIndexChanged += new System.EventHandler(this.cmbVoiceEstablished_SelectedIndexChanged);
             // 
             // txtVoice0
             // 
-            this.txtVoice0.Location = new System.Drawing.Point(305, 4);
+            this.txtVoice0.Location = new System.Drawing.Point(330, 4);
             this.txtVoice0.Name = "txtVoice0";
             this.txtVoice0.Size = new System.Drawing.Size(220, 20);
-            this.txtVoice0.TabIndex = 24;
+            this.txtVoice0.TabIndex = 26;
             this.txtVoice0.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtVoice1
             // 
-            this.txtVoice1.Location = new System.Drawing.Point(305, 31);
+            this.txtVoice1.Location = new System.Drawing.Point(330, 31);
             this.txtVoice1.Name = "txtVoice1";
             this.txtVoice1.Size = new System.Drawing.Size(220, 20);
-            this.txtVoice1.TabIndex = 25;
+            this.txtVoice1.TabIndex = 27;
             this.txtVoice1.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtVoice2
             // 
-            this.txtVoice2.Location = new System.Drawing.Point(305, 58);
+            this.txtVoice2.Location = new System.Drawing.Point(330, 58);
             this.txtVoice2.Name = "txtVoice2";
             this.txtVoice2.Size = new System.Drawing.Size(220, 20);
-            this.txtVoice2.TabIndex = 26;
+            this.txtVoice2.TabIndex = 28;
             this.txtVoice2.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtVoice3
             // 
-            this.txtVoice3.Location = new System.Drawing.Point(305, 85);
+            this.txtVoice3.Location = new System.Drawing.Point(330, 85);
             this.txtVoice3.Name = "txtVoice3";
             this.txtVoice3.Size = new System.Drawing.Size(220, 20);
-            this.txtVoice3.TabIndex = 27;
+            this.txtVoice3.TabIndex = 29;
             this.txtVoice3.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtVoice4
             // 
-            this.txtVoice4.Location = new System.Drawing.Point(305, 112);
+            this.txtVoice4.Location = new System.Drawing.Point(330, 112);
             this.txtVoice4.Name = "txtVoice4";
             this.txtVoice4.Size = new System.Drawing.Size(220, 20);
-            this.txtVoice4.TabIndex = 28;
+            this.txtVoice4.TabIndex = 30;
             this.txtVoice4.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtVoice5
             // 
-            this.txtVoice5.Location = new System.Drawing.Point(305, 139);
+            this.txtVoice5.Location = new System.Drawing.Point(330, 139);
             this.txtVoice5.Name = "txtVoice5";
             this.txtVoice5.Size = new System.Drawing.Size(220, 20);
-            this.txtVoice5.TabIndex = 29;
+            this.txtVoice5.TabIndex = 31;
             this.txtVoice5.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtVoice6
             // 
-            this.txtVoice6.Location = new System.Drawing.Point(305, 166);
+            this.txtVoice6.Location = new System.Drawing.Point(330, 166);
             this.txtVoice6.Name = "txtVoice6";
             this.txtVoice6.Size = new System.Drawing.Size(220, 20);
-            this.txtVoice6.TabIndex = 30;
+            this.txtVoice6.TabIndex = 32;
             this.txtVoice6.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtVoice7
             // 
-            this.txtVoice7.Location = new System.Drawing.Point(305, 193);
+            this.txtVoice7.Location = new System.Drawing.Point(330, 193);
             this.txtVoice7.Name = "txtVoice7";
             this.txtVoice7.Size = new System.Drawing.Size(220, 20);
-            this.txtVoice7.TabIndex = 31;
+            this.txtVoice7.TabIndex = 33;
             this.txtVoice7.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtVoice8
             // 
-            this.txtVoice8.Location = new System.Drawing.Point(305, 220);
+            this.txtVoice8.Location = new System.Drawing.Point(330, 220);
             this.txtVoice8.Name = "txtVoice8";
             this.txtVoice8.Size = new System.Drawing.Size(220, 20);
-            this.txtVoice8.TabIndex = 32;
+            this.txtVoice8.TabIndex = 34;
             this.txtVoice8.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtVoice9
             // 
-            this.txtVoice9.Location = new System.Drawing.Point(305, 247);
+            this.txtVoice9.Location = new System.Drawing.Point(330, 247);
             this.txtVoice9.Name = "txtVoice9";
             this.txtVoice9.Size = new System.Drawing.Size(220, 20);
-            this.txtVoice9.TabIndex = 33;
+            this.txtVoice9.TabIndex = 35;
             this.txtVoice9.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtVoice10
             // 
-            this.txtVoice10.Location = new System.Drawing.Point(305, 274);
+            this.txtVoice10.Location = new System.Drawing.Point(330, 274);
             this.txtVoice10.Name = "txtVoice10";
             this.txtVoice10.Size = new System.Drawing.Size(220, 20);
-            this.txtVoice10.TabIndex = 34;
+            this.txtVoice10.TabIndex = 36;
             this.txtVoice10.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtVoice11
             // 
-            this.txtVoice11.Location = new System.Drawing.Point(305, 301);
+            this.txtVoice11.Location = new System.Drawing.Point(330, 301);
             this.txtVoice11.Name = "txtVoice11";
             this.txtVoice11.Size = new System.Drawing.Size(220, 20);
-            this.txtVoice11.TabIndex = 35;
+            this.txtVoice11.TabIndex = 37;
             this.txtVoice11.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
+            // 
+            // txtVoiceEstablished
+            // 
+            this.txtVoiceEstablished.Location = new System.Drawing.Point(330, 328);
+            this.txtVoiceEstablished.Name = "txtVoiceEstablished";
+            this.txtVoiceEstablished.Size = new System.Drawing.Size(220, 20);
+            this.txtVoiceEstablished.TabIndex = 38;
+            this.txtVoiceEstablished.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // Voice0_Note
             // 
             this.Voice0_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Voice0_Note.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Voice0_Note.Location = new System.Drawing.Point(531, 4);
+            this.Voice0_Note.Location = new System.Drawing.Point(556, 4);
             this.Voice0_Note.Name = "Voice0_Note";
             this.Voice0_Note.Size = new System.Drawing.Size(160, 20);
-            this.Voice0_Note.TabIndex = 36;
+            this.Voice0_Note.TabIndex = 39;
             this.Voice0_Note.Click += new System.EventHandler(this.Voice0_Note_Click);
             // 
             // Voice1_Note
             // 
             this.Voice1_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Voice1_Note.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Voice1_Note.Location = new System.Drawing.Point(531, 31);
+            this.Voice1_Note.Location = new System.Drawing.Point(556, 31);
             this.Voice1_Note.Name = "Voice1_Note";
             this.Voice1_Note.Size = new System.Drawing.Size(160, 20);
-            this.Voice1_Note.TabIndex = 37;
+            this.Voice1_Note.TabIndex = 40;
             this.Voice1_Note.Click += new System.EventHandler(this.Voice1_Note_Click);
             // 
             // Voice2_Note
             // 
             this.Voice2_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Voice2_Note.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Voice2_Note.Location = new System.Drawing.Point(531, 58);
+            this.Voice2_Note.Location = new System.Drawing.Point(556, 58);
             this.Voice2_Note.Name = "Voice2_Note";
             this.Voice2_Note.Size = new System.Drawing.Size(160, 20);
-            this.Voice2_Note.TabIndex = 38;
+            this.Voice2_Note.TabIndex = 41;
             this.Voice2_Note.Click += new System.EventHandler(this.Voice2_Note_Click);
             // 
             // Voice3_Note
             // 
             this.Voice3_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Voice3_Note.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Voice3_Note.Location = new System.Drawing.Point(531, 85);
+            this.Voice3_Note.Location = new System.Drawing.Point(556, 85);
             this.Voice3_Note.Name = "Voice3_Note";
             this.Voice3_Note.Size = new System.Drawing.Size(160, 20);
-            this.Voice3_Note.TabIndex = 39;
+            this.Voice3_Note.TabIndex = 42;
             this.Voice3_Note.Click += new System.EventHandler(this.Voice3_Note_Click);
             // 
             // Voice4_Note
             // 
             this.Voice4_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Voice4_Note.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Voice4_Note.Location = new System.Drawing.Point(531, 112);
+            this.Voice4_Note.Location = new System.Drawing.Point(556, 112);
             this.Voice4_Note.Name = "Voice4_Note";
             this.Voice4_Note.Size = new System.Drawing.Size(160, 20);
-            this.Voice4_Note.TabIndex = 40;
+            this.Voice4_Note.TabIndex = 43;
             this.Voice4_Note.Click += new System.EventHandler(this.Voice4_Note_Click);
             // 
             // Voice5_Note
             // 
             this.Voice5_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Voice5_Note.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Voice5_Note.Location = new System.Drawing.Point(531, 139);
+            this.Voice5_Note.Location = new System.Drawing.Point(556, 139);
             this.Voice5_Note.Name = "Voice5_Note";
             this.Voice5_Note.Size = new System.Drawing.Size(160, 20);
-            this.Voice5_Note.TabIndex = 41;
+            this.Voice5_Note.TabIndex = 44;
             this.Voice5_Note.Click += new System.EventHandler(this.Voice5_Note_Click);
             // 
             // Voice6_Note
             // 
             this.Voice6_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Voice6_Note.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Voice6_Note.Location = new System.Drawing.Point(531, 166);
+            this.Voice6_Note.Location = new System.Drawing.Point(556, 166);
             this.Voice6_Note.Name = "Voice6_Note";
             this.Voice6_Note.Size = new System.Drawing.Size(160, 20);
-            this.Voice6_Note.TabIndex = 42;
+            this.Voice6_Note.TabIndex = 45;
             this.Voice6_Note.Click += new System.EventHandler(this.Voice6_Note_Click);
             // 
             // Voice7_Note
             // 
             this.Voice7_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Voice7_Note.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Voice7_Note.Location = new System.Drawing.Point(531, 193);
+            this.Voice7_Note.Location = new System.Drawing.Point(556, 193);
             this.Voice7_Note.Name = "Voice7_Note";
             this.Voice7_Note.Size = new System.Drawing.Size(160, 20);
-            this.Voice7_Note.TabIndex = 43;
+            this.Voice7_Note.TabIndex = 46;
             this.Voice7_Note.Click += new System.EventHandler(this.Voice7_Note_Click);
             // 
             // Voice8_Note
             // 
             this.Voice8_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Voice8_Note.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Voice8_Note.Location = new System.Drawing.Point(531, 220);
+            this.Voice8_Note.Location = new System.Drawing.Point(556, 220);
             this.Voice8_Note.Name = "Voice8_Note";
             this.Voice8_Note.Size = new System.Drawing.Size(160, 20);
-            this.Voice8_Note.TabIndex = 44;
+            this.Voice8_Note.TabIndex = 47;
             this.Voice8_Note.Click += new System.EventHandler(this.Voice8_Note_Click);
             // 
             // Voice9_Note
             // 
             this.Voice9_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Voice9_Note.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Voice9_Note.Location = new System.Drawing.Point(531, 247);
+            this.Voice9_Note.Location = new System.Drawing.Point(556, 247);
             this.Voice9_Note.Name = "Voice9_Note";
             this.Voice9_Note.Size = new System.Drawing.Size(160, 20);
-            this.Voice9_Note.TabIndex = 45;
+            this.Voice9_Note.TabIndex = 48;
             this.Voice9_Note.Click += new System.EventHandler(this.Voice9_Note_Click);
             // 
             // Voice10_Note
             // 
             this.Voice10_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Voice10_Note.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Voice10_Note.Location = new System.Drawing.Point(531, 274);
+            this.Voice10_Note.Location = new System.Drawing.Point(556, 274);
             this.Voice10_Note.Name = "Voice10_Note";
             this.Voice10_Note.Size = new System.Drawing.Size(160, 20);
-            this.Voice10_Note.TabIndex = 46;
+            this.Voice10_Note.TabIndex = 49;
             this.Voice10_Note.Click += new System.EventHandler(this.Voice10_Note_Click);
             // 
             // Voice11_Note
             // 
             this.Voice11_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.Voice11_Note.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.Voice11_Note.Location = new System.Drawing.Point(531, 301);
+            this.Voice11_Note.Location = new System.Drawing.Point(556, 301);
             this.Voice11_Note.Name = "Voice11_Note";
             this.Voice11_Note.Size = new System.Drawing.Size(160, 20);
-            this.Voice11_Note.TabIndex = 47;
+            this.Voice11_Note.TabIndex = 50;
             this.Voice11_Note.Click += new System.EventHandler(this.Voice11_Note_Click);
-            // 
-            // chbVoiceEstablished
-            // 
-            this.chbVoiceEstablished.AutoSize = true;
-            this.chbVoiceEstablished.Location = new System.Drawing.Point(8, 390);
-            this.chbVoiceEstablished.Name = "chbVoiceEstablished";
-            this.chbVoiceEstablished.Size = new System.Drawing.Size(350, 17);
-            this.chbVoiceEstablished.TabIndex = 9;
-            this.chbVoiceEstablished.Text = "chbVoiceEstablished";
-            this.chbVoiceEstablished.UseVisualStyleBackColor = true;
-            // 
-            // label116
-            // 
-            this.label116.AutoSize = true;
-            this.label116.Location = new System.Drawing.Point(378, 393);
-            this.label116.Name = "label116";
-            this.label116.Size = new System.Drawing.Size(133, 13);
-            this.label116.TabIndex = 10;
-            this.label116.Text = "cmbVoiceEstablished";
-            // 
-            // cmbVoiceEstablished
-            // 
-            this.cmbVoiceEstablished.FormattingEnabled = true;
-            this.cmbVoiceEstablished.Location = new System.Drawing.Point(528, 390);
-            this.cmbVoiceEstablished.Name = "cmbVoiceEstablished";
-            this.cmbVoiceEstablished.Size = new System.Drawing.Size(200, 21);
-            this.cmbVoiceEstablished.TabIndex = 11;
-            this.cmbVoiceEstablished.SelectedIndexChanged += new System.EventHandler(this.cmbVoiceEstablished_SelectedIndexChanged);
-            // 
-            // label117
-            // 
-            this.label117.AutoSize = true;
-            this.label117.Location = new System.Drawing.Point(8, 420);
-            this.label117.Name = "label117";
-            this.label117.Size = new System.Drawing.Size(133, 13);
-            this.label117.TabIndex = 12;
-            this.label117.Text = "txtVoiceEstablished";
-            // 
-            // txtVoiceEstablished
-            // 
-            this.txtVoiceEstablished.Location = new System.Drawing.Point(158, 417);
-            this.txtVoiceEstablished.Name = "txtVoiceEstablished";
-            this.txtVoiceEstablished.Size = new System.Drawing.Size(200, 20);
-            this.txtVoiceEstablished.TabIndex = 13;
-            this.txtVoiceEstablished.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
-            // 
-            // label118
-            // 
-            this.label118.AutoSize = true;
-            this.label118.Location = new System.Drawing.Point(378, 420);
-            this.label118.Name = "label118";
-            this.label118.Size = new System.Drawing.Size(147, 13);
-            this.label118.TabIndex = 14;
-            this.label118.Text = "VoiceEstablished_Note";
             // 
             // VoiceEstablished_Note
             // 
             this.VoiceEstablished_Note.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.VoiceEstablished_Note.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.VoiceEstablished_Note.Location = new System.Drawing.Point(528, 417);
+            this.VoiceEstablished_Note.Location = new System.Drawing.Point(556, 328);
             this.VoiceEstablished_Note.Name = "VoiceEstablished_Note";
-            this.VoiceEstablished_Note.Size = new System.Drawing.Size(200, 20);
-            this.VoiceEstablished_Note.TabIndex = 15;
-            // 
-            // chbMute
-            // 
-            this.chbMute.AutoSize = true;
-            this.chbMute.Location = new System.Drawing.Point(8, 444);
-            this.chbMute.Name = "chbMute";
-            this.chbMute.Size = new System.Drawing.Size(350, 17);
-            this.chbMute.TabIndex = 16;
-            this.chbMute.Text = "chbMute";
-            this.chbMute.UseVisualStyleBackColor = true;
+            this.VoiceEstablished_Note.Size = new System.Drawing.Size(160, 20);
+            this.VoiceEstablished_Note.TabIndex = 51;
             // 
             // tabPageRemote
             // 
-            this.tabPageRemote.Controls.Add(this.label35);
+            this.tabPageRemote.Controls.Add(this.label43);
             this.tabPageRemote.Controls.Add(this.chbRemoteEN1);
             this.tabPageRemote.Controls.Add(this.chbRemoteEN2);
             this.tabPageRemote.Controls.Add(this.chbRemoteEN3);
@@ -6191,7 +6293,7 @@ namespace VelriVex
             this.tabPageRemote.Controls.Add(this.chbRemoteEN14);
             this.tabPageRemote.Controls.Add(this.chbRemoteEN15);
             this.tabPageRemote.Controls.Add(this.chbRemoteEN16);
-            this.tabPageRemote.Controls.Add(this.label36);
+            this.tabPageRemote.Controls.Add(this.label44);
             this.tabPageRemote.Controls.Add(this.txtRemoteCode1);
             this.tabPageRemote.Controls.Add(this.txtRemoteCode2);
             this.tabPageRemote.Controls.Add(this.txtRemoteCode3);
@@ -6208,7 +6310,7 @@ namespace VelriVex
             this.tabPageRemote.Controls.Add(this.txtRemoteCode14);
             this.tabPageRemote.Controls.Add(this.txtRemoteCode15);
             this.tabPageRemote.Controls.Add(this.txtRemoteCode16);
-            this.tabPageRemote.Controls.Add(this.label37);
+            this.tabPageRemote.Controls.Add(this.label45);
             this.tabPageRemote.Controls.Add(this.btnLearn1);
             this.tabPageRemote.Controls.Add(this.btnLearn2);
             this.tabPageRemote.Controls.Add(this.btnLearn3);
@@ -6225,7 +6327,7 @@ namespace VelriVex
             this.tabPageRemote.Controls.Add(this.btnLearn14);
             this.tabPageRemote.Controls.Add(this.btnLearn15);
             this.tabPageRemote.Controls.Add(this.btnLearn16);
-            this.tabPageRemote.Controls.Add(this.label38);
+            this.tabPageRemote.Controls.Add(this.label46);
             this.tabPageRemote.Controls.Add(this.cmbRemote1);
             this.tabPageRemote.Controls.Add(this.cmbRemote2);
             this.tabPageRemote.Controls.Add(this.cmbRemote3);
@@ -6242,7 +6344,7 @@ namespace VelriVex
             this.tabPageRemote.Controls.Add(this.cmbRemote14);
             this.tabPageRemote.Controls.Add(this.cmbRemote15);
             this.tabPageRemote.Controls.Add(this.cmbRemote16);
-            this.tabPageRemote.Controls.Add(this.label39);
+            this.tabPageRemote.Controls.Add(this.label47);
             this.tabPageRemote.Controls.Add(this.txtRemoteAction1);
             this.tabPageRemote.Controls.Add(this.txtRemoteAction2);
             this.tabPageRemote.Controls.Add(this.txtRemoteAction3);
@@ -6259,7 +6361,7 @@ namespace VelriVex
             this.tabPageRemote.Controls.Add(this.txtRemoteAction14);
             this.tabPageRemote.Controls.Add(this.txtRemoteAction15);
             this.tabPageRemote.Controls.Add(this.txtRemoteAction16);
-            this.tabPageRemote.Controls.Add(this.label40);
+            this.tabPageRemote.Controls.Add(this.label48);
             this.tabPageRemote.Controls.Add(this.Remote1_Note);
             this.tabPageRemote.Controls.Add(this.Remote2_Note);
             this.tabPageRemote.Controls.Add(this.Remote3_Note);
@@ -6277,7 +6379,6 @@ namespace VelriVex
             this.tabPageRemote.Controls.Add(this.Remote15_Note);
             this.tabPageRemote.Controls.Add(this.Remote16_Note);
             this.tabPageRemote.Controls.Add(this.panelExtraRemote);
-            this.tabPageRemote.Controls.Add(this.chbRemote);
             this.tabPageRemote.AutoScroll = true;
             this.tabPageRemote.Location = new System.Drawing.Point(4, 22);
             this.tabPageRemote.Name = "tabPageRemote";
@@ -6287,14 +6388,14 @@ namespace VelriVex
             this.tabPageRemote.Text = "Remote";
             this.tabPageRemote.UseVisualStyleBackColor = true;
             // 
-            // label35
+            // label43
             // 
-            this.label35.AutoSize = true;
-            this.label35.Location = new System.Drawing.Point(8, 8);
-            this.label35.Name = "label35";
-            this.label35.Size = new System.Drawing.Size(42, 13);
-            this.label35.TabIndex = 0;
-            this.label35.Text = "Remote";
+            this.label43.AutoSize = true;
+            this.label43.Location = new System.Drawing.Point(8, 8);
+            this.label43.Name = "label43";
+            this.label43.Size = new System.Drawing.Size(42, 13);
+            this.label43.TabIndex = 0;
+            this.label43.Text = "Remote";
             // 
             // chbRemoteEN1
             // 
@@ -6456,14 +6557,14 @@ namespace VelriVex
             this.chbRemoteEN16.Text = "Remote 16";
             this.chbRemoteEN16.UseVisualStyleBackColor = true;
             // 
-            // label36
+            // label44
             // 
-            this.label36.AutoSize = true;
-            this.label36.Location = new System.Drawing.Point(99, 8);
-            this.label36.Name = "label36";
-            this.label36.Size = new System.Drawing.Size(77, 13);
-            this.label36.TabIndex = 17;
-            this.label36.Text = "Remote code";
+            this.label44.AutoSize = true;
+            this.label44.Location = new System.Drawing.Point(99, 8);
+            this.label44.Name = "label44";
+            this.label44.Size = new System.Drawing.Size(77, 13);
+            this.label44.TabIndex = 17;
+            this.label44.Text = "Remote code";
             // 
             // txtRemoteCode1
             // 
@@ -6577,14 +6678,14 @@ namespace VelriVex
             this.txtRemoteCode16.Size = new System.Drawing.Size(130, 20);
             this.txtRemoteCode16.TabIndex = 33;
             // 
-            // label37
+            // label45
             // 
-            this.label37.AutoSize = true;
-            this.label37.Location = new System.Drawing.Point(235, 8);
-            this.label37.Name = "label37";
-            this.label37.Size = new System.Drawing.Size(40, 13);
-            this.label37.TabIndex = 34;
-            this.label37.Text = "Learn";
+            this.label45.AutoSize = true;
+            this.label45.Location = new System.Drawing.Point(235, 8);
+            this.label45.Name = "label45";
+            this.label45.Size = new System.Drawing.Size(40, 13);
+            this.label45.TabIndex = 34;
+            this.label45.Text = "Learn";
             // 
             // btnLearn1
             // 
@@ -6746,14 +6847,14 @@ namespace VelriVex
             this.btnLearn16.UseVisualStyleBackColor = true;
             this.btnLearn16.Click += new System.EventHandler(this.btnLearn16_Click);
             // 
-            // label38
+            // label46
             // 
-            this.label38.AutoSize = true;
-            this.label38.Location = new System.Drawing.Point(301, 8);
-            this.label38.Name = "label38";
-            this.label38.Size = new System.Drawing.Size(42, 13);
-            this.label38.TabIndex = 51;
-            this.label38.Text = "Action";
+            this.label46.AutoSize = true;
+            this.label46.Location = new System.Drawing.Point(301, 8);
+            this.label46.Name = "label46";
+            this.label46.Size = new System.Drawing.Size(42, 13);
+            this.label46.TabIndex = 51;
+            this.label46.Text = "Action";
             // 
             // cmbRemote1
             // 
@@ -6762,6 +6863,7 @@ namespace VelriVex
             this.cmbRemote1.Name = "cmbRemote1";
             this.cmbRemote1.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote1.TabIndex = 52;
+            this.cmbRemote1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote1.SelectedIndexChanged += new System.EventHandler(this.cmbRemote1_SelectedIndexChanged);
             // 
             // cmbRemote2
@@ -6771,6 +6873,7 @@ namespace VelriVex
             this.cmbRemote2.Name = "cmbRemote2";
             this.cmbRemote2.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote2.TabIndex = 53;
+            this.cmbRemote2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote2.SelectedIndexChanged += new System.EventHandler(this.cmbRemote2_SelectedIndexChanged);
             // 
             // cmbRemote3
@@ -6780,6 +6883,7 @@ namespace VelriVex
             this.cmbRemote3.Name = "cmbRemote3";
             this.cmbRemote3.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote3.TabIndex = 54;
+            this.cmbRemote3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote3.SelectedIndexChanged += new System.EventHandler(this.cmbRemote3_SelectedIndexChanged);
             // 
             // cmbRemote4
@@ -6789,6 +6893,7 @@ namespace VelriVex
             this.cmbRemote4.Name = "cmbRemote4";
             this.cmbRemote4.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote4.TabIndex = 55;
+            this.cmbRemote4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote4.SelectedIndexChanged += new System.EventHandler(this.cmbRemote4_SelectedIndexChanged);
             // 
             // cmbRemote5
@@ -6798,6 +6903,7 @@ namespace VelriVex
             this.cmbRemote5.Name = "cmbRemote5";
             this.cmbRemote5.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote5.TabIndex = 56;
+            this.cmbRemote5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote5.SelectedIndexChanged += new System.EventHandler(this.cmbRemote5_SelectedIndexChanged);
             // 
             // cmbRemote6
@@ -6807,6 +6913,7 @@ namespace VelriVex
             this.cmbRemote6.Name = "cmbRemote6";
             this.cmbRemote6.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote6.TabIndex = 57;
+            this.cmbRemote6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote6.SelectedIndexChanged += new System.EventHandler(this.cmbRemote6_SelectedIndexChanged);
             // 
             // cmbRemote7
@@ -6816,6 +6923,7 @@ namespace VelriVex
             this.cmbRemote7.Name = "cmbRemote7";
             this.cmbRemote7.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote7.TabIndex = 58;
+            this.cmbRemote7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote7.SelectedIndexChanged += new System.EventHandler(this.cmbRemote7_SelectedIndexChanged);
             // 
             // cmbRemote8
@@ -6825,6 +6933,7 @@ namespace VelriVex
             this.cmbRemote8.Name = "cmbRemote8";
             this.cmbRemote8.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote8.TabIndex = 59;
+            this.cmbRemote8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote8.SelectedIndexChanged += new System.EventHandler(this.cmbRemote8_SelectedIndexChanged);
             // 
             // cmbRemote9
@@ -6834,6 +6943,7 @@ namespace VelriVex
             this.cmbRemote9.Name = "cmbRemote9";
             this.cmbRemote9.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote9.TabIndex = 60;
+            this.cmbRemote9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote9.SelectedIndexChanged += new System.EventHandler(this.cmbRemote9_SelectedIndexChanged);
             // 
             // cmbRemote10
@@ -6843,6 +6953,7 @@ namespace VelriVex
             this.cmbRemote10.Name = "cmbRemote10";
             this.cmbRemote10.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote10.TabIndex = 61;
+            this.cmbRemote10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote10.SelectedIndexChanged += new System.EventHandler(this.cmbRemote10_SelectedIndexChanged);
             // 
             // cmbRemote11
@@ -6852,6 +6963,7 @@ namespace VelriVex
             this.cmbRemote11.Name = "cmbRemote11";
             this.cmbRemote11.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote11.TabIndex = 62;
+            this.cmbRemote11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote11.SelectedIndexChanged += new System.EventHandler(this.cmbRemote11_SelectedIndexChanged);
             // 
             // cmbRemote12
@@ -6861,6 +6973,7 @@ namespace VelriVex
             this.cmbRemote12.Name = "cmbRemote12";
             this.cmbRemote12.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote12.TabIndex = 63;
+            this.cmbRemote12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote12.SelectedIndexChanged += new System.EventHandler(this.cmbRemote12_SelectedIndexChanged);
             // 
             // cmbRemote13
@@ -6870,6 +6983,7 @@ namespace VelriVex
             this.cmbRemote13.Name = "cmbRemote13";
             this.cmbRemote13.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote13.TabIndex = 64;
+            this.cmbRemote13.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // cmbRemote14
             // 
@@ -6878,6 +6992,7 @@ namespace VelriVex
             this.cmbRemote14.Name = "cmbRemote14";
             this.cmbRemote14.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote14.TabIndex = 65;
+            this.cmbRemote14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // cmbRemote15
             // 
@@ -6886,6 +7001,7 @@ namespace VelriVex
             this.cmbRemote15.Name = "cmbRemote15";
             this.cmbRemote15.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote15.TabIndex = 66;
+            this.cmbRemote15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // cmbRemote16
             // 
@@ -6894,15 +7010,16 @@ namespace VelriVex
             this.cmbRemote16.Name = "cmbRemote16";
             this.cmbRemote16.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote16.TabIndex = 67;
+            this.cmbRemote16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
-            // label39
+            // label47
             // 
-            this.label39.AutoSize = true;
-            this.label39.Location = new System.Drawing.Point(487, 8);
-            this.label39.Name = "label39";
-            this.label39.Size = new System.Drawing.Size(49, 13);
-            this.label39.TabIndex = 68;
-            this.label39.Text = "Command";
+            this.label47.AutoSize = true;
+            this.label47.Location = new System.Drawing.Point(487, 8);
+            this.label47.Name = "label47";
+            this.label47.Size = new System.Drawing.Size(49, 13);
+            this.label47.TabIndex = 68;
+            this.label47.Text = "Command";
             // 
             // txtRemoteAction1
             // 
@@ -7032,14 +7149,14 @@ namespace VelriVex
             this.txtRemoteAction16.TabIndex = 84;
             this.txtRemoteAction16.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
-            // label40
+            // label48
             // 
-            this.label40.AutoSize = true;
-            this.label40.Location = new System.Drawing.Point(693, 8);
-            this.label40.Name = "label40";
-            this.label40.Size = new System.Drawing.Size(40, 13);
-            this.label40.TabIndex = 85;
-            this.label40.Text = "Note";
+            this.label48.AutoSize = true;
+            this.label48.Location = new System.Drawing.Point(693, 8);
+            this.label48.Name = "label48";
+            this.label48.Size = new System.Drawing.Size(40, 13);
+            this.label48.TabIndex = 85;
+            this.label48.Text = "Note";
             // 
             // Remote1_Note
             // 
@@ -7656,19 +7773,9 @@ namespace VelriVex
             this.txtRemoteAction32.TabIndex = 47;
             this.txtRemoteAction32.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
-            // chbRemote
-            // 
-            this.chbRemote.AutoSize = true;
-            this.chbRemote.Location = new System.Drawing.Point(8, 908);
-            this.chbRemote.Name = "chbRemote";
-            this.chbRemote.Size = new System.Drawing.Size(350, 17);
-            this.chbRemote.TabIndex = 103;
-            this.chbRemote.Text = "chbRemote";
-            this.chbRemote.UseVisualStyleBackColor = true;
-            // 
             // tabPageAutomation
             // 
-            this.tabPageAutomation.Controls.Add(this.label41);
+            this.tabPageAutomation.Controls.Add(this.label49);
             this.tabPageAutomation.Controls.Add(this.chbSEN1);
             this.tabPageAutomation.Controls.Add(this.chbSEN2);
             this.tabPageAutomation.Controls.Add(this.chbSEN3);
@@ -7681,7 +7788,7 @@ namespace VelriVex
             this.tabPageAutomation.Controls.Add(this.chbSEN10);
             this.tabPageAutomation.Controls.Add(this.chbSEN11);
             this.tabPageAutomation.Controls.Add(this.chbSEN12);
-            this.tabPageAutomation.Controls.Add(this.label42);
+            this.tabPageAutomation.Controls.Add(this.label50);
             this.tabPageAutomation.Controls.Add(this.chbSStaus1);
             this.tabPageAutomation.Controls.Add(this.chbSStaus2);
             this.tabPageAutomation.Controls.Add(this.chbSStaus3);
@@ -7694,7 +7801,7 @@ namespace VelriVex
             this.tabPageAutomation.Controls.Add(this.chbSStaus10);
             this.tabPageAutomation.Controls.Add(this.chbSStaus11);
             this.tabPageAutomation.Controls.Add(this.chbSStaus12);
-            this.tabPageAutomation.Controls.Add(this.label43);
+            this.tabPageAutomation.Controls.Add(this.label51);
             this.tabPageAutomation.Controls.Add(this.txtSensorName1);
             this.tabPageAutomation.Controls.Add(this.txtSensorName2);
             this.tabPageAutomation.Controls.Add(this.txtSensorName3);
@@ -7707,7 +7814,7 @@ namespace VelriVex
             this.tabPageAutomation.Controls.Add(this.txtSensorName10);
             this.tabPageAutomation.Controls.Add(this.txtSensorName11);
             this.tabPageAutomation.Controls.Add(this.txtSensorName12);
-            this.tabPageAutomation.Controls.Add(this.label44);
+            this.tabPageAutomation.Controls.Add(this.label52);
             this.tabPageAutomation.Controls.Add(this.txtSensorMin1);
             this.tabPageAutomation.Controls.Add(this.txtSensorMin2);
             this.tabPageAutomation.Controls.Add(this.txtSensorMin3);
@@ -7720,7 +7827,7 @@ namespace VelriVex
             this.tabPageAutomation.Controls.Add(this.txtSensorMin10);
             this.tabPageAutomation.Controls.Add(this.txtSensorMin11);
             this.tabPageAutomation.Controls.Add(this.txtSensorMin12);
-            this.tabPageAutomation.Controls.Add(this.label45);
+            this.tabPageAutomation.Controls.Add(this.label53);
             this.tabPageAutomation.Controls.Add(this.txtSensorMax1);
             this.tabPageAutomation.Controls.Add(this.txtSensorMax2);
             this.tabPageAutomation.Controls.Add(this.txtSensorMax3);
@@ -7746,7 +7853,7 @@ namespace VelriVex
             this.tabPageAutomation.Controls.Add(this.txtSensorCMD10);
             this.tabPageAutomation.Controls.Add(this.txtSensorCMD11);
             this.tabPageAutomation.Controls.Add(this.txtSensorCMD12);
-            this.tabPageAutomation.Controls.Add(this.label46);
+            this.tabPageAutomation.Controls.Add(this.label54);
             this.tabPageAutomation.Controls.Add(this.txtSensorLCMD1);
             this.tabPageAutomation.Controls.Add(this.txtSensorLCMD2);
             this.tabPageAutomation.Controls.Add(this.txtSensorLCMD3);
@@ -7759,7 +7866,7 @@ namespace VelriVex
             this.tabPageAutomation.Controls.Add(this.txtSensorLCMD10);
             this.tabPageAutomation.Controls.Add(this.txtSensorLCMD11);
             this.tabPageAutomation.Controls.Add(this.txtSensorLCMD12);
-            this.tabPageAutomation.Controls.Add(this.label47);
+            this.tabPageAutomation.Controls.Add(this.label55);
             this.tabPageAutomation.Controls.Add(this.txtSensorDelay1);
             this.tabPageAutomation.Controls.Add(this.txtSensorDelay2);
             this.tabPageAutomation.Controls.Add(this.txtSensorDelay3);
@@ -7772,7 +7879,7 @@ namespace VelriVex
             this.tabPageAutomation.Controls.Add(this.txtSensorDelay10);
             this.tabPageAutomation.Controls.Add(this.txtSensorDelay11);
             this.tabPageAutomation.Controls.Add(this.txtSensorDelay12);
-            this.tabPageAutomation.Controls.Add(this.label48);
+            this.tabPageAutomation.Controls.Add(this.label56);
             this.tabPageAutomation.Controls.Add(this.Sensor1_Note);
             this.tabPageAutomation.Controls.Add(this.Sensor2_Note);
             this.tabPageAutomation.Controls.Add(this.Sensor3_Note);
@@ -7793,17 +7900,17 @@ namespace VelriVex
             this.tabPageAutomation.Padding = new System.Windows.Forms.Padding(3);
             this.tabPageAutomation.Size = new System.Drawing.Size(1192, 690);
             this.tabPageAutomation.TabIndex = 7;
-            this.tabPageAutomation.Text = "Automation";
+            this.tabPageAutomation.Text = "Automation (sensor rules)";
             this.tabPageAutomation.UseVisualStyleBackColor = true;
             // 
-            // label41
+            // label49
             // 
-            this.label41.AutoSize = true;
-            this.label41.Location = new System.Drawing.Point(8, 8);
-            this.label41.Name = "label41";
-            this.label41.Size = new System.Drawing.Size(40, 13);
-            this.label41.TabIndex = 0;
-            this.label41.Text = "Rule";
+            this.label49.AutoSize = true;
+            this.label49.Location = new System.Drawing.Point(8, 8);
+            this.label49.Name = "label49";
+            this.label49.Size = new System.Drawing.Size(40, 13);
+            this.label49.TabIndex = 0;
+            this.label49.Text = "Rule";
             // 
             // chbSEN1
             // 
@@ -7925,14 +8032,14 @@ namespace VelriVex
             this.chbSEN12.Text = "Rule 12";
             this.chbSEN12.UseVisualStyleBackColor = true;
             // 
-            // label42
+            // label50
             // 
-            this.label42.AutoSize = true;
-            this.label42.Location = new System.Drawing.Point(84, 8);
-            this.label42.Name = "label42";
-            this.label42.Size = new System.Drawing.Size(40, 13);
-            this.label42.TabIndex = 13;
-            this.label42.Text = "State";
+            this.label50.AutoSize = true;
+            this.label50.Location = new System.Drawing.Point(84, 8);
+            this.label50.Name = "label50";
+            this.label50.Size = new System.Drawing.Size(40, 13);
+            this.label50.TabIndex = 13;
+            this.label50.Text = "State";
             // 
             // chbSStaus1
             // 
@@ -8042,14 +8149,14 @@ namespace VelriVex
             this.chbSStaus12.TabIndex = 25;
             this.chbSStaus12.UseVisualStyleBackColor = true;
             // 
-            // label43
+            // label51
             // 
-            this.label43.AutoSize = true;
-            this.label43.Location = new System.Drawing.Point(135, 8);
-            this.label43.Name = "label43";
-            this.label43.Size = new System.Drawing.Size(42, 13);
-            this.label43.TabIndex = 26;
-            this.label43.Text = "Sensor";
+            this.label51.AutoSize = true;
+            this.label51.Location = new System.Drawing.Point(135, 8);
+            this.label51.Name = "label51";
+            this.label51.Size = new System.Drawing.Size(42, 13);
+            this.label51.TabIndex = 26;
+            this.label51.Text = "Sensor";
             // 
             // txtSensorName1
             // 
@@ -8058,6 +8165,7 @@ namespace VelriVex
             this.txtSensorName1.Name = "txtSensorName1";
             this.txtSensorName1.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName1.TabIndex = 27;
+            this.txtSensorName1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName2
             // 
@@ -8066,6 +8174,7 @@ namespace VelriVex
             this.txtSensorName2.Name = "txtSensorName2";
             this.txtSensorName2.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName2.TabIndex = 28;
+            this.txtSensorName2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName3
             // 
@@ -8074,6 +8183,7 @@ namespace VelriVex
             this.txtSensorName3.Name = "txtSensorName3";
             this.txtSensorName3.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName3.TabIndex = 29;
+            this.txtSensorName3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName4
             // 
@@ -8082,6 +8192,7 @@ namespace VelriVex
             this.txtSensorName4.Name = "txtSensorName4";
             this.txtSensorName4.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName4.TabIndex = 30;
+            this.txtSensorName4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName5
             // 
@@ -8090,6 +8201,7 @@ namespace VelriVex
             this.txtSensorName5.Name = "txtSensorName5";
             this.txtSensorName5.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName5.TabIndex = 31;
+            this.txtSensorName5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName6
             // 
@@ -8098,6 +8210,7 @@ namespace VelriVex
             this.txtSensorName6.Name = "txtSensorName6";
             this.txtSensorName6.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName6.TabIndex = 32;
+            this.txtSensorName6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName7
             // 
@@ -8106,6 +8219,7 @@ namespace VelriVex
             this.txtSensorName7.Name = "txtSensorName7";
             this.txtSensorName7.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName7.TabIndex = 33;
+            this.txtSensorName7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName8
             // 
@@ -8114,6 +8228,7 @@ namespace VelriVex
             this.txtSensorName8.Name = "txtSensorName8";
             this.txtSensorName8.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName8.TabIndex = 34;
+            this.txtSensorName8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName9
             // 
@@ -8122,6 +8237,7 @@ namespace VelriVex
             this.txtSensorName9.Name = "txtSensorName9";
             this.txtSensorName9.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName9.TabIndex = 35;
+            this.txtSensorName9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName10
             // 
@@ -8130,6 +8246,7 @@ namespace VelriVex
             this.txtSensorName10.Name = "txtSensorName10";
             this.txtSensorName10.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName10.TabIndex = 36;
+            this.txtSensorName10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName11
             // 
@@ -8138,6 +8255,7 @@ namespace VelriVex
             this.txtSensorName11.Name = "txtSensorName11";
             this.txtSensorName11.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName11.TabIndex = 37;
+            this.txtSensorName11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName12
             // 
@@ -8146,15 +8264,16 @@ namespace VelriVex
             this.txtSensorName12.Name = "txtSensorName12";
             this.txtSensorName12.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName12.TabIndex = 38;
+            this.txtSensorName12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
-            // label44
+            // label52
             // 
-            this.label44.AutoSize = true;
-            this.label44.Location = new System.Drawing.Point(236, 8);
-            this.label44.Name = "label44";
-            this.label44.Size = new System.Drawing.Size(49, 13);
-            this.label44.TabIndex = 39;
-            this.label44.Text = "Minimum";
+            this.label52.AutoSize = true;
+            this.label52.Location = new System.Drawing.Point(236, 8);
+            this.label52.Name = "label52";
+            this.label52.Size = new System.Drawing.Size(49, 13);
+            this.label52.TabIndex = 39;
+            this.label52.Text = "Minimum";
             // 
             // txtSensorMin1
             // 
@@ -8240,14 +8359,14 @@ namespace VelriVex
             this.txtSensorMin12.Size = new System.Drawing.Size(60, 20);
             this.txtSensorMin12.TabIndex = 51;
             // 
-            // label45
+            // label53
             // 
-            this.label45.AutoSize = true;
-            this.label45.Location = new System.Drawing.Point(302, 8);
-            this.label45.Name = "label45";
-            this.label45.Size = new System.Drawing.Size(49, 13);
-            this.label45.TabIndex = 52;
-            this.label45.Text = "Maximum";
+            this.label53.AutoSize = true;
+            this.label53.Location = new System.Drawing.Point(302, 8);
+            this.label53.Name = "label53";
+            this.label53.Size = new System.Drawing.Size(49, 13);
+            this.label53.TabIndex = 52;
+            this.label53.Text = "Maximum";
             // 
             // txtSensorMax1
             // 
@@ -8438,14 +8557,14 @@ namespace VelriVex
             this.txtSensorCMD12.TabIndex = 77;
             this.txtSensorCMD12.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
-            // label46
+            // label54
             // 
-            this.label46.AutoSize = true;
-            this.label46.Location = new System.Drawing.Point(534, 8);
-            this.label46.Name = "label46";
-            this.label46.Size = new System.Drawing.Size(140, 13);
-            this.label46.TabIndex = 78;
-            this.label46.Text = "Rule Minimum Command";
+            this.label54.AutoSize = true;
+            this.label54.Location = new System.Drawing.Point(534, 8);
+            this.label54.Name = "label54";
+            this.label54.Size = new System.Drawing.Size(140, 13);
+            this.label54.TabIndex = 78;
+            this.label54.Text = "Rule Minimum Command";
             // 
             // txtSensorLCMD1
             // 
@@ -8543,14 +8662,14 @@ namespace VelriVex
             this.txtSensorLCMD12.TabIndex = 90;
             this.txtSensorLCMD12.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
-            // label47
+            // label55
             // 
-            this.label47.AutoSize = true;
-            this.label47.Location = new System.Drawing.Point(700, 8);
-            this.label47.Name = "label47";
-            this.label47.Size = new System.Drawing.Size(40, 13);
-            this.label47.TabIndex = 91;
-            this.label47.Text = "Delay";
+            this.label55.AutoSize = true;
+            this.label55.Location = new System.Drawing.Point(700, 8);
+            this.label55.Name = "label55";
+            this.label55.Size = new System.Drawing.Size(40, 13);
+            this.label55.TabIndex = 91;
+            this.label55.Text = "Delay";
             // 
             // txtSensorDelay1
             // 
@@ -8636,14 +8755,14 @@ namespace VelriVex
             this.txtSensorDelay12.Size = new System.Drawing.Size(50, 20);
             this.txtSensorDelay12.TabIndex = 103;
             // 
-            // label48
+            // label56
             // 
-            this.label48.AutoSize = true;
-            this.label48.Location = new System.Drawing.Point(756, 8);
-            this.label48.Name = "label48";
-            this.label48.Size = new System.Drawing.Size(40, 13);
-            this.label48.TabIndex = 104;
-            this.label48.Text = "Note";
+            this.label56.AutoSize = true;
+            this.label56.Location = new System.Drawing.Point(756, 8);
+            this.label56.Name = "label56";
+            this.label56.Size = new System.Drawing.Size(40, 13);
+            this.label56.TabIndex = 104;
+            this.label56.Text = "Note";
             // 
             // Sensor1_Note
             // 
@@ -8892,6 +9011,7 @@ namespace VelriVex
             this.txtSensorName13.Name = "txtSensorName13";
             this.txtSensorName13.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName13.TabIndex = 8;
+            this.txtSensorName13.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName14
             // 
@@ -8900,6 +9020,7 @@ namespace VelriVex
             this.txtSensorName14.Name = "txtSensorName14";
             this.txtSensorName14.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName14.TabIndex = 9;
+            this.txtSensorName14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName15
             // 
@@ -8908,6 +9029,7 @@ namespace VelriVex
             this.txtSensorName15.Name = "txtSensorName15";
             this.txtSensorName15.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName15.TabIndex = 10;
+            this.txtSensorName15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName16
             // 
@@ -8916,6 +9038,7 @@ namespace VelriVex
             this.txtSensorName16.Name = "txtSensorName16";
             this.txtSensorName16.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName16.TabIndex = 11;
+            this.txtSensorName16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorMin13
             // 
@@ -9343,6 +9466,7 @@ namespace VelriVex
             this.txtSensorName17.Name = "txtSensorName17";
             this.txtSensorName17.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName17.TabIndex = 16;
+            this.txtSensorName17.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName18
             // 
@@ -9351,6 +9475,7 @@ namespace VelriVex
             this.txtSensorName18.Name = "txtSensorName18";
             this.txtSensorName18.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName18.TabIndex = 17;
+            this.txtSensorName18.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName19
             // 
@@ -9359,6 +9484,7 @@ namespace VelriVex
             this.txtSensorName19.Name = "txtSensorName19";
             this.txtSensorName19.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName19.TabIndex = 18;
+            this.txtSensorName19.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName20
             // 
@@ -9367,6 +9493,7 @@ namespace VelriVex
             this.txtSensorName20.Name = "txtSensorName20";
             this.txtSensorName20.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName20.TabIndex = 19;
+            this.txtSensorName20.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName21
             // 
@@ -9375,6 +9502,7 @@ namespace VelriVex
             this.txtSensorName21.Name = "txtSensorName21";
             this.txtSensorName21.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName21.TabIndex = 20;
+            this.txtSensorName21.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName22
             // 
@@ -9383,6 +9511,7 @@ namespace VelriVex
             this.txtSensorName22.Name = "txtSensorName22";
             this.txtSensorName22.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName22.TabIndex = 21;
+            this.txtSensorName22.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName23
             // 
@@ -9391,6 +9520,7 @@ namespace VelriVex
             this.txtSensorName23.Name = "txtSensorName23";
             this.txtSensorName23.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName23.TabIndex = 22;
+            this.txtSensorName23.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName24
             // 
@@ -9399,6 +9529,7 @@ namespace VelriVex
             this.txtSensorName24.Name = "txtSensorName24";
             this.txtSensorName24.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName24.TabIndex = 23;
+            this.txtSensorName24.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorMin17
             // 
@@ -9780,57 +9911,39 @@ namespace VelriVex
             // 
             this.pnlTempHum.Controls.Add(this.lblTemp);
             this.pnlTempHum.Controls.Add(this.lblHUM);
-            this.pnlTempHum.Controls.Add(this.lblDate);
-            this.pnlTempHum.Controls.Add(this.lblTime);
             this.pnlTempHum.Controls.Add(this.lblUPTIME);
             this.pnlTempHum.Location = new System.Drawing.Point(7, 707);
             this.pnlTempHum.Name = "pnlTempHum";
-            this.pnlTempHum.Size = new System.Drawing.Size(944, 27);
+            this.pnlTempHum.Size = new System.Drawing.Size(414, 27);
             this.pnlTempHum.TabIndex = 118;
             // 
             // lblTemp
             // 
             this.lblTemp.Location = new System.Drawing.Point(4, 4);
             this.lblTemp.Name = "lblTemp";
-            this.lblTemp.Size = new System.Drawing.Size(170, 13);
+            this.lblTemp.Size = new System.Drawing.Size(120, 13);
             this.lblTemp.TabIndex = 0;
-            this.lblTemp.Text = "lblTemp";
+            this.lblTemp.Text = "-";
             // 
             // lblHUM
             // 
-            this.lblHUM.Location = new System.Drawing.Point(194, 4);
+            this.lblHUM.Location = new System.Drawing.Point(144, 4);
             this.lblHUM.Name = "lblHUM";
-            this.lblHUM.Size = new System.Drawing.Size(170, 13);
+            this.lblHUM.Size = new System.Drawing.Size(120, 13);
             this.lblHUM.TabIndex = 1;
-            this.lblHUM.Text = "lblHUM";
-            // 
-            // lblDate
-            // 
-            this.lblDate.Location = new System.Drawing.Point(384, 4);
-            this.lblDate.Name = "lblDate";
-            this.lblDate.Size = new System.Drawing.Size(170, 13);
-            this.lblDate.TabIndex = 2;
-            this.lblDate.Text = "lblDate";
-            // 
-            // lblTime
-            // 
-            this.lblTime.Location = new System.Drawing.Point(574, 4);
-            this.lblTime.Name = "lblTime";
-            this.lblTime.Size = new System.Drawing.Size(170, 13);
-            this.lblTime.TabIndex = 3;
-            this.lblTime.Text = "lblTime";
+            this.lblHUM.Text = "-";
             // 
             // lblUPTIME
             // 
-            this.lblUPTIME.Location = new System.Drawing.Point(764, 4);
+            this.lblUPTIME.Location = new System.Drawing.Point(284, 4);
             this.lblUPTIME.Name = "lblUPTIME";
-            this.lblUPTIME.Size = new System.Drawing.Size(170, 13);
-            this.lblUPTIME.TabIndex = 4;
-            this.lblUPTIME.Text = "lblUPTIME";
+            this.lblUPTIME.Size = new System.Drawing.Size(120, 13);
+            this.lblUPTIME.TabIndex = 2;
+            this.lblUPTIME.Text = "-";
             // 
             // tabPageLogic
             // 
-            this.tabPageLogic.Controls.Add(this.label49);
+            this.tabPageLogic.Controls.Add(this.label57);
             this.tabPageLogic.Controls.Add(this.chbLstatus1);
             this.tabPageLogic.Controls.Add(this.chbLstatus2);
             this.tabPageLogic.Controls.Add(this.chbLstatus3);
@@ -9847,7 +9960,7 @@ namespace VelriVex
             this.tabPageLogic.Controls.Add(this.chbLstatus14);
             this.tabPageLogic.Controls.Add(this.chbLstatus15);
             this.tabPageLogic.Controls.Add(this.chbLstatus16);
-            this.tabPageLogic.Controls.Add(this.label50);
+            this.tabPageLogic.Controls.Add(this.label58);
             this.tabPageLogic.Controls.Add(this.btnLogic1);
             this.tabPageLogic.Controls.Add(this.btnLogic2);
             this.tabPageLogic.Controls.Add(this.btnLogic3);
@@ -9864,7 +9977,7 @@ namespace VelriVex
             this.tabPageLogic.Controls.Add(this.btnLogic14);
             this.tabPageLogic.Controls.Add(this.btnLogic15);
             this.tabPageLogic.Controls.Add(this.btnLogic16);
-            this.tabPageLogic.Controls.Add(this.label51);
+            this.tabPageLogic.Controls.Add(this.label59);
             this.tabPageLogic.Controls.Add(this.Logic1_Note);
             this.tabPageLogic.Controls.Add(this.Logic2_Note);
             this.tabPageLogic.Controls.Add(this.Logic3_Note);
@@ -9890,14 +10003,14 @@ namespace VelriVex
             this.tabPageLogic.Text = "Logic";
             this.tabPageLogic.UseVisualStyleBackColor = true;
             // 
-            // label49
+            // label57
             // 
-            this.label49.AutoSize = true;
-            this.label49.Location = new System.Drawing.Point(8, 8);
-            this.label49.Name = "label49";
-            this.label49.Size = new System.Drawing.Size(40, 13);
-            this.label49.TabIndex = 0;
-            this.label49.Text = "Logic";
+            this.label57.AutoSize = true;
+            this.label57.Location = new System.Drawing.Point(8, 8);
+            this.label57.Name = "label57";
+            this.label57.Size = new System.Drawing.Size(40, 13);
+            this.label57.TabIndex = 0;
+            this.label57.Text = "Logic";
             // 
             // chbLstatus1
             // 
@@ -10059,14 +10172,14 @@ namespace VelriVex
             this.chbLstatus16.Text = "Logic 16";
             this.chbLstatus16.UseVisualStyleBackColor = true;
             // 
-            // label50
+            // label58
             // 
-            this.label50.AutoSize = true;
-            this.label50.Location = new System.Drawing.Point(94, 8);
-            this.label50.Name = "label50";
-            this.label50.Size = new System.Drawing.Size(40, 13);
-            this.label50.TabIndex = 17;
-            this.label50.Text = "Logic";
+            this.label58.AutoSize = true;
+            this.label58.Location = new System.Drawing.Point(94, 8);
+            this.label58.Name = "label58";
+            this.label58.Size = new System.Drawing.Size(40, 13);
+            this.label58.TabIndex = 17;
+            this.label58.Text = "Logic";
             // 
             // btnLogic1
             // 
@@ -10074,7 +10187,7 @@ namespace VelriVex
             this.btnLogic1.Name = "btnLogic1";
             this.btnLogic1.Size = new System.Drawing.Size(90, 23);
             this.btnLogic1.TabIndex = 18;
-            this.btnLogic1.Text = "Edit...";
+            this.btnLogic1.Text = "Logic 1...";
             this.btnLogic1.UseVisualStyleBackColor = true;
             this.btnLogic1.Click += new System.EventHandler(this.btnLogic1_Click);
             // 
@@ -10084,7 +10197,7 @@ namespace VelriVex
             this.btnLogic2.Name = "btnLogic2";
             this.btnLogic2.Size = new System.Drawing.Size(90, 23);
             this.btnLogic2.TabIndex = 19;
-            this.btnLogic2.Text = "Edit...";
+            this.btnLogic2.Text = "Logic 2...";
             this.btnLogic2.UseVisualStyleBackColor = true;
             this.btnLogic2.Click += new System.EventHandler(this.btnLogic2_Click);
             // 
@@ -10094,7 +10207,7 @@ namespace VelriVex
             this.btnLogic3.Name = "btnLogic3";
             this.btnLogic3.Size = new System.Drawing.Size(90, 23);
             this.btnLogic3.TabIndex = 20;
-            this.btnLogic3.Text = "Edit...";
+            this.btnLogic3.Text = "Logic 3...";
             this.btnLogic3.UseVisualStyleBackColor = true;
             this.btnLogic3.Click += new System.EventHandler(this.btnLogic3_Click);
             // 
@@ -10104,7 +10217,7 @@ namespace VelriVex
             this.btnLogic4.Name = "btnLogic4";
             this.btnLogic4.Size = new System.Drawing.Size(90, 23);
             this.btnLogic4.TabIndex = 21;
-            this.btnLogic4.Text = "Edit...";
+            this.btnLogic4.Text = "Logic 4...";
             this.btnLogic4.UseVisualStyleBackColor = true;
             this.btnLogic4.Click += new System.EventHandler(this.btnLogic4_Click);
             // 
@@ -10114,7 +10227,7 @@ namespace VelriVex
             this.btnLogic5.Name = "btnLogic5";
             this.btnLogic5.Size = new System.Drawing.Size(90, 23);
             this.btnLogic5.TabIndex = 22;
-            this.btnLogic5.Text = "Edit...";
+            this.btnLogic5.Text = "Logic 5...";
             this.btnLogic5.UseVisualStyleBackColor = true;
             this.btnLogic5.Click += new System.EventHandler(this.btnLogic5_Click);
             // 
@@ -10124,7 +10237,7 @@ namespace VelriVex
             this.btnLogic6.Name = "btnLogic6";
             this.btnLogic6.Size = new System.Drawing.Size(90, 23);
             this.btnLogic6.TabIndex = 23;
-            this.btnLogic6.Text = "Edit...";
+            this.btnLogic6.Text = "Logic 6...";
             this.btnLogic6.UseVisualStyleBackColor = true;
             this.btnLogic6.Click += new System.EventHandler(this.btnLogic6_Click);
             // 
@@ -10134,7 +10247,7 @@ namespace VelriVex
             this.btnLogic7.Name = "btnLogic7";
             this.btnLogic7.Size = new System.Drawing.Size(90, 23);
             this.btnLogic7.TabIndex = 24;
-            this.btnLogic7.Text = "Edit...";
+            this.btnLogic7.Text = "Logic 7...";
             this.btnLogic7.UseVisualStyleBackColor = true;
             this.btnLogic7.Click += new System.EventHandler(this.btnLogic7_Click);
             // 
@@ -10144,7 +10257,7 @@ namespace VelriVex
             this.btnLogic8.Name = "btnLogic8";
             this.btnLogic8.Size = new System.Drawing.Size(90, 23);
             this.btnLogic8.TabIndex = 25;
-            this.btnLogic8.Text = "Edit...";
+            this.btnLogic8.Text = "Logic 8...";
             this.btnLogic8.UseVisualStyleBackColor = true;
             this.btnLogic8.Click += new System.EventHandler(this.btnLogic8_Click);
             // 
@@ -10154,7 +10267,7 @@ namespace VelriVex
             this.btnLogic9.Name = "btnLogic9";
             this.btnLogic9.Size = new System.Drawing.Size(90, 23);
             this.btnLogic9.TabIndex = 26;
-            this.btnLogic9.Text = "Edit...";
+            this.btnLogic9.Text = "Logic 9...";
             this.btnLogic9.UseVisualStyleBackColor = true;
             this.btnLogic9.Click += new System.EventHandler(this.btnLogic9_Click);
             // 
@@ -10164,7 +10277,7 @@ namespace VelriVex
             this.btnLogic10.Name = "btnLogic10";
             this.btnLogic10.Size = new System.Drawing.Size(90, 23);
             this.btnLogic10.TabIndex = 27;
-            this.btnLogic10.Text = "Edit...";
+            this.btnLogic10.Text = "Logic 10...";
             this.btnLogic10.UseVisualStyleBackColor = true;
             this.btnLogic10.Click += new System.EventHandler(this.btnLogic10_Click);
             // 
@@ -10174,7 +10287,7 @@ namespace VelriVex
             this.btnLogic11.Name = "btnLogic11";
             this.btnLogic11.Size = new System.Drawing.Size(90, 23);
             this.btnLogic11.TabIndex = 28;
-            this.btnLogic11.Text = "Edit...";
+            this.btnLogic11.Text = "Logic 11...";
             this.btnLogic11.UseVisualStyleBackColor = true;
             this.btnLogic11.Click += new System.EventHandler(this.btnLogic11_Click);
             // 
@@ -10184,7 +10297,7 @@ namespace VelriVex
             this.btnLogic12.Name = "btnLogic12";
             this.btnLogic12.Size = new System.Drawing.Size(90, 23);
             this.btnLogic12.TabIndex = 29;
-            this.btnLogic12.Text = "Edit...";
+            this.btnLogic12.Text = "Logic 12...";
             this.btnLogic12.UseVisualStyleBackColor = true;
             this.btnLogic12.Click += new System.EventHandler(this.btnLogic12_Click);
             // 
@@ -10194,7 +10307,7 @@ namespace VelriVex
             this.btnLogic13.Name = "btnLogic13";
             this.btnLogic13.Size = new System.Drawing.Size(90, 23);
             this.btnLogic13.TabIndex = 30;
-            this.btnLogic13.Text = "Edit...";
+            this.btnLogic13.Text = "Logic 13...";
             this.btnLogic13.UseVisualStyleBackColor = true;
             this.btnLogic13.Click += new System.EventHandler(this.btnLogic13_Click);
             // 
@@ -10204,7 +10317,7 @@ namespace VelriVex
             this.btnLogic14.Name = "btnLogic14";
             this.btnLogic14.Size = new System.Drawing.Size(90, 23);
             this.btnLogic14.TabIndex = 31;
-            this.btnLogic14.Text = "Edit...";
+            this.btnLogic14.Text = "Logic 14...";
             this.btnLogic14.UseVisualStyleBackColor = true;
             this.btnLogic14.Click += new System.EventHandler(this.btnLogic14_Click);
             // 
@@ -10214,7 +10327,7 @@ namespace VelriVex
             this.btnLogic15.Name = "btnLogic15";
             this.btnLogic15.Size = new System.Drawing.Size(90, 23);
             this.btnLogic15.TabIndex = 32;
-            this.btnLogic15.Text = "Edit...";
+            this.btnLogic15.Text = "Logic 15...";
             this.btnLogic15.UseVisualStyleBackColor = true;
             this.btnLogic15.Click += new System.EventHandler(this.btnLogic15_Click);
             // 
@@ -10224,18 +10337,18 @@ namespace VelriVex
             this.btnLogic16.Name = "btnLogic16";
             this.btnLogic16.Size = new System.Drawing.Size(90, 23);
             this.btnLogic16.TabIndex = 33;
-            this.btnLogic16.Text = "Edit...";
+            this.btnLogic16.Text = "Logic 16...";
             this.btnLogic16.UseVisualStyleBackColor = true;
             this.btnLogic16.Click += new System.EventHandler(this.btnLogic16_Click);
             // 
-            // label51
+            // label59
             // 
-            this.label51.AutoSize = true;
-            this.label51.Location = new System.Drawing.Point(190, 8);
-            this.label51.Name = "label51";
-            this.label51.Size = new System.Drawing.Size(40, 13);
-            this.label51.TabIndex = 34;
-            this.label51.Text = "Note";
+            this.label59.AutoSize = true;
+            this.label59.Location = new System.Drawing.Point(190, 8);
+            this.label59.Name = "label59";
+            this.label59.Size = new System.Drawing.Size(40, 13);
+            this.label59.TabIndex = 34;
+            this.label59.Text = "Note";
             // 
             // Logic1_Note
             // 
@@ -10399,7 +10512,7 @@ namespace VelriVex
             // 
             // tabPageMemory
             // 
-            this.tabPageMemory.Controls.Add(this.label52);
+            this.tabPageMemory.Controls.Add(this.label60);
             this.tabPageMemory.Controls.Add(this.chbMEN1);
             this.tabPageMemory.Controls.Add(this.chbMEN2);
             this.tabPageMemory.Controls.Add(this.chbMEN3);
@@ -10416,7 +10529,7 @@ namespace VelriVex
             this.tabPageMemory.Controls.Add(this.chbMEN14);
             this.tabPageMemory.Controls.Add(this.chbMEN15);
             this.tabPageMemory.Controls.Add(this.chbMEN16);
-            this.tabPageMemory.Controls.Add(this.label53);
+            this.tabPageMemory.Controls.Add(this.label61);
             this.tabPageMemory.Controls.Add(this.chbMstatus1);
             this.tabPageMemory.Controls.Add(this.chbMstatus2);
             this.tabPageMemory.Controls.Add(this.chbMstatus3);
@@ -10433,7 +10546,7 @@ namespace VelriVex
             this.tabPageMemory.Controls.Add(this.chbMstatus14);
             this.tabPageMemory.Controls.Add(this.chbMstatus15);
             this.tabPageMemory.Controls.Add(this.chbMstatus16);
-            this.tabPageMemory.Controls.Add(this.label54);
+            this.tabPageMemory.Controls.Add(this.label62);
             this.tabPageMemory.Controls.Add(this.txtMemoryON1);
             this.tabPageMemory.Controls.Add(this.txtMemoryON2);
             this.tabPageMemory.Controls.Add(this.txtMemoryON3);
@@ -10450,7 +10563,7 @@ namespace VelriVex
             this.tabPageMemory.Controls.Add(this.txtMemoryON14);
             this.tabPageMemory.Controls.Add(this.txtMemoryON15);
             this.tabPageMemory.Controls.Add(this.txtMemoryON16);
-            this.tabPageMemory.Controls.Add(this.label55);
+            this.tabPageMemory.Controls.Add(this.label63);
             this.tabPageMemory.Controls.Add(this.txtMemoryOFF1);
             this.tabPageMemory.Controls.Add(this.txtMemoryOFF2);
             this.tabPageMemory.Controls.Add(this.txtMemoryOFF3);
@@ -10467,7 +10580,7 @@ namespace VelriVex
             this.tabPageMemory.Controls.Add(this.txtMemoryOFF14);
             this.tabPageMemory.Controls.Add(this.txtMemoryOFF15);
             this.tabPageMemory.Controls.Add(this.txtMemoryOFF16);
-            this.tabPageMemory.Controls.Add(this.label56);
+            this.tabPageMemory.Controls.Add(this.label64);
             this.tabPageMemory.Controls.Add(this.txtMemoryDelay1);
             this.tabPageMemory.Controls.Add(this.txtMemoryDelay2);
             this.tabPageMemory.Controls.Add(this.txtMemoryDelay3);
@@ -10484,7 +10597,7 @@ namespace VelriVex
             this.tabPageMemory.Controls.Add(this.txtMemoryDelay14);
             this.tabPageMemory.Controls.Add(this.txtMemoryDelay15);
             this.tabPageMemory.Controls.Add(this.txtMemoryDelay16);
-            this.tabPageMemory.Controls.Add(this.label57);
+            this.tabPageMemory.Controls.Add(this.label65);
             this.tabPageMemory.Controls.Add(this.Memory1_Note);
             this.tabPageMemory.Controls.Add(this.Memory2_Note);
             this.tabPageMemory.Controls.Add(this.Memory3_Note);
@@ -10510,14 +10623,14 @@ namespace VelriVex
             this.tabPageMemory.Text = "Memory";
             this.tabPageMemory.UseVisualStyleBackColor = true;
             // 
-            // label52
+            // label60
             // 
-            this.label52.AutoSize = true;
-            this.label52.Location = new System.Drawing.Point(8, 8);
-            this.label52.Name = "label52";
-            this.label52.Size = new System.Drawing.Size(42, 13);
-            this.label52.TabIndex = 0;
-            this.label52.Text = "Memory";
+            this.label60.AutoSize = true;
+            this.label60.Location = new System.Drawing.Point(8, 8);
+            this.label60.Name = "label60";
+            this.label60.Size = new System.Drawing.Size(42, 13);
+            this.label60.TabIndex = 0;
+            this.label60.Text = "Memory";
             // 
             // chbMEN1
             // 
@@ -10679,14 +10792,14 @@ namespace VelriVex
             this.chbMEN16.Text = "Memory 16";
             this.chbMEN16.UseVisualStyleBackColor = true;
             // 
-            // label53
+            // label61
             // 
-            this.label53.AutoSize = true;
-            this.label53.Location = new System.Drawing.Point(104, 8);
-            this.label53.Name = "label53";
-            this.label53.Size = new System.Drawing.Size(42, 13);
-            this.label53.TabIndex = 17;
-            this.label53.Text = "Status";
+            this.label61.AutoSize = true;
+            this.label61.Location = new System.Drawing.Point(104, 8);
+            this.label61.Name = "label61";
+            this.label61.Size = new System.Drawing.Size(42, 13);
+            this.label61.TabIndex = 17;
+            this.label61.Text = "Status";
             // 
             // chbMstatus1
             // 
@@ -10864,14 +10977,14 @@ namespace VelriVex
             this.chbMstatus16.UseVisualStyleBackColor = true;
             this.chbMstatus16.CheckedChanged += new System.EventHandler(this.MemoryButtonCheckedChange);
             // 
-            // label54
+            // label62
             // 
-            this.label54.AutoSize = true;
-            this.label54.Location = new System.Drawing.Point(165, 8);
-            this.label54.Name = "label54";
-            this.label54.Size = new System.Drawing.Size(70, 13);
-            this.label54.TabIndex = 34;
-            this.label54.Text = "ON command";
+            this.label62.AutoSize = true;
+            this.label62.Location = new System.Drawing.Point(165, 8);
+            this.label62.Name = "label62";
+            this.label62.Size = new System.Drawing.Size(70, 13);
+            this.label62.TabIndex = 34;
+            this.label62.Text = "ON command";
             // 
             // txtMemoryON1
             // 
@@ -10879,6 +10992,8 @@ namespace VelriVex
             this.txtMemoryON1.Name = "txtMemoryON1";
             this.txtMemoryON1.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON1.TabIndex = 35;
+            this.txtMemoryON1.AccessibleName = "28000";
+            this.txtMemoryON1.MaxLength = 31;
             this.txtMemoryON1.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON2
@@ -10887,6 +11002,8 @@ namespace VelriVex
             this.txtMemoryON2.Name = "txtMemoryON2";
             this.txtMemoryON2.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON2.TabIndex = 36;
+            this.txtMemoryON2.AccessibleName = "28001";
+            this.txtMemoryON2.MaxLength = 31;
             this.txtMemoryON2.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON3
@@ -10895,6 +11012,8 @@ namespace VelriVex
             this.txtMemoryON3.Name = "txtMemoryON3";
             this.txtMemoryON3.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON3.TabIndex = 37;
+            this.txtMemoryON3.AccessibleName = "28002";
+            this.txtMemoryON3.MaxLength = 31;
             this.txtMemoryON3.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON4
@@ -10903,6 +11022,8 @@ namespace VelriVex
             this.txtMemoryON4.Name = "txtMemoryON4";
             this.txtMemoryON4.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON4.TabIndex = 38;
+            this.txtMemoryON4.AccessibleName = "28003";
+            this.txtMemoryON4.MaxLength = 31;
             this.txtMemoryON4.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON5
@@ -10911,6 +11032,8 @@ namespace VelriVex
             this.txtMemoryON5.Name = "txtMemoryON5";
             this.txtMemoryON5.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON5.TabIndex = 39;
+            this.txtMemoryON5.AccessibleName = "28004";
+            this.txtMemoryON5.MaxLength = 31;
             this.txtMemoryON5.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON6
@@ -10919,6 +11042,8 @@ namespace VelriVex
             this.txtMemoryON6.Name = "txtMemoryON6";
             this.txtMemoryON6.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON6.TabIndex = 40;
+            this.txtMemoryON6.AccessibleName = "28005";
+            this.txtMemoryON6.MaxLength = 31;
             this.txtMemoryON6.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON7
@@ -10927,6 +11052,8 @@ namespace VelriVex
             this.txtMemoryON7.Name = "txtMemoryON7";
             this.txtMemoryON7.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON7.TabIndex = 41;
+            this.txtMemoryON7.AccessibleName = "28006";
+            this.txtMemoryON7.MaxLength = 31;
             this.txtMemoryON7.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON8
@@ -10935,6 +11062,8 @@ namespace VelriVex
             this.txtMemoryON8.Name = "txtMemoryON8";
             this.txtMemoryON8.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON8.TabIndex = 42;
+            this.txtMemoryON8.AccessibleName = "28007";
+            this.txtMemoryON8.MaxLength = 31;
             this.txtMemoryON8.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON9
@@ -10943,6 +11072,8 @@ namespace VelriVex
             this.txtMemoryON9.Name = "txtMemoryON9";
             this.txtMemoryON9.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON9.TabIndex = 43;
+            this.txtMemoryON9.AccessibleName = "28008";
+            this.txtMemoryON9.MaxLength = 31;
             this.txtMemoryON9.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON10
@@ -10951,6 +11082,8 @@ namespace VelriVex
             this.txtMemoryON10.Name = "txtMemoryON10";
             this.txtMemoryON10.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON10.TabIndex = 44;
+            this.txtMemoryON10.AccessibleName = "28009";
+            this.txtMemoryON10.MaxLength = 31;
             this.txtMemoryON10.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON11
@@ -10959,6 +11092,8 @@ namespace VelriVex
             this.txtMemoryON11.Name = "txtMemoryON11";
             this.txtMemoryON11.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON11.TabIndex = 45;
+            this.txtMemoryON11.AccessibleName = "28010";
+            this.txtMemoryON11.MaxLength = 31;
             this.txtMemoryON11.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON12
@@ -10967,6 +11102,8 @@ namespace VelriVex
             this.txtMemoryON12.Name = "txtMemoryON12";
             this.txtMemoryON12.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON12.TabIndex = 46;
+            this.txtMemoryON12.AccessibleName = "28011";
+            this.txtMemoryON12.MaxLength = 31;
             this.txtMemoryON12.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON13
@@ -10975,6 +11112,8 @@ namespace VelriVex
             this.txtMemoryON13.Name = "txtMemoryON13";
             this.txtMemoryON13.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON13.TabIndex = 47;
+            this.txtMemoryON13.AccessibleName = "28012";
+            this.txtMemoryON13.MaxLength = 31;
             this.txtMemoryON13.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON14
@@ -10983,6 +11122,8 @@ namespace VelriVex
             this.txtMemoryON14.Name = "txtMemoryON14";
             this.txtMemoryON14.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON14.TabIndex = 48;
+            this.txtMemoryON14.AccessibleName = "28013";
+            this.txtMemoryON14.MaxLength = 31;
             this.txtMemoryON14.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON15
@@ -10991,6 +11132,8 @@ namespace VelriVex
             this.txtMemoryON15.Name = "txtMemoryON15";
             this.txtMemoryON15.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON15.TabIndex = 49;
+            this.txtMemoryON15.AccessibleName = "28014";
+            this.txtMemoryON15.MaxLength = 31;
             this.txtMemoryON15.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON16
@@ -10999,16 +11142,18 @@ namespace VelriVex
             this.txtMemoryON16.Name = "txtMemoryON16";
             this.txtMemoryON16.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON16.TabIndex = 50;
+            this.txtMemoryON16.AccessibleName = "28015";
+            this.txtMemoryON16.MaxLength = 31;
             this.txtMemoryON16.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
-            // label55
+            // label63
             // 
-            this.label55.AutoSize = true;
-            this.label55.Location = new System.Drawing.Point(431, 8);
-            this.label55.Name = "label55";
-            this.label55.Size = new System.Drawing.Size(77, 13);
-            this.label55.TabIndex = 51;
-            this.label55.Text = "OFF command";
+            this.label63.AutoSize = true;
+            this.label63.Location = new System.Drawing.Point(431, 8);
+            this.label63.Name = "label63";
+            this.label63.Size = new System.Drawing.Size(77, 13);
+            this.label63.TabIndex = 51;
+            this.label63.Text = "OFF command";
             // 
             // txtMemoryOFF1
             // 
@@ -11016,6 +11161,8 @@ namespace VelriVex
             this.txtMemoryOFF1.Name = "txtMemoryOFF1";
             this.txtMemoryOFF1.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF1.TabIndex = 52;
+            this.txtMemoryOFF1.AccessibleName = "28100";
+            this.txtMemoryOFF1.MaxLength = 31;
             this.txtMemoryOFF1.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF2
@@ -11024,6 +11171,8 @@ namespace VelriVex
             this.txtMemoryOFF2.Name = "txtMemoryOFF2";
             this.txtMemoryOFF2.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF2.TabIndex = 53;
+            this.txtMemoryOFF2.AccessibleName = "28101";
+            this.txtMemoryOFF2.MaxLength = 31;
             this.txtMemoryOFF2.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF3
@@ -11032,6 +11181,8 @@ namespace VelriVex
             this.txtMemoryOFF3.Name = "txtMemoryOFF3";
             this.txtMemoryOFF3.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF3.TabIndex = 54;
+            this.txtMemoryOFF3.AccessibleName = "28102";
+            this.txtMemoryOFF3.MaxLength = 31;
             this.txtMemoryOFF3.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF4
@@ -11040,6 +11191,8 @@ namespace VelriVex
             this.txtMemoryOFF4.Name = "txtMemoryOFF4";
             this.txtMemoryOFF4.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF4.TabIndex = 55;
+            this.txtMemoryOFF4.AccessibleName = "28103";
+            this.txtMemoryOFF4.MaxLength = 31;
             this.txtMemoryOFF4.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF5
@@ -11048,6 +11201,8 @@ namespace VelriVex
             this.txtMemoryOFF5.Name = "txtMemoryOFF5";
             this.txtMemoryOFF5.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF5.TabIndex = 56;
+            this.txtMemoryOFF5.AccessibleName = "28104";
+            this.txtMemoryOFF5.MaxLength = 31;
             this.txtMemoryOFF5.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF6
@@ -11056,6 +11211,8 @@ namespace VelriVex
             this.txtMemoryOFF6.Name = "txtMemoryOFF6";
             this.txtMemoryOFF6.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF6.TabIndex = 57;
+            this.txtMemoryOFF6.AccessibleName = "28105";
+            this.txtMemoryOFF6.MaxLength = 31;
             this.txtMemoryOFF6.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF7
@@ -11064,6 +11221,8 @@ namespace VelriVex
             this.txtMemoryOFF7.Name = "txtMemoryOFF7";
             this.txtMemoryOFF7.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF7.TabIndex = 58;
+            this.txtMemoryOFF7.AccessibleName = "28106";
+            this.txtMemoryOFF7.MaxLength = 31;
             this.txtMemoryOFF7.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF8
@@ -11072,6 +11231,8 @@ namespace VelriVex
             this.txtMemoryOFF8.Name = "txtMemoryOFF8";
             this.txtMemoryOFF8.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF8.TabIndex = 59;
+            this.txtMemoryOFF8.AccessibleName = "28107";
+            this.txtMemoryOFF8.MaxLength = 31;
             this.txtMemoryOFF8.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF9
@@ -11080,6 +11241,8 @@ namespace VelriVex
             this.txtMemoryOFF9.Name = "txtMemoryOFF9";
             this.txtMemoryOFF9.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF9.TabIndex = 60;
+            this.txtMemoryOFF9.AccessibleName = "28108";
+            this.txtMemoryOFF9.MaxLength = 31;
             this.txtMemoryOFF9.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF10
@@ -11088,6 +11251,8 @@ namespace VelriVex
             this.txtMemoryOFF10.Name = "txtMemoryOFF10";
             this.txtMemoryOFF10.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF10.TabIndex = 61;
+            this.txtMemoryOFF10.AccessibleName = "28109";
+            this.txtMemoryOFF10.MaxLength = 31;
             this.txtMemoryOFF10.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF11
@@ -11096,6 +11261,8 @@ namespace VelriVex
             this.txtMemoryOFF11.Name = "txtMemoryOFF11";
             this.txtMemoryOFF11.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF11.TabIndex = 62;
+            this.txtMemoryOFF11.AccessibleName = "28110";
+            this.txtMemoryOFF11.MaxLength = 31;
             this.txtMemoryOFF11.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF12
@@ -11104,6 +11271,8 @@ namespace VelriVex
             this.txtMemoryOFF12.Name = "txtMemoryOFF12";
             this.txtMemoryOFF12.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF12.TabIndex = 63;
+            this.txtMemoryOFF12.AccessibleName = "28111";
+            this.txtMemoryOFF12.MaxLength = 31;
             this.txtMemoryOFF12.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF13
@@ -11112,6 +11281,8 @@ namespace VelriVex
             this.txtMemoryOFF13.Name = "txtMemoryOFF13";
             this.txtMemoryOFF13.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF13.TabIndex = 64;
+            this.txtMemoryOFF13.AccessibleName = "28112";
+            this.txtMemoryOFF13.MaxLength = 31;
             this.txtMemoryOFF13.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF14
@@ -11120,6 +11291,8 @@ namespace VelriVex
             this.txtMemoryOFF14.Name = "txtMemoryOFF14";
             this.txtMemoryOFF14.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF14.TabIndex = 65;
+            this.txtMemoryOFF14.AccessibleName = "28113";
+            this.txtMemoryOFF14.MaxLength = 31;
             this.txtMemoryOFF14.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF15
@@ -11128,6 +11301,8 @@ namespace VelriVex
             this.txtMemoryOFF15.Name = "txtMemoryOFF15";
             this.txtMemoryOFF15.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF15.TabIndex = 66;
+            this.txtMemoryOFF15.AccessibleName = "28114";
+            this.txtMemoryOFF15.MaxLength = 31;
             this.txtMemoryOFF15.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF16
@@ -11136,16 +11311,18 @@ namespace VelriVex
             this.txtMemoryOFF16.Name = "txtMemoryOFF16";
             this.txtMemoryOFF16.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF16.TabIndex = 67;
+            this.txtMemoryOFF16.AccessibleName = "28115";
+            this.txtMemoryOFF16.MaxLength = 31;
             this.txtMemoryOFF16.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
-            // label56
+            // label64
             // 
-            this.label56.AutoSize = true;
-            this.label56.Location = new System.Drawing.Point(637, 8);
-            this.label56.Name = "label56";
-            this.label56.Size = new System.Drawing.Size(40, 13);
-            this.label56.TabIndex = 68;
-            this.label56.Text = "Delay";
+            this.label64.AutoSize = true;
+            this.label64.Location = new System.Drawing.Point(637, 8);
+            this.label64.Name = "label64";
+            this.label64.Size = new System.Drawing.Size(40, 13);
+            this.label64.TabIndex = 68;
+            this.label64.Text = "Delay";
             // 
             // txtMemoryDelay1
             // 
@@ -11153,6 +11330,7 @@ namespace VelriVex
             this.txtMemoryDelay1.Name = "txtMemoryDelay1";
             this.txtMemoryDelay1.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay1.TabIndex = 69;
+            this.txtMemoryDelay1.AccessibleName = "28200";
             // 
             // txtMemoryDelay2
             // 
@@ -11160,6 +11338,7 @@ namespace VelriVex
             this.txtMemoryDelay2.Name = "txtMemoryDelay2";
             this.txtMemoryDelay2.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay2.TabIndex = 70;
+            this.txtMemoryDelay2.AccessibleName = "28201";
             // 
             // txtMemoryDelay3
             // 
@@ -11167,6 +11346,7 @@ namespace VelriVex
             this.txtMemoryDelay3.Name = "txtMemoryDelay3";
             this.txtMemoryDelay3.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay3.TabIndex = 71;
+            this.txtMemoryDelay3.AccessibleName = "28202";
             // 
             // txtMemoryDelay4
             // 
@@ -11174,6 +11354,7 @@ namespace VelriVex
             this.txtMemoryDelay4.Name = "txtMemoryDelay4";
             this.txtMemoryDelay4.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay4.TabIndex = 72;
+            this.txtMemoryDelay4.AccessibleName = "28203";
             // 
             // txtMemoryDelay5
             // 
@@ -11181,6 +11362,7 @@ namespace VelriVex
             this.txtMemoryDelay5.Name = "txtMemoryDelay5";
             this.txtMemoryDelay5.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay5.TabIndex = 73;
+            this.txtMemoryDelay5.AccessibleName = "28204";
             // 
             // txtMemoryDelay6
             // 
@@ -11188,6 +11370,7 @@ namespace VelriVex
             this.txtMemoryDelay6.Name = "txtMemoryDelay6";
             this.txtMemoryDelay6.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay6.TabIndex = 74;
+            this.txtMemoryDelay6.AccessibleName = "28205";
             // 
             // txtMemoryDelay7
             // 
@@ -11195,6 +11378,7 @@ namespace VelriVex
             this.txtMemoryDelay7.Name = "txtMemoryDelay7";
             this.txtMemoryDelay7.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay7.TabIndex = 75;
+            this.txtMemoryDelay7.AccessibleName = "28206";
             // 
             // txtMemoryDelay8
             // 
@@ -11202,6 +11386,7 @@ namespace VelriVex
             this.txtMemoryDelay8.Name = "txtMemoryDelay8";
             this.txtMemoryDelay8.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay8.TabIndex = 76;
+            this.txtMemoryDelay8.AccessibleName = "28207";
             // 
             // txtMemoryDelay9
             // 
@@ -11209,6 +11394,7 @@ namespace VelriVex
             this.txtMemoryDelay9.Name = "txtMemoryDelay9";
             this.txtMemoryDelay9.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay9.TabIndex = 77;
+            this.txtMemoryDelay9.AccessibleName = "28208";
             // 
             // txtMemoryDelay10
             // 
@@ -11216,6 +11402,7 @@ namespace VelriVex
             this.txtMemoryDelay10.Name = "txtMemoryDelay10";
             this.txtMemoryDelay10.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay10.TabIndex = 78;
+            this.txtMemoryDelay10.AccessibleName = "28209";
             // 
             // txtMemoryDelay11
             // 
@@ -11223,6 +11410,7 @@ namespace VelriVex
             this.txtMemoryDelay11.Name = "txtMemoryDelay11";
             this.txtMemoryDelay11.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay11.TabIndex = 79;
+            this.txtMemoryDelay11.AccessibleName = "28210";
             // 
             // txtMemoryDelay12
             // 
@@ -11230,6 +11418,7 @@ namespace VelriVex
             this.txtMemoryDelay12.Name = "txtMemoryDelay12";
             this.txtMemoryDelay12.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay12.TabIndex = 80;
+            this.txtMemoryDelay12.AccessibleName = "28211";
             // 
             // txtMemoryDelay13
             // 
@@ -11237,6 +11426,7 @@ namespace VelriVex
             this.txtMemoryDelay13.Name = "txtMemoryDelay13";
             this.txtMemoryDelay13.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay13.TabIndex = 81;
+            this.txtMemoryDelay13.AccessibleName = "28212";
             // 
             // txtMemoryDelay14
             // 
@@ -11244,6 +11434,7 @@ namespace VelriVex
             this.txtMemoryDelay14.Name = "txtMemoryDelay14";
             this.txtMemoryDelay14.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay14.TabIndex = 82;
+            this.txtMemoryDelay14.AccessibleName = "28213";
             // 
             // txtMemoryDelay15
             // 
@@ -11251,6 +11442,7 @@ namespace VelriVex
             this.txtMemoryDelay15.Name = "txtMemoryDelay15";
             this.txtMemoryDelay15.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay15.TabIndex = 83;
+            this.txtMemoryDelay15.AccessibleName = "28214";
             // 
             // txtMemoryDelay16
             // 
@@ -11258,15 +11450,16 @@ namespace VelriVex
             this.txtMemoryDelay16.Name = "txtMemoryDelay16";
             this.txtMemoryDelay16.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay16.TabIndex = 84;
+            this.txtMemoryDelay16.AccessibleName = "28215";
             // 
-            // label57
+            // label65
             // 
-            this.label57.AutoSize = true;
-            this.label57.Location = new System.Drawing.Point(698, 8);
-            this.label57.Name = "label57";
-            this.label57.Size = new System.Drawing.Size(40, 13);
-            this.label57.TabIndex = 85;
-            this.label57.Text = "Note";
+            this.label65.AutoSize = true;
+            this.label65.Location = new System.Drawing.Point(698, 8);
+            this.label65.Name = "label65";
+            this.label65.Size = new System.Drawing.Size(40, 13);
+            this.label65.TabIndex = 85;
+            this.label65.Text = "Note";
             // 
             // Memory1_Note
             // 
@@ -11430,7 +11623,7 @@ namespace VelriVex
             // 
             // tabPageSchedule
             // 
-            this.tabPageSchedule.Controls.Add(this.label58);
+            this.tabPageSchedule.Controls.Add(this.label66);
             this.tabPageSchedule.Controls.Add(this.chbSchEN1);
             this.tabPageSchedule.Controls.Add(this.chbSchEN2);
             this.tabPageSchedule.Controls.Add(this.chbSchEN3);
@@ -11443,7 +11636,7 @@ namespace VelriVex
             this.tabPageSchedule.Controls.Add(this.chbSchEN10);
             this.tabPageSchedule.Controls.Add(this.chbSchEN11);
             this.tabPageSchedule.Controls.Add(this.chbSchEN12);
-            this.tabPageSchedule.Controls.Add(this.label59);
+            this.tabPageSchedule.Controls.Add(this.label67);
             this.tabPageSchedule.Controls.Add(this.chbSchStaus1);
             this.tabPageSchedule.Controls.Add(this.chbSchStaus2);
             this.tabPageSchedule.Controls.Add(this.chbSchStaus3);
@@ -11456,7 +11649,7 @@ namespace VelriVex
             this.tabPageSchedule.Controls.Add(this.chbSchStaus10);
             this.tabPageSchedule.Controls.Add(this.chbSchStaus11);
             this.tabPageSchedule.Controls.Add(this.chbSchStaus12);
-            this.tabPageSchedule.Controls.Add(this.label60);
+            this.tabPageSchedule.Controls.Add(this.label68);
             this.tabPageSchedule.Controls.Add(this.dtpStartDate1);
             this.tabPageSchedule.Controls.Add(this.dtpStartDate2);
             this.tabPageSchedule.Controls.Add(this.dtpStartDate3);
@@ -11469,7 +11662,7 @@ namespace VelriVex
             this.tabPageSchedule.Controls.Add(this.dtpStartDate10);
             this.tabPageSchedule.Controls.Add(this.dtpStartDate11);
             this.tabPageSchedule.Controls.Add(this.dtpStartDate12);
-            this.tabPageSchedule.Controls.Add(this.label61);
+            this.tabPageSchedule.Controls.Add(this.label69);
             this.tabPageSchedule.Controls.Add(this.dtpStartTime1);
             this.tabPageSchedule.Controls.Add(this.dtpStartTime2);
             this.tabPageSchedule.Controls.Add(this.dtpStartTime3);
@@ -11482,7 +11675,7 @@ namespace VelriVex
             this.tabPageSchedule.Controls.Add(this.dtpStartTime10);
             this.tabPageSchedule.Controls.Add(this.dtpStartTime11);
             this.tabPageSchedule.Controls.Add(this.dtpStartTime12);
-            this.tabPageSchedule.Controls.Add(this.label62);
+            this.tabPageSchedule.Controls.Add(this.label70);
             this.tabPageSchedule.Controls.Add(this.dtpStopDate1);
             this.tabPageSchedule.Controls.Add(this.dtpStopDate2);
             this.tabPageSchedule.Controls.Add(this.dtpStopDate3);
@@ -11495,7 +11688,7 @@ namespace VelriVex
             this.tabPageSchedule.Controls.Add(this.dtpStopDate10);
             this.tabPageSchedule.Controls.Add(this.dtpStopDate11);
             this.tabPageSchedule.Controls.Add(this.dtpStopDate12);
-            this.tabPageSchedule.Controls.Add(this.label63);
+            this.tabPageSchedule.Controls.Add(this.label71);
             this.tabPageSchedule.Controls.Add(this.dtpStopTime1);
             this.tabPageSchedule.Controls.Add(this.dtpStopTime2);
             this.tabPageSchedule.Controls.Add(this.dtpStopTime3);
@@ -11508,7 +11701,7 @@ namespace VelriVex
             this.tabPageSchedule.Controls.Add(this.dtpStopTime10);
             this.tabPageSchedule.Controls.Add(this.dtpStopTime11);
             this.tabPageSchedule.Controls.Add(this.dtpStopTime12);
-            this.tabPageSchedule.Controls.Add(this.label64);
+            this.tabPageSchedule.Controls.Add(this.label72);
             this.tabPageSchedule.Controls.Add(this.txtTimeRepeat1);
             this.tabPageSchedule.Controls.Add(this.txtTimeRepeat2);
             this.tabPageSchedule.Controls.Add(this.txtTimeRepeat3);
@@ -11521,7 +11714,7 @@ namespace VelriVex
             this.tabPageSchedule.Controls.Add(this.txtTimeRepeat10);
             this.tabPageSchedule.Controls.Add(this.txtTimeRepeat11);
             this.tabPageSchedule.Controls.Add(this.txtTimeRepeat12);
-            this.tabPageSchedule.Controls.Add(this.label65);
+            this.tabPageSchedule.Controls.Add(this.label73);
             this.tabPageSchedule.Controls.Add(this.btnWeek1);
             this.tabPageSchedule.Controls.Add(this.btnWeek2);
             this.tabPageSchedule.Controls.Add(this.btnWeek3);
@@ -11534,7 +11727,7 @@ namespace VelriVex
             this.tabPageSchedule.Controls.Add(this.btnWeek10);
             this.tabPageSchedule.Controls.Add(this.btnWeek11);
             this.tabPageSchedule.Controls.Add(this.btnWeek12);
-            this.tabPageSchedule.Controls.Add(this.label66);
+            this.tabPageSchedule.Controls.Add(this.label74);
             this.tabPageSchedule.Controls.Add(this.btnMonth1);
             this.tabPageSchedule.Controls.Add(this.btnMonth2);
             this.tabPageSchedule.Controls.Add(this.btnMonth3);
@@ -11547,7 +11740,7 @@ namespace VelriVex
             this.tabPageSchedule.Controls.Add(this.btnMonth10);
             this.tabPageSchedule.Controls.Add(this.btnMonth11);
             this.tabPageSchedule.Controls.Add(this.btnMonth12);
-            this.tabPageSchedule.Controls.Add(this.label67);
+            this.tabPageSchedule.Controls.Add(this.label75);
             this.tabPageSchedule.Controls.Add(this.txtScheduleCMD1);
             this.tabPageSchedule.Controls.Add(this.txtScheduleCMD2);
             this.tabPageSchedule.Controls.Add(this.txtScheduleCMD3);
@@ -11560,7 +11753,7 @@ namespace VelriVex
             this.tabPageSchedule.Controls.Add(this.txtScheduleCMD10);
             this.tabPageSchedule.Controls.Add(this.txtScheduleCMD11);
             this.tabPageSchedule.Controls.Add(this.txtScheduleCMD12);
-            this.tabPageSchedule.Controls.Add(this.label68);
+            this.tabPageSchedule.Controls.Add(this.label76);
             this.tabPageSchedule.Controls.Add(this.txtStopCMD1);
             this.tabPageSchedule.Controls.Add(this.txtStopCMD2);
             this.tabPageSchedule.Controls.Add(this.txtStopCMD3);
@@ -11573,7 +11766,7 @@ namespace VelriVex
             this.tabPageSchedule.Controls.Add(this.txtStopCMD10);
             this.tabPageSchedule.Controls.Add(this.txtStopCMD11);
             this.tabPageSchedule.Controls.Add(this.txtStopCMD12);
-            this.tabPageSchedule.Controls.Add(this.label69);
+            this.tabPageSchedule.Controls.Add(this.label77);
             this.tabPageSchedule.Controls.Add(this.Schedule1_Note);
             this.tabPageSchedule.Controls.Add(this.Schedule2_Note);
             this.tabPageSchedule.Controls.Add(this.Schedule3_Note);
@@ -11586,6 +11779,8 @@ namespace VelriVex
             this.tabPageSchedule.Controls.Add(this.Schedule10_Note);
             this.tabPageSchedule.Controls.Add(this.Schedule11_Note);
             this.tabPageSchedule.Controls.Add(this.Schedule12_Note);
+            this.tabPageSchedule.Controls.Add(this.lblTime);
+            this.tabPageSchedule.Controls.Add(this.lblDate);
             this.tabPageSchedule.AutoScroll = true;
             this.tabPageSchedule.Location = new System.Drawing.Point(4, 22);
             this.tabPageSchedule.Name = "tabPageSchedule";
@@ -11595,14 +11790,14 @@ namespace VelriVex
             this.tabPageSchedule.Text = "Schedule";
             this.tabPageSchedule.UseVisualStyleBackColor = true;
             // 
-            // label58
+            // label66
             // 
-            this.label58.AutoSize = true;
-            this.label58.Location = new System.Drawing.Point(8, 8);
-            this.label58.Name = "label58";
-            this.label58.Size = new System.Drawing.Size(56, 13);
-            this.label58.TabIndex = 0;
-            this.label58.Text = "Schedule";
+            this.label66.AutoSize = true;
+            this.label66.Location = new System.Drawing.Point(8, 8);
+            this.label66.Name = "label66";
+            this.label66.Size = new System.Drawing.Size(56, 13);
+            this.label66.TabIndex = 0;
+            this.label66.Text = "Schedule";
             // 
             // chbSchEN1
             // 
@@ -11724,14 +11919,14 @@ namespace VelriVex
             this.chbSchEN12.Text = "Schedule 12";
             this.chbSchEN12.UseVisualStyleBackColor = true;
             // 
-            // label59
+            // label67
             // 
-            this.label59.AutoSize = true;
-            this.label59.Location = new System.Drawing.Point(109, 8);
-            this.label59.Name = "label59";
-            this.label59.Size = new System.Drawing.Size(40, 13);
-            this.label59.TabIndex = 13;
-            this.label59.Text = "State";
+            this.label67.AutoSize = true;
+            this.label67.Location = new System.Drawing.Point(109, 8);
+            this.label67.Name = "label67";
+            this.label67.Size = new System.Drawing.Size(40, 13);
+            this.label67.TabIndex = 13;
+            this.label67.Text = "State";
             // 
             // chbSchStaus1
             // 
@@ -11841,14 +12036,14 @@ namespace VelriVex
             this.chbSchStaus12.TabIndex = 25;
             this.chbSchStaus12.UseVisualStyleBackColor = true;
             // 
-            // label60
+            // label68
             // 
-            this.label60.AutoSize = true;
-            this.label60.Location = new System.Drawing.Point(160, 8);
-            this.label60.Name = "label60";
-            this.label60.Size = new System.Drawing.Size(70, 13);
-            this.label60.TabIndex = 26;
-            this.label60.Text = "Start date";
+            this.label68.AutoSize = true;
+            this.label68.Location = new System.Drawing.Point(160, 8);
+            this.label68.Name = "label68";
+            this.label68.Size = new System.Drawing.Size(70, 13);
+            this.label68.TabIndex = 26;
+            this.label68.Text = "Start date";
             // 
             // dtpStartDate1
             // 
@@ -11856,6 +12051,8 @@ namespace VelriVex
             this.dtpStartDate1.Name = "dtpStartDate1";
             this.dtpStartDate1.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate1.TabIndex = 27;
+            this.dtpStartDate1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartDate1.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate2
             // 
@@ -11863,6 +12060,8 @@ namespace VelriVex
             this.dtpStartDate2.Name = "dtpStartDate2";
             this.dtpStartDate2.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate2.TabIndex = 28;
+            this.dtpStartDate2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartDate2.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate3
             // 
@@ -11870,6 +12069,8 @@ namespace VelriVex
             this.dtpStartDate3.Name = "dtpStartDate3";
             this.dtpStartDate3.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate3.TabIndex = 29;
+            this.dtpStartDate3.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartDate3.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate4
             // 
@@ -11877,6 +12078,8 @@ namespace VelriVex
             this.dtpStartDate4.Name = "dtpStartDate4";
             this.dtpStartDate4.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate4.TabIndex = 30;
+            this.dtpStartDate4.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartDate4.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate5
             // 
@@ -11884,6 +12087,8 @@ namespace VelriVex
             this.dtpStartDate5.Name = "dtpStartDate5";
             this.dtpStartDate5.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate5.TabIndex = 31;
+            this.dtpStartDate5.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartDate5.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate6
             // 
@@ -11891,6 +12096,8 @@ namespace VelriVex
             this.dtpStartDate6.Name = "dtpStartDate6";
             this.dtpStartDate6.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate6.TabIndex = 32;
+            this.dtpStartDate6.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartDate6.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate7
             // 
@@ -11898,6 +12105,8 @@ namespace VelriVex
             this.dtpStartDate7.Name = "dtpStartDate7";
             this.dtpStartDate7.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate7.TabIndex = 33;
+            this.dtpStartDate7.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartDate7.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate8
             // 
@@ -11905,6 +12114,8 @@ namespace VelriVex
             this.dtpStartDate8.Name = "dtpStartDate8";
             this.dtpStartDate8.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate8.TabIndex = 34;
+            this.dtpStartDate8.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartDate8.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate9
             // 
@@ -11912,6 +12123,8 @@ namespace VelriVex
             this.dtpStartDate9.Name = "dtpStartDate9";
             this.dtpStartDate9.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate9.TabIndex = 35;
+            this.dtpStartDate9.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartDate9.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate10
             // 
@@ -11919,6 +12132,8 @@ namespace VelriVex
             this.dtpStartDate10.Name = "dtpStartDate10";
             this.dtpStartDate10.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate10.TabIndex = 36;
+            this.dtpStartDate10.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartDate10.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate11
             // 
@@ -11926,6 +12141,8 @@ namespace VelriVex
             this.dtpStartDate11.Name = "dtpStartDate11";
             this.dtpStartDate11.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate11.TabIndex = 37;
+            this.dtpStartDate11.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartDate11.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate12
             // 
@@ -11933,15 +12150,17 @@ namespace VelriVex
             this.dtpStartDate12.Name = "dtpStartDate12";
             this.dtpStartDate12.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate12.TabIndex = 38;
+            this.dtpStartDate12.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartDate12.CustomFormat = "yyyy/MM/dd";
             // 
-            // label61
+            // label69
             // 
-            this.label61.AutoSize = true;
-            this.label61.Location = new System.Drawing.Point(261, 8);
-            this.label61.Name = "label61";
-            this.label61.Size = new System.Drawing.Size(70, 13);
-            this.label61.TabIndex = 39;
-            this.label61.Text = "Start time";
+            this.label69.AutoSize = true;
+            this.label69.Location = new System.Drawing.Point(261, 8);
+            this.label69.Name = "label69";
+            this.label69.Size = new System.Drawing.Size(70, 13);
+            this.label69.TabIndex = 39;
+            this.label69.Text = "Start time";
             // 
             // dtpStartTime1
             // 
@@ -11949,6 +12168,9 @@ namespace VelriVex
             this.dtpStartTime1.Name = "dtpStartTime1";
             this.dtpStartTime1.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime1.TabIndex = 40;
+            this.dtpStartTime1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartTime1.CustomFormat = "HH:mm";
+            this.dtpStartTime1.ShowUpDown = true;
             // 
             // dtpStartTime2
             // 
@@ -11956,6 +12178,9 @@ namespace VelriVex
             this.dtpStartTime2.Name = "dtpStartTime2";
             this.dtpStartTime2.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime2.TabIndex = 41;
+            this.dtpStartTime2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartTime2.CustomFormat = "HH:mm";
+            this.dtpStartTime2.ShowUpDown = true;
             // 
             // dtpStartTime3
             // 
@@ -11963,6 +12188,9 @@ namespace VelriVex
             this.dtpStartTime3.Name = "dtpStartTime3";
             this.dtpStartTime3.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime3.TabIndex = 42;
+            this.dtpStartTime3.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartTime3.CustomFormat = "HH:mm";
+            this.dtpStartTime3.ShowUpDown = true;
             // 
             // dtpStartTime4
             // 
@@ -11970,6 +12198,9 @@ namespace VelriVex
             this.dtpStartTime4.Name = "dtpStartTime4";
             this.dtpStartTime4.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime4.TabIndex = 43;
+            this.dtpStartTime4.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartTime4.CustomFormat = "HH:mm";
+            this.dtpStartTime4.ShowUpDown = true;
             // 
             // dtpStartTime5
             // 
@@ -11977,6 +12208,9 @@ namespace VelriVex
             this.dtpStartTime5.Name = "dtpStartTime5";
             this.dtpStartTime5.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime5.TabIndex = 44;
+            this.dtpStartTime5.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartTime5.CustomFormat = "HH:mm";
+            this.dtpStartTime5.ShowUpDown = true;
             // 
             // dtpStartTime6
             // 
@@ -11984,6 +12218,9 @@ namespace VelriVex
             this.dtpStartTime6.Name = "dtpStartTime6";
             this.dtpStartTime6.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime6.TabIndex = 45;
+            this.dtpStartTime6.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartTime6.CustomFormat = "HH:mm";
+            this.dtpStartTime6.ShowUpDown = true;
             // 
             // dtpStartTime7
             // 
@@ -11991,6 +12228,9 @@ namespace VelriVex
             this.dtpStartTime7.Name = "dtpStartTime7";
             this.dtpStartTime7.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime7.TabIndex = 46;
+            this.dtpStartTime7.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartTime7.CustomFormat = "HH:mm";
+            this.dtpStartTime7.ShowUpDown = true;
             // 
             // dtpStartTime8
             // 
@@ -11998,6 +12238,9 @@ namespace VelriVex
             this.dtpStartTime8.Name = "dtpStartTime8";
             this.dtpStartTime8.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime8.TabIndex = 47;
+            this.dtpStartTime8.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartTime8.CustomFormat = "HH:mm";
+            this.dtpStartTime8.ShowUpDown = true;
             // 
             // dtpStartTime9
             // 
@@ -12005,6 +12248,9 @@ namespace VelriVex
             this.dtpStartTime9.Name = "dtpStartTime9";
             this.dtpStartTime9.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime9.TabIndex = 48;
+            this.dtpStartTime9.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartTime9.CustomFormat = "HH:mm";
+            this.dtpStartTime9.ShowUpDown = true;
             // 
             // dtpStartTime10
             // 
@@ -12012,6 +12258,9 @@ namespace VelriVex
             this.dtpStartTime10.Name = "dtpStartTime10";
             this.dtpStartTime10.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime10.TabIndex = 49;
+            this.dtpStartTime10.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartTime10.CustomFormat = "HH:mm";
+            this.dtpStartTime10.ShowUpDown = true;
             // 
             // dtpStartTime11
             // 
@@ -12019,6 +12268,9 @@ namespace VelriVex
             this.dtpStartTime11.Name = "dtpStartTime11";
             this.dtpStartTime11.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime11.TabIndex = 50;
+            this.dtpStartTime11.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartTime11.CustomFormat = "HH:mm";
+            this.dtpStartTime11.ShowUpDown = true;
             // 
             // dtpStartTime12
             // 
@@ -12026,15 +12278,18 @@ namespace VelriVex
             this.dtpStartTime12.Name = "dtpStartTime12";
             this.dtpStartTime12.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime12.TabIndex = 51;
+            this.dtpStartTime12.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStartTime12.CustomFormat = "HH:mm";
+            this.dtpStartTime12.ShowUpDown = true;
             // 
-            // label62
+            // label70
             // 
-            this.label62.AutoSize = true;
-            this.label62.Location = new System.Drawing.Point(347, 8);
-            this.label62.Name = "label62";
-            this.label62.Size = new System.Drawing.Size(63, 13);
-            this.label62.TabIndex = 52;
-            this.label62.Text = "Stop date";
+            this.label70.AutoSize = true;
+            this.label70.Location = new System.Drawing.Point(347, 8);
+            this.label70.Name = "label70";
+            this.label70.Size = new System.Drawing.Size(63, 13);
+            this.label70.TabIndex = 52;
+            this.label70.Text = "Stop date";
             // 
             // dtpStopDate1
             // 
@@ -12042,6 +12297,8 @@ namespace VelriVex
             this.dtpStopDate1.Name = "dtpStopDate1";
             this.dtpStopDate1.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate1.TabIndex = 53;
+            this.dtpStopDate1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopDate1.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate2
             // 
@@ -12049,6 +12306,8 @@ namespace VelriVex
             this.dtpStopDate2.Name = "dtpStopDate2";
             this.dtpStopDate2.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate2.TabIndex = 54;
+            this.dtpStopDate2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopDate2.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate3
             // 
@@ -12056,6 +12315,8 @@ namespace VelriVex
             this.dtpStopDate3.Name = "dtpStopDate3";
             this.dtpStopDate3.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate3.TabIndex = 55;
+            this.dtpStopDate3.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopDate3.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate4
             // 
@@ -12063,6 +12324,8 @@ namespace VelriVex
             this.dtpStopDate4.Name = "dtpStopDate4";
             this.dtpStopDate4.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate4.TabIndex = 56;
+            this.dtpStopDate4.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopDate4.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate5
             // 
@@ -12070,6 +12333,8 @@ namespace VelriVex
             this.dtpStopDate5.Name = "dtpStopDate5";
             this.dtpStopDate5.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate5.TabIndex = 57;
+            this.dtpStopDate5.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopDate5.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate6
             // 
@@ -12077,6 +12342,8 @@ namespace VelriVex
             this.dtpStopDate6.Name = "dtpStopDate6";
             this.dtpStopDate6.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate6.TabIndex = 58;
+            this.dtpStopDate6.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopDate6.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate7
             // 
@@ -12084,6 +12351,8 @@ namespace VelriVex
             this.dtpStopDate7.Name = "dtpStopDate7";
             this.dtpStopDate7.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate7.TabIndex = 59;
+            this.dtpStopDate7.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopDate7.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate8
             // 
@@ -12091,6 +12360,8 @@ namespace VelriVex
             this.dtpStopDate8.Name = "dtpStopDate8";
             this.dtpStopDate8.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate8.TabIndex = 60;
+            this.dtpStopDate8.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopDate8.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate9
             // 
@@ -12098,6 +12369,8 @@ namespace VelriVex
             this.dtpStopDate9.Name = "dtpStopDate9";
             this.dtpStopDate9.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate9.TabIndex = 61;
+            this.dtpStopDate9.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopDate9.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate10
             // 
@@ -12105,6 +12378,8 @@ namespace VelriVex
             this.dtpStopDate10.Name = "dtpStopDate10";
             this.dtpStopDate10.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate10.TabIndex = 62;
+            this.dtpStopDate10.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopDate10.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate11
             // 
@@ -12112,6 +12387,8 @@ namespace VelriVex
             this.dtpStopDate11.Name = "dtpStopDate11";
             this.dtpStopDate11.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate11.TabIndex = 63;
+            this.dtpStopDate11.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopDate11.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate12
             // 
@@ -12119,15 +12396,17 @@ namespace VelriVex
             this.dtpStopDate12.Name = "dtpStopDate12";
             this.dtpStopDate12.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate12.TabIndex = 64;
+            this.dtpStopDate12.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopDate12.CustomFormat = "yyyy/MM/dd";
             // 
-            // label63
+            // label71
             // 
-            this.label63.AutoSize = true;
-            this.label63.Location = new System.Drawing.Point(448, 8);
-            this.label63.Name = "label63";
-            this.label63.Size = new System.Drawing.Size(63, 13);
-            this.label63.TabIndex = 65;
-            this.label63.Text = "Stop time";
+            this.label71.AutoSize = true;
+            this.label71.Location = new System.Drawing.Point(448, 8);
+            this.label71.Name = "label71";
+            this.label71.Size = new System.Drawing.Size(63, 13);
+            this.label71.TabIndex = 65;
+            this.label71.Text = "Stop time";
             // 
             // dtpStopTime1
             // 
@@ -12135,6 +12414,9 @@ namespace VelriVex
             this.dtpStopTime1.Name = "dtpStopTime1";
             this.dtpStopTime1.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime1.TabIndex = 66;
+            this.dtpStopTime1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopTime1.CustomFormat = "HH:mm";
+            this.dtpStopTime1.ShowUpDown = true;
             // 
             // dtpStopTime2
             // 
@@ -12142,6 +12424,9 @@ namespace VelriVex
             this.dtpStopTime2.Name = "dtpStopTime2";
             this.dtpStopTime2.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime2.TabIndex = 67;
+            this.dtpStopTime2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopTime2.CustomFormat = "HH:mm";
+            this.dtpStopTime2.ShowUpDown = true;
             // 
             // dtpStopTime3
             // 
@@ -12149,6 +12434,9 @@ namespace VelriVex
             this.dtpStopTime3.Name = "dtpStopTime3";
             this.dtpStopTime3.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime3.TabIndex = 68;
+            this.dtpStopTime3.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopTime3.CustomFormat = "HH:mm";
+            this.dtpStopTime3.ShowUpDown = true;
             // 
             // dtpStopTime4
             // 
@@ -12156,6 +12444,9 @@ namespace VelriVex
             this.dtpStopTime4.Name = "dtpStopTime4";
             this.dtpStopTime4.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime4.TabIndex = 69;
+            this.dtpStopTime4.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopTime4.CustomFormat = "HH:mm";
+            this.dtpStopTime4.ShowUpDown = true;
             // 
             // dtpStopTime5
             // 
@@ -12163,6 +12454,9 @@ namespace VelriVex
             this.dtpStopTime5.Name = "dtpStopTime5";
             this.dtpStopTime5.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime5.TabIndex = 70;
+            this.dtpStopTime5.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopTime5.CustomFormat = "HH:mm";
+            this.dtpStopTime5.ShowUpDown = true;
             // 
             // dtpStopTime6
             // 
@@ -12170,6 +12464,9 @@ namespace VelriVex
             this.dtpStopTime6.Name = "dtpStopTime6";
             this.dtpStopTime6.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime6.TabIndex = 71;
+            this.dtpStopTime6.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopTime6.CustomFormat = "HH:mm";
+            this.dtpStopTime6.ShowUpDown = true;
             // 
             // dtpStopTime7
             // 
@@ -12177,6 +12474,9 @@ namespace VelriVex
             this.dtpStopTime7.Name = "dtpStopTime7";
             this.dtpStopTime7.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime7.TabIndex = 72;
+            this.dtpStopTime7.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopTime7.CustomFormat = "HH:mm";
+            this.dtpStopTime7.ShowUpDown = true;
             // 
             // dtpStopTime8
             // 
@@ -12184,6 +12484,9 @@ namespace VelriVex
             this.dtpStopTime8.Name = "dtpStopTime8";
             this.dtpStopTime8.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime8.TabIndex = 73;
+            this.dtpStopTime8.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopTime8.CustomFormat = "HH:mm";
+            this.dtpStopTime8.ShowUpDown = true;
             // 
             // dtpStopTime9
             // 
@@ -12191,6 +12494,9 @@ namespace VelriVex
             this.dtpStopTime9.Name = "dtpStopTime9";
             this.dtpStopTime9.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime9.TabIndex = 74;
+            this.dtpStopTime9.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopTime9.CustomFormat = "HH:mm";
+            this.dtpStopTime9.ShowUpDown = true;
             // 
             // dtpStopTime10
             // 
@@ -12198,6 +12504,9 @@ namespace VelriVex
             this.dtpStopTime10.Name = "dtpStopTime10";
             this.dtpStopTime10.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime10.TabIndex = 75;
+            this.dtpStopTime10.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopTime10.CustomFormat = "HH:mm";
+            this.dtpStopTime10.ShowUpDown = true;
             // 
             // dtpStopTime11
             // 
@@ -12205,6 +12514,9 @@ namespace VelriVex
             this.dtpStopTime11.Name = "dtpStopTime11";
             this.dtpStopTime11.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime11.TabIndex = 76;
+            this.dtpStopTime11.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopTime11.CustomFormat = "HH:mm";
+            this.dtpStopTime11.ShowUpDown = true;
             // 
             // dtpStopTime12
             // 
@@ -12212,15 +12524,18 @@ namespace VelriVex
             this.dtpStopTime12.Name = "dtpStopTime12";
             this.dtpStopTime12.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime12.TabIndex = 77;
+            this.dtpStopTime12.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpStopTime12.CustomFormat = "HH:mm";
+            this.dtpStopTime12.ShowUpDown = true;
             // 
-            // label64
+            // label72
             // 
-            this.label64.AutoSize = true;
-            this.label64.Location = new System.Drawing.Point(534, 8);
-            this.label64.Name = "label64";
-            this.label64.Size = new System.Drawing.Size(42, 13);
-            this.label64.TabIndex = 78;
-            this.label64.Text = "Repeat";
+            this.label72.AutoSize = true;
+            this.label72.Location = new System.Drawing.Point(534, 8);
+            this.label72.Name = "label72";
+            this.label72.Size = new System.Drawing.Size(42, 13);
+            this.label72.TabIndex = 78;
+            this.label72.Text = "Repeat";
             // 
             // txtTimeRepeat1
             // 
@@ -12306,14 +12621,14 @@ namespace VelriVex
             this.txtTimeRepeat12.Size = new System.Drawing.Size(50, 20);
             this.txtTimeRepeat12.TabIndex = 90;
             // 
-            // label65
+            // label73
             // 
-            this.label65.AutoSize = true;
-            this.label65.Location = new System.Drawing.Point(590, 8);
-            this.label65.Name = "label65";
-            this.label65.Size = new System.Drawing.Size(63, 13);
-            this.label65.TabIndex = 91;
-            this.label65.Text = "Week days";
+            this.label73.AutoSize = true;
+            this.label73.Location = new System.Drawing.Point(590, 8);
+            this.label73.Name = "label73";
+            this.label73.Size = new System.Drawing.Size(63, 13);
+            this.label73.TabIndex = 91;
+            this.label73.Text = "Week days";
             // 
             // btnWeek1
             // 
@@ -12321,6 +12636,7 @@ namespace VelriVex
             this.btnWeek1.Name = "btnWeek1";
             this.btnWeek1.Size = new System.Drawing.Size(110, 23);
             this.btnWeek1.TabIndex = 92;
+            this.btnWeek1.Text = "Edit";
             this.btnWeek1.UseVisualStyleBackColor = true;
             this.btnWeek1.Click += new System.EventHandler(this.btnWeek1_Click);
             // 
@@ -12330,6 +12646,7 @@ namespace VelriVex
             this.btnWeek2.Name = "btnWeek2";
             this.btnWeek2.Size = new System.Drawing.Size(110, 23);
             this.btnWeek2.TabIndex = 93;
+            this.btnWeek2.Text = "Edit";
             this.btnWeek2.UseVisualStyleBackColor = true;
             this.btnWeek2.Click += new System.EventHandler(this.btnWeek2_Click);
             // 
@@ -12339,6 +12656,7 @@ namespace VelriVex
             this.btnWeek3.Name = "btnWeek3";
             this.btnWeek3.Size = new System.Drawing.Size(110, 23);
             this.btnWeek3.TabIndex = 94;
+            this.btnWeek3.Text = "Edit";
             this.btnWeek3.UseVisualStyleBackColor = true;
             this.btnWeek3.Click += new System.EventHandler(this.btnWeek3_Click);
             // 
@@ -12348,6 +12666,7 @@ namespace VelriVex
             this.btnWeek4.Name = "btnWeek4";
             this.btnWeek4.Size = new System.Drawing.Size(110, 23);
             this.btnWeek4.TabIndex = 95;
+            this.btnWeek4.Text = "Edit";
             this.btnWeek4.UseVisualStyleBackColor = true;
             this.btnWeek4.Click += new System.EventHandler(this.btnWeek4_Click);
             // 
@@ -12357,6 +12676,7 @@ namespace VelriVex
             this.btnWeek5.Name = "btnWeek5";
             this.btnWeek5.Size = new System.Drawing.Size(110, 23);
             this.btnWeek5.TabIndex = 96;
+            this.btnWeek5.Text = "Edit";
             this.btnWeek5.UseVisualStyleBackColor = true;
             this.btnWeek5.Click += new System.EventHandler(this.btnWeek5_Click);
             // 
@@ -12366,6 +12686,7 @@ namespace VelriVex
             this.btnWeek6.Name = "btnWeek6";
             this.btnWeek6.Size = new System.Drawing.Size(110, 23);
             this.btnWeek6.TabIndex = 97;
+            this.btnWeek6.Text = "Edit";
             this.btnWeek6.UseVisualStyleBackColor = true;
             this.btnWeek6.Click += new System.EventHandler(this.btnWeek6_Click);
             // 
@@ -12375,6 +12696,7 @@ namespace VelriVex
             this.btnWeek7.Name = "btnWeek7";
             this.btnWeek7.Size = new System.Drawing.Size(110, 23);
             this.btnWeek7.TabIndex = 98;
+            this.btnWeek7.Text = "Edit";
             this.btnWeek7.UseVisualStyleBackColor = true;
             this.btnWeek7.Click += new System.EventHandler(this.btnWeek7_Click);
             // 
@@ -12384,6 +12706,7 @@ namespace VelriVex
             this.btnWeek8.Name = "btnWeek8";
             this.btnWeek8.Size = new System.Drawing.Size(110, 23);
             this.btnWeek8.TabIndex = 99;
+            this.btnWeek8.Text = "Edit";
             this.btnWeek8.UseVisualStyleBackColor = true;
             this.btnWeek8.Click += new System.EventHandler(this.btnWeek8_Click);
             // 
@@ -12393,6 +12716,7 @@ namespace VelriVex
             this.btnWeek9.Name = "btnWeek9";
             this.btnWeek9.Size = new System.Drawing.Size(110, 23);
             this.btnWeek9.TabIndex = 100;
+            this.btnWeek9.Text = "Edit";
             this.btnWeek9.UseVisualStyleBackColor = true;
             this.btnWeek9.Click += new System.EventHandler(this.btnWeek9_Click);
             // 
@@ -12402,6 +12726,7 @@ namespace VelriVex
             this.btnWeek10.Name = "btnWeek10";
             this.btnWeek10.Size = new System.Drawing.Size(110, 23);
             this.btnWeek10.TabIndex = 101;
+            this.btnWeek10.Text = "Edit";
             this.btnWeek10.UseVisualStyleBackColor = true;
             this.btnWeek10.Click += new System.EventHandler(this.btnWeek10_Click);
             // 
@@ -12411,6 +12736,7 @@ namespace VelriVex
             this.btnWeek11.Name = "btnWeek11";
             this.btnWeek11.Size = new System.Drawing.Size(110, 23);
             this.btnWeek11.TabIndex = 102;
+            this.btnWeek11.Text = "Edit";
             this.btnWeek11.UseVisualStyleBackColor = true;
             this.btnWeek11.Click += new System.EventHandler(this.btnWeek11_Click);
             // 
@@ -12420,17 +12746,18 @@ namespace VelriVex
             this.btnWeek12.Name = "btnWeek12";
             this.btnWeek12.Size = new System.Drawing.Size(110, 23);
             this.btnWeek12.TabIndex = 103;
+            this.btnWeek12.Text = "Edit";
             this.btnWeek12.UseVisualStyleBackColor = true;
             this.btnWeek12.Click += new System.EventHandler(this.btnWeek12_Click);
             // 
-            // label66
+            // label74
             // 
-            this.label66.AutoSize = true;
-            this.label66.Location = new System.Drawing.Point(706, 8);
-            this.label66.Name = "label66";
-            this.label66.Size = new System.Drawing.Size(42, 13);
-            this.label66.TabIndex = 104;
-            this.label66.Text = "Months";
+            this.label74.AutoSize = true;
+            this.label74.Location = new System.Drawing.Point(706, 8);
+            this.label74.Name = "label74";
+            this.label74.Size = new System.Drawing.Size(42, 13);
+            this.label74.TabIndex = 104;
+            this.label74.Text = "Months";
             // 
             // btnMonth1
             // 
@@ -12438,6 +12765,7 @@ namespace VelriVex
             this.btnMonth1.Name = "btnMonth1";
             this.btnMonth1.Size = new System.Drawing.Size(110, 23);
             this.btnMonth1.TabIndex = 105;
+            this.btnMonth1.Text = "Edit";
             this.btnMonth1.UseVisualStyleBackColor = true;
             this.btnMonth1.Click += new System.EventHandler(this.btnMonth1_Click);
             // 
@@ -12447,6 +12775,7 @@ namespace VelriVex
             this.btnMonth2.Name = "btnMonth2";
             this.btnMonth2.Size = new System.Drawing.Size(110, 23);
             this.btnMonth2.TabIndex = 106;
+            this.btnMonth2.Text = "Edit";
             this.btnMonth2.UseVisualStyleBackColor = true;
             this.btnMonth2.Click += new System.EventHandler(this.btnMonth2_Click);
             // 
@@ -12456,6 +12785,7 @@ namespace VelriVex
             this.btnMonth3.Name = "btnMonth3";
             this.btnMonth3.Size = new System.Drawing.Size(110, 23);
             this.btnMonth3.TabIndex = 107;
+            this.btnMonth3.Text = "Edit";
             this.btnMonth3.UseVisualStyleBackColor = true;
             this.btnMonth3.Click += new System.EventHandler(this.btnMonth3_Click);
             // 
@@ -12465,6 +12795,7 @@ namespace VelriVex
             this.btnMonth4.Name = "btnMonth4";
             this.btnMonth4.Size = new System.Drawing.Size(110, 23);
             this.btnMonth4.TabIndex = 108;
+            this.btnMonth4.Text = "Edit";
             this.btnMonth4.UseVisualStyleBackColor = true;
             this.btnMonth4.Click += new System.EventHandler(this.btnMonth4_Click);
             // 
@@ -12474,6 +12805,7 @@ namespace VelriVex
             this.btnMonth5.Name = "btnMonth5";
             this.btnMonth5.Size = new System.Drawing.Size(110, 23);
             this.btnMonth5.TabIndex = 109;
+            this.btnMonth5.Text = "Edit";
             this.btnMonth5.UseVisualStyleBackColor = true;
             this.btnMonth5.Click += new System.EventHandler(this.btnMonth5_Click);
             // 
@@ -12483,6 +12815,7 @@ namespace VelriVex
             this.btnMonth6.Name = "btnMonth6";
             this.btnMonth6.Size = new System.Drawing.Size(110, 23);
             this.btnMonth6.TabIndex = 110;
+            this.btnMonth6.Text = "Edit";
             this.btnMonth6.UseVisualStyleBackColor = true;
             this.btnMonth6.Click += new System.EventHandler(this.btnMonth6_Click);
             // 
@@ -12492,6 +12825,7 @@ namespace VelriVex
             this.btnMonth7.Name = "btnMonth7";
             this.btnMonth7.Size = new System.Drawing.Size(110, 23);
             this.btnMonth7.TabIndex = 111;
+            this.btnMonth7.Text = "Edit";
             this.btnMonth7.UseVisualStyleBackColor = true;
             this.btnMonth7.Click += new System.EventHandler(this.btnMonth7_Click);
             // 
@@ -12501,6 +12835,7 @@ namespace VelriVex
             this.btnMonth8.Name = "btnMonth8";
             this.btnMonth8.Size = new System.Drawing.Size(110, 23);
             this.btnMonth8.TabIndex = 112;
+            this.btnMonth8.Text = "Edit";
             this.btnMonth8.UseVisualStyleBackColor = true;
             this.btnMonth8.Click += new System.EventHandler(this.btnMonth8_Click);
             // 
@@ -12510,6 +12845,7 @@ namespace VelriVex
             this.btnMonth9.Name = "btnMonth9";
             this.btnMonth9.Size = new System.Drawing.Size(110, 23);
             this.btnMonth9.TabIndex = 113;
+            this.btnMonth9.Text = "Edit";
             this.btnMonth9.UseVisualStyleBackColor = true;
             this.btnMonth9.Click += new System.EventHandler(this.btnMonth9_Click);
             // 
@@ -12519,6 +12855,7 @@ namespace VelriVex
             this.btnMonth10.Name = "btnMonth10";
             this.btnMonth10.Size = new System.Drawing.Size(110, 23);
             this.btnMonth10.TabIndex = 114;
+            this.btnMonth10.Text = "Edit";
             this.btnMonth10.UseVisualStyleBackColor = true;
             this.btnMonth10.Click += new System.EventHandler(this.btnMonth10_Click);
             // 
@@ -12528,6 +12865,7 @@ namespace VelriVex
             this.btnMonth11.Name = "btnMonth11";
             this.btnMonth11.Size = new System.Drawing.Size(110, 23);
             this.btnMonth11.TabIndex = 115;
+            this.btnMonth11.Text = "Edit";
             this.btnMonth11.UseVisualStyleBackColor = true;
             this.btnMonth11.Click += new System.EventHandler(this.btnMonth11_Click);
             // 
@@ -12537,17 +12875,18 @@ namespace VelriVex
             this.btnMonth12.Name = "btnMonth12";
             this.btnMonth12.Size = new System.Drawing.Size(110, 23);
             this.btnMonth12.TabIndex = 116;
+            this.btnMonth12.Text = "Edit";
             this.btnMonth12.UseVisualStyleBackColor = true;
             this.btnMonth12.Click += new System.EventHandler(this.btnMonth12_Click);
             // 
-            // label67
+            // label75
             // 
-            this.label67.AutoSize = true;
-            this.label67.Location = new System.Drawing.Point(822, 8);
-            this.label67.Name = "label67";
-            this.label67.Size = new System.Drawing.Size(91, 13);
-            this.label67.TabIndex = 117;
-            this.label67.Text = "Start command";
+            this.label75.AutoSize = true;
+            this.label75.Location = new System.Drawing.Point(822, 8);
+            this.label75.Name = "label75";
+            this.label75.Size = new System.Drawing.Size(91, 13);
+            this.label75.TabIndex = 117;
+            this.label75.Text = "Start command";
             // 
             // txtScheduleCMD1
             // 
@@ -12645,14 +12984,14 @@ namespace VelriVex
             this.txtScheduleCMD12.TabIndex = 129;
             this.txtScheduleCMD12.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
-            // label68
+            // label76
             // 
-            this.label68.AutoSize = true;
-            this.label68.Location = new System.Drawing.Point(958, 8);
-            this.label68.Name = "label68";
-            this.label68.Size = new System.Drawing.Size(84, 13);
-            this.label68.TabIndex = 130;
-            this.label68.Text = "Stop command";
+            this.label76.AutoSize = true;
+            this.label76.Location = new System.Drawing.Point(958, 8);
+            this.label76.Name = "label76";
+            this.label76.Size = new System.Drawing.Size(84, 13);
+            this.label76.TabIndex = 130;
+            this.label76.Text = "Stop command";
             // 
             // txtStopCMD1
             // 
@@ -12750,14 +13089,14 @@ namespace VelriVex
             this.txtStopCMD12.TabIndex = 142;
             this.txtStopCMD12.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
-            // label69
+            // label77
             // 
-            this.label69.AutoSize = true;
-            this.label69.Location = new System.Drawing.Point(1094, 8);
-            this.label69.Name = "label69";
-            this.label69.Size = new System.Drawing.Size(40, 13);
-            this.label69.TabIndex = 143;
-            this.label69.Text = "Note";
+            this.label77.AutoSize = true;
+            this.label77.Location = new System.Drawing.Point(1094, 8);
+            this.label77.Name = "label77";
+            this.label77.Size = new System.Drawing.Size(40, 13);
+            this.label77.TabIndex = 143;
+            this.label77.Text = "Note";
             // 
             // Schedule1_Note
             // 
@@ -12879,44 +13218,35 @@ namespace VelriVex
             this.Schedule12_Note.TabIndex = 155;
             this.Schedule12_Note.Click += new System.EventHandler(this.Schedule12_Note_Click);
             // 
+            // lblTime
+            // 
+            this.lblTime.Location = new System.Drawing.Point(8, 363);
+            this.lblTime.Name = "lblTime";
+            this.lblTime.Size = new System.Drawing.Size(400, 13);
+            this.lblTime.TabIndex = 156;
+            this.lblTime.Text = "-";
+            // 
+            // lblDate
+            // 
+            this.lblDate.Location = new System.Drawing.Point(428, 363);
+            this.lblDate.Name = "lblDate";
+            this.lblDate.Size = new System.Drawing.Size(400, 13);
+            this.lblDate.TabIndex = 157;
+            this.lblDate.Text = "-";
+            // 
             // tabPageTCPIP
             // 
             this.tabPageTCPIP.Controls.Add(this.gpbEthernet);
             this.tabPageTCPIP.Controls.Add(this.gpbWiFiModem);
-            this.tabPageTCPIP.Controls.Add(this.label86);
-            this.tabPageTCPIP.Controls.Add(this.txtTCPport);
-            this.tabPageTCPIP.Controls.Add(this.label87);
-            this.tabPageTCPIP.Controls.Add(this.txtUDPport);
-            this.tabPageTCPIP.Controls.Add(this.label88);
-            this.tabPageTCPIP.Controls.Add(this.txtHTTPport);
-            this.tabPageTCPIP.Controls.Add(this.label89);
-            this.tabPageTCPIP.Controls.Add(this.txtHTTPName);
-            this.tabPageTCPIP.Controls.Add(this.label90);
-            this.tabPageTCPIP.Controls.Add(this.txtHTTPPass);
-            this.tabPageTCPIP.Controls.Add(this.label91);
-            this.tabPageTCPIP.Controls.Add(this.txtTelnetport);
-            this.tabPageTCPIP.Controls.Add(this.label92);
-            this.tabPageTCPIP.Controls.Add(this.txtTelnetName);
-            this.tabPageTCPIP.Controls.Add(this.label93);
-            this.tabPageTCPIP.Controls.Add(this.txtTelnetPass);
-            this.tabPageTCPIP.Controls.Add(this.label94);
-            this.tabPageTCPIP.Controls.Add(this.txtLocalName);
-            this.tabPageTCPIP.Controls.Add(this.label95);
-            this.tabPageTCPIP.Controls.Add(this.txtPublicIP);
-            this.tabPageTCPIP.Controls.Add(this.chbIPChangeReport);
-            this.tabPageTCPIP.Controls.Add(this.label96);
-            this.tabPageTCPIP.Controls.Add(this.txtCloudUserName);
-            this.tabPageTCPIP.Controls.Add(this.label97);
-            this.tabPageTCPIP.Controls.Add(this.txtCloudPassword);
-            this.tabPageTCPIP.Controls.Add(this.label98);
+            this.tabPageTCPIP.Controls.Add(this.label104);
             this.tabPageTCPIP.Controls.Add(this.txtTrustedUrl1);
-            this.tabPageTCPIP.Controls.Add(this.label99);
+            this.tabPageTCPIP.Controls.Add(this.label105);
             this.tabPageTCPIP.Controls.Add(this.txtTrustedUrl2);
-            this.tabPageTCPIP.Controls.Add(this.label100);
+            this.tabPageTCPIP.Controls.Add(this.label106);
             this.tabPageTCPIP.Controls.Add(this.txtTrustedUrl3);
-            this.tabPageTCPIP.Controls.Add(this.label101);
+            this.tabPageTCPIP.Controls.Add(this.label107);
             this.tabPageTCPIP.Controls.Add(this.txtTrustedUrl4);
-            this.tabPageTCPIP.Controls.Add(this.label102);
+            this.tabPageTCPIP.Controls.Add(this.label108);
             this.tabPageTCPIP.Controls.Add(this.txtTrustedUrl5);
             this.tabPageTCPIP.AutoScroll = true;
             this.tabPageTCPIP.Location = new System.Drawing.Point(4, 22);
@@ -12929,196 +13259,42 @@ namespace VelriVex
             // 
             // gpbEthernet
             // 
-            this.gpbEthernet.Controls.Add(this.chbDHCP);
-            this.gpbEthernet.Controls.Add(this.label70);
-            this.gpbEthernet.Controls.Add(this.txtStaticIP);
-            this.gpbEthernet.Controls.Add(this.label71);
-            this.gpbEthernet.Controls.Add(this.txtNetMask);
-            this.gpbEthernet.Controls.Add(this.label72);
-            this.gpbEthernet.Controls.Add(this.txtGateway);
-            this.gpbEthernet.Controls.Add(this.label73);
-            this.gpbEthernet.Controls.Add(this.txtDNS1);
-            this.gpbEthernet.Controls.Add(this.label74);
-            this.gpbEthernet.Controls.Add(this.txtDNS2);
-            this.gpbEthernet.Controls.Add(this.label75);
+            this.gpbEthernet.Controls.Add(this.label78);
             this.gpbEthernet.Controls.Add(this.txtMAC);
+            this.gpbEthernet.Controls.Add(this.chbDHCP);
+            this.gpbEthernet.Controls.Add(this.label79);
+            this.gpbEthernet.Controls.Add(this.txtStaticIP);
+            this.gpbEthernet.Controls.Add(this.label80);
+            this.gpbEthernet.Controls.Add(this.txtNetMask);
+            this.gpbEthernet.Controls.Add(this.label81);
+            this.gpbEthernet.Controls.Add(this.txtGateway);
+            this.gpbEthernet.Controls.Add(this.label82);
+            this.gpbEthernet.Controls.Add(this.txtDNS1);
+            this.gpbEthernet.Controls.Add(this.label83);
+            this.gpbEthernet.Controls.Add(this.txtDNS2);
+            this.gpbEthernet.Controls.Add(this.label84);
+            this.gpbEthernet.Controls.Add(this.txtLocalName);
+            this.gpbEthernet.Controls.Add(this.label85);
+            this.gpbEthernet.Controls.Add(this.txtHTTPName);
+            this.gpbEthernet.Controls.Add(this.label86);
+            this.gpbEthernet.Controls.Add(this.txtHTTPPass);
+            this.gpbEthernet.Controls.Add(this.label87);
+            this.gpbEthernet.Controls.Add(this.txtHTTPport);
+            this.gpbEthernet.Controls.Add(this.label88);
+            this.gpbEthernet.Controls.Add(this.txtTelnetName);
+            this.gpbEthernet.Controls.Add(this.label89);
+            this.gpbEthernet.Controls.Add(this.txtTelnetPass);
+            this.gpbEthernet.Controls.Add(this.label90);
+            this.gpbEthernet.Controls.Add(this.txtTelnetport);
+            this.gpbEthernet.Controls.Add(this.label91);
+            this.gpbEthernet.Controls.Add(this.txtTCPport);
+            this.gpbEthernet.Controls.Add(this.label92);
+            this.gpbEthernet.Controls.Add(this.txtUDPport);
             this.gpbEthernet.Location = new System.Drawing.Point(8, 8);
             this.gpbEthernet.Name = "gpbEthernet";
-            this.gpbEthernet.Size = new System.Drawing.Size(280, 214);
+            this.gpbEthernet.Size = new System.Drawing.Size(560, 241);
             this.gpbEthernet.TabIndex = 0;
             this.gpbEthernet.Text = "Ethernet";
-            // 
-            // chbDHCP
-            // 
-            this.chbDHCP.AutoSize = true;
-            this.chbDHCP.Location = new System.Drawing.Point(10, 22);
-            this.chbDHCP.Name = "chbDHCP";
-            this.chbDHCP.Size = new System.Drawing.Size(260, 17);
-            this.chbDHCP.TabIndex = 0;
-            this.chbDHCP.Text = "chbDHCP";
-            this.chbDHCP.UseVisualStyleBackColor = true;
-            // 
-            // label70
-            // 
-            this.label70.AutoSize = true;
-            this.label70.Location = new System.Drawing.Point(10, 52);
-            this.label70.Name = "label70";
-            this.label70.Size = new System.Drawing.Size(77, 13);
-            this.label70.TabIndex = 1;
-            this.label70.Text = "txtStaticIP";
-            // 
-            // txtStaticIP
-            // 
-            this.txtStaticIP.Location = new System.Drawing.Point(120, 49);
-            this.txtStaticIP.Name = "txtStaticIP";
-            this.txtStaticIP.Size = new System.Drawing.Size(150, 20);
-            this.txtStaticIP.TabIndex = 2;
-            // 
-            // label71
-            // 
-            this.label71.AutoSize = true;
-            this.label71.Location = new System.Drawing.Point(10, 79);
-            this.label71.Name = "label71";
-            this.label71.Size = new System.Drawing.Size(70, 13);
-            this.label71.TabIndex = 3;
-            this.label71.Text = "txtNetMask";
-            // 
-            // txtNetMask
-            // 
-            this.txtNetMask.Location = new System.Drawing.Point(120, 76);
-            this.txtNetMask.Name = "txtNetMask";
-            this.txtNetMask.Size = new System.Drawing.Size(150, 20);
-            this.txtNetMask.TabIndex = 4;
-            // 
-            // label72
-            // 
-            this.label72.AutoSize = true;
-            this.label72.Location = new System.Drawing.Point(10, 106);
-            this.label72.Name = "label72";
-            this.label72.Size = new System.Drawing.Size(70, 13);
-            this.label72.TabIndex = 5;
-            this.label72.Text = "txtGateway";
-            // 
-            // txtGateway
-            // 
-            this.txtGateway.Location = new System.Drawing.Point(120, 103);
-            this.txtGateway.Name = "txtGateway";
-            this.txtGateway.Size = new System.Drawing.Size(150, 20);
-            this.txtGateway.TabIndex = 6;
-            // 
-            // label73
-            // 
-            this.label73.AutoSize = true;
-            this.label73.Location = new System.Drawing.Point(10, 133);
-            this.label73.Name = "label73";
-            this.label73.Size = new System.Drawing.Size(49, 13);
-            this.label73.TabIndex = 7;
-            this.label73.Text = "txtDNS1";
-            // 
-            // txtDNS1
-            // 
-            this.txtDNS1.Location = new System.Drawing.Point(120, 130);
-            this.txtDNS1.Name = "txtDNS1";
-            this.txtDNS1.Size = new System.Drawing.Size(150, 20);
-            this.txtDNS1.TabIndex = 8;
-            // 
-            // label74
-            // 
-            this.label74.AutoSize = true;
-            this.label74.Location = new System.Drawing.Point(10, 160);
-            this.label74.Name = "label74";
-            this.label74.Size = new System.Drawing.Size(49, 13);
-            this.label74.TabIndex = 9;
-            this.label74.Text = "txtDNS2";
-            // 
-            // txtDNS2
-            // 
-            this.txtDNS2.Location = new System.Drawing.Point(120, 157);
-            this.txtDNS2.Name = "txtDNS2";
-            this.txtDNS2.Size = new System.Drawing.Size(150, 20);
-            this.txtDNS2.TabIndex = 10;
-            // 
-            // label75
-            // 
-            this.label75.AutoSize = true;
-            this.label75.Location = new System.Drawing.Point(10, 187);
-            this.label75.Name = "label75";
-            this.label75.Size = new System.Drawing.Size(42, 13);
-            this.label75.TabIndex = 11;
-            this.label75.Text = "txtMAC";
-            // 
-            // txtMAC
-            // 
-            this.txtMAC.Location = new System.Drawing.Point(120, 184);
-            this.txtMAC.Name = "txtMAC";
-            this.txtMAC.Size = new System.Drawing.Size(150, 20);
-            this.txtMAC.TabIndex = 12;
-            // 
-            // gpbWiFiModem
-            // 
-            this.gpbWiFiModem.Controls.Add(this.label76);
-            this.gpbWiFiModem.Controls.Add(this.cmbWIFIMode);
-            this.gpbWiFiModem.Controls.Add(this.label77);
-            this.gpbWiFiModem.Controls.Add(this.txtWiFiPort);
-            this.gpbWiFiModem.Controls.Add(this.gpbStation);
-            this.gpbWiFiModem.Controls.Add(this.gpbAP);
-            this.gpbWiFiModem.Location = new System.Drawing.Point(8, 240);
-            this.gpbWiFiModem.Name = "gpbWiFiModem";
-            this.gpbWiFiModem.Size = new System.Drawing.Size(652, 250);
-            this.gpbWiFiModem.TabIndex = 1;
-            this.gpbWiFiModem.Text = "WiFi Modem";
-            // 
-            // label76
-            // 
-            this.label76.AutoSize = true;
-            this.label76.Location = new System.Drawing.Point(10, 25);
-            this.label76.Name = "label76";
-            this.label76.Size = new System.Drawing.Size(77, 13);
-            this.label76.TabIndex = 0;
-            this.label76.Text = "cmbWIFIMode";
-            // 
-            // cmbWIFIMode
-            // 
-            this.cmbWIFIMode.FormattingEnabled = true;
-            this.cmbWIFIMode.Location = new System.Drawing.Point(100, 22);
-            this.cmbWIFIMode.Name = "cmbWIFIMode";
-            this.cmbWIFIMode.Size = new System.Drawing.Size(150, 21);
-            this.cmbWIFIMode.TabIndex = 1;
-            this.cmbWIFIMode.SelectedIndexChanged += new System.EventHandler(this.cmbWIFIMode_SelectedIndexChanged);
-            // 
-            // label77
-            // 
-            this.label77.AutoSize = true;
-            this.label77.Location = new System.Drawing.Point(270, 25);
-            this.label77.Name = "label77";
-            this.label77.Size = new System.Drawing.Size(77, 13);
-            this.label77.TabIndex = 2;
-            this.label77.Text = "txtWiFiPort";
-            // 
-            // txtWiFiPort
-            // 
-            this.txtWiFiPort.Location = new System.Drawing.Point(360, 22);
-            this.txtWiFiPort.Name = "txtWiFiPort";
-            this.txtWiFiPort.Size = new System.Drawing.Size(150, 20);
-            this.txtWiFiPort.TabIndex = 3;
-            // 
-            // gpbStation
-            // 
-            this.gpbStation.Controls.Add(this.label78);
-            this.gpbStation.Controls.Add(this.txtSTA_SSID);
-            this.gpbStation.Controls.Add(this.label79);
-            this.gpbStation.Controls.Add(this.txtSTA_Pass);
-            this.gpbStation.Controls.Add(this.chbWifiDHCP);
-            this.gpbStation.Controls.Add(this.label80);
-            this.gpbStation.Controls.Add(this.txtWiFiStaticIP);
-            this.gpbStation.Controls.Add(this.label81);
-            this.gpbStation.Controls.Add(this.txtWiFiCurSTAIP);
-            this.gpbStation.Controls.Add(this.btnShowPass1);
-            this.gpbStation.Location = new System.Drawing.Point(10, 80);
-            this.gpbStation.Name = "gpbStation";
-            this.gpbStation.Size = new System.Drawing.Size(312, 160);
-            this.gpbStation.TabIndex = 4;
-            this.gpbStation.Text = "Station";
             // 
             // label78
             // 
@@ -13127,28 +13303,381 @@ namespace VelriVex
             this.label78.Name = "label78";
             this.label78.Size = new System.Drawing.Size(77, 13);
             this.label78.TabIndex = 0;
-            this.label78.Text = "txtSTA_SSID";
+            this.label78.Text = "MAC address";
             // 
-            // txtSTA_SSID
+            // txtMAC
             // 
-            this.txtSTA_SSID.Location = new System.Drawing.Point(120, 22);
-            this.txtSTA_SSID.Name = "txtSTA_SSID";
-            this.txtSTA_SSID.Size = new System.Drawing.Size(150, 20);
-            this.txtSTA_SSID.TabIndex = 1;
-            this.txtSTA_SSID.TextChanged += new System.EventHandler(this.Validate_text_lenght);
+            this.txtMAC.Location = new System.Drawing.Point(120, 22);
+            this.txtMAC.Name = "txtMAC";
+            this.txtMAC.Size = new System.Drawing.Size(150, 20);
+            this.txtMAC.TabIndex = 1;
+            this.txtMAC.ReadOnly = true;
+            // 
+            // chbDHCP
+            // 
+            this.chbDHCP.AutoSize = true;
+            this.chbDHCP.Location = new System.Drawing.Point(290, 22);
+            this.chbDHCP.Name = "chbDHCP";
+            this.chbDHCP.Size = new System.Drawing.Size(260, 17);
+            this.chbDHCP.TabIndex = 2;
+            this.chbDHCP.Text = "DHCP";
+            this.chbDHCP.UseVisualStyleBackColor = true;
             // 
             // label79
             // 
             this.label79.AutoSize = true;
             this.label79.Location = new System.Drawing.Point(10, 52);
             this.label79.Name = "label79";
-            this.label79.Size = new System.Drawing.Size(77, 13);
-            this.label79.TabIndex = 2;
-            this.label79.Text = "txtSTA_Pass";
+            this.label79.Size = new System.Drawing.Size(63, 13);
+            this.label79.TabIndex = 3;
+            this.label79.Text = "Static IP";
+            // 
+            // txtStaticIP
+            // 
+            this.txtStaticIP.Location = new System.Drawing.Point(120, 49);
+            this.txtStaticIP.Name = "txtStaticIP";
+            this.txtStaticIP.Size = new System.Drawing.Size(150, 20);
+            this.txtStaticIP.TabIndex = 4;
+            // 
+            // label80
+            // 
+            this.label80.AutoSize = true;
+            this.label80.Location = new System.Drawing.Point(290, 52);
+            this.label80.Name = "label80";
+            this.label80.Size = new System.Drawing.Size(56, 13);
+            this.label80.TabIndex = 5;
+            this.label80.Text = "Net mask";
+            // 
+            // txtNetMask
+            // 
+            this.txtNetMask.Location = new System.Drawing.Point(400, 49);
+            this.txtNetMask.Name = "txtNetMask";
+            this.txtNetMask.Size = new System.Drawing.Size(150, 20);
+            this.txtNetMask.TabIndex = 6;
+            // 
+            // label81
+            // 
+            this.label81.AutoSize = true;
+            this.label81.Location = new System.Drawing.Point(10, 79);
+            this.label81.Name = "label81";
+            this.label81.Size = new System.Drawing.Size(49, 13);
+            this.label81.TabIndex = 7;
+            this.label81.Text = "Gateway";
+            // 
+            // txtGateway
+            // 
+            this.txtGateway.Location = new System.Drawing.Point(120, 76);
+            this.txtGateway.Name = "txtGateway";
+            this.txtGateway.Size = new System.Drawing.Size(150, 20);
+            this.txtGateway.TabIndex = 8;
+            // 
+            // label82
+            // 
+            this.label82.AutoSize = true;
+            this.label82.Location = new System.Drawing.Point(290, 79);
+            this.label82.Name = "label82";
+            this.label82.Size = new System.Drawing.Size(40, 13);
+            this.label82.TabIndex = 9;
+            this.label82.Text = "DNS 1";
+            // 
+            // txtDNS1
+            // 
+            this.txtDNS1.Location = new System.Drawing.Point(400, 76);
+            this.txtDNS1.Name = "txtDNS1";
+            this.txtDNS1.Size = new System.Drawing.Size(150, 20);
+            this.txtDNS1.TabIndex = 10;
+            // 
+            // label83
+            // 
+            this.label83.AutoSize = true;
+            this.label83.Location = new System.Drawing.Point(10, 106);
+            this.label83.Name = "label83";
+            this.label83.Size = new System.Drawing.Size(40, 13);
+            this.label83.TabIndex = 11;
+            this.label83.Text = "DNS 2";
+            // 
+            // txtDNS2
+            // 
+            this.txtDNS2.Location = new System.Drawing.Point(120, 103);
+            this.txtDNS2.Name = "txtDNS2";
+            this.txtDNS2.Size = new System.Drawing.Size(150, 20);
+            this.txtDNS2.TabIndex = 12;
+            // 
+            // label84
+            // 
+            this.label84.AutoSize = true;
+            this.label84.Location = new System.Drawing.Point(290, 106);
+            this.label84.Name = "label84";
+            this.label84.Size = new System.Drawing.Size(70, 13);
+            this.label84.TabIndex = 13;
+            this.label84.Text = "Local name";
+            // 
+            // txtLocalName
+            // 
+            this.txtLocalName.Location = new System.Drawing.Point(400, 103);
+            this.txtLocalName.Name = "txtLocalName";
+            this.txtLocalName.Size = new System.Drawing.Size(150, 20);
+            this.txtLocalName.TabIndex = 14;
+            // 
+            // label85
+            // 
+            this.label85.AutoSize = true;
+            this.label85.Location = new System.Drawing.Point(10, 133);
+            this.label85.Name = "label85";
+            this.label85.Size = new System.Drawing.Size(98, 13);
+            this.label85.TabIndex = 15;
+            this.label85.Text = "HTTP user name";
+            // 
+            // txtHTTPName
+            // 
+            this.txtHTTPName.Location = new System.Drawing.Point(120, 130);
+            this.txtHTTPName.Name = "txtHTTPName";
+            this.txtHTTPName.Size = new System.Drawing.Size(150, 20);
+            this.txtHTTPName.TabIndex = 16;
+            this.txtHTTPName.ReadOnly = true;
+            // 
+            // label86
+            // 
+            this.label86.AutoSize = true;
+            this.label86.Location = new System.Drawing.Point(290, 133);
+            this.label86.Name = "label86";
+            this.label86.Size = new System.Drawing.Size(91, 13);
+            this.label86.TabIndex = 17;
+            this.label86.Text = "HTTP password";
+            // 
+            // txtHTTPPass
+            // 
+            this.txtHTTPPass.Location = new System.Drawing.Point(400, 130);
+            this.txtHTTPPass.Name = "txtHTTPPass";
+            this.txtHTTPPass.Size = new System.Drawing.Size(150, 20);
+            this.txtHTTPPass.TabIndex = 18;
+            // 
+            // label87
+            // 
+            this.label87.AutoSize = true;
+            this.label87.Location = new System.Drawing.Point(10, 160);
+            this.label87.Name = "label87";
+            this.label87.Size = new System.Drawing.Size(63, 13);
+            this.label87.TabIndex = 19;
+            this.label87.Text = "HTTP port";
+            // 
+            // txtHTTPport
+            // 
+            this.txtHTTPport.Location = new System.Drawing.Point(120, 157);
+            this.txtHTTPport.Name = "txtHTTPport";
+            this.txtHTTPport.Size = new System.Drawing.Size(150, 20);
+            this.txtHTTPport.TabIndex = 20;
+            // 
+            // label88
+            // 
+            this.label88.AutoSize = true;
+            this.label88.Location = new System.Drawing.Point(290, 160);
+            this.label88.Name = "label88";
+            this.label88.Size = new System.Drawing.Size(112, 13);
+            this.label88.TabIndex = 21;
+            this.label88.Text = "Telnet user name";
+            // 
+            // txtTelnetName
+            // 
+            this.txtTelnetName.Location = new System.Drawing.Point(400, 157);
+            this.txtTelnetName.Name = "txtTelnetName";
+            this.txtTelnetName.Size = new System.Drawing.Size(150, 20);
+            this.txtTelnetName.TabIndex = 22;
+            this.txtTelnetName.ReadOnly = true;
+            // 
+            // label89
+            // 
+            this.label89.AutoSize = true;
+            this.label89.Location = new System.Drawing.Point(10, 187);
+            this.label89.Name = "label89";
+            this.label89.Size = new System.Drawing.Size(105, 13);
+            this.label89.TabIndex = 23;
+            this.label89.Text = "Telnet password";
+            // 
+            // txtTelnetPass
+            // 
+            this.txtTelnetPass.Location = new System.Drawing.Point(120, 184);
+            this.txtTelnetPass.Name = "txtTelnetPass";
+            this.txtTelnetPass.Size = new System.Drawing.Size(150, 20);
+            this.txtTelnetPass.TabIndex = 24;
+            // 
+            // label90
+            // 
+            this.label90.AutoSize = true;
+            this.label90.Location = new System.Drawing.Point(290, 187);
+            this.label90.Name = "label90";
+            this.label90.Size = new System.Drawing.Size(77, 13);
+            this.label90.TabIndex = 25;
+            this.label90.Text = "Telnet port";
+            // 
+            // txtTelnetport
+            // 
+            this.txtTelnetport.Location = new System.Drawing.Point(400, 184);
+            this.txtTelnetport.Name = "txtTelnetport";
+            this.txtTelnetport.Size = new System.Drawing.Size(150, 20);
+            this.txtTelnetport.TabIndex = 26;
+            // 
+            // label91
+            // 
+            this.label91.AutoSize = true;
+            this.label91.Location = new System.Drawing.Point(10, 214);
+            this.label91.Name = "label91";
+            this.label91.Size = new System.Drawing.Size(56, 13);
+            this.label91.TabIndex = 27;
+            this.label91.Text = "TCP port";
+            // 
+            // txtTCPport
+            // 
+            this.txtTCPport.Location = new System.Drawing.Point(120, 211);
+            this.txtTCPport.Name = "txtTCPport";
+            this.txtTCPport.Size = new System.Drawing.Size(150, 20);
+            this.txtTCPport.TabIndex = 28;
+            // 
+            // label92
+            // 
+            this.label92.AutoSize = true;
+            this.label92.Location = new System.Drawing.Point(290, 214);
+            this.label92.Name = "label92";
+            this.label92.Size = new System.Drawing.Size(56, 13);
+            this.label92.TabIndex = 29;
+            this.label92.Text = "UDP port";
+            // 
+            // txtUDPport
+            // 
+            this.txtUDPport.Location = new System.Drawing.Point(400, 211);
+            this.txtUDPport.Name = "txtUDPport";
+            this.txtUDPport.Size = new System.Drawing.Size(150, 20);
+            this.txtUDPport.TabIndex = 30;
+            // 
+            // gpbWiFiModem
+            // 
+            this.gpbWiFiModem.Controls.Add(this.label93);
+            this.gpbWiFiModem.Controls.Add(this.cmbWIFIMode);
+            this.gpbWiFiModem.Controls.Add(this.label94);
+            this.gpbWiFiModem.Controls.Add(this.txtWiFiPort);
+            this.gpbWiFiModem.Controls.Add(this.chbIPChangeReport);
+            this.gpbWiFiModem.Controls.Add(this.label95);
+            this.gpbWiFiModem.Controls.Add(this.txtPublicIP);
+            this.gpbWiFiModem.Controls.Add(this.gpbStation);
+            this.gpbWiFiModem.Controls.Add(this.gpbAP);
+            this.gpbWiFiModem.Location = new System.Drawing.Point(8, 268);
+            this.gpbWiFiModem.Name = "gpbWiFiModem";
+            this.gpbWiFiModem.Size = new System.Drawing.Size(560, 250);
+            this.gpbWiFiModem.TabIndex = 1;
+            this.gpbWiFiModem.Text = "WiFi Modem";
+            // 
+            // label93
+            // 
+            this.label93.AutoSize = true;
+            this.label93.Location = new System.Drawing.Point(10, 25);
+            this.label93.Name = "label93";
+            this.label93.Size = new System.Drawing.Size(63, 13);
+            this.label93.TabIndex = 0;
+            this.label93.Text = "WiFi mode";
+            // 
+            // cmbWIFIMode
+            // 
+            this.cmbWIFIMode.FormattingEnabled = true;
+            this.cmbWIFIMode.Location = new System.Drawing.Point(120, 22);
+            this.cmbWIFIMode.Name = "cmbWIFIMode";
+            this.cmbWIFIMode.Size = new System.Drawing.Size(150, 21);
+            this.cmbWIFIMode.TabIndex = 1;
+            this.cmbWIFIMode.Items.AddRange(new object[] {"Off", "Station", "Access point", "Station + AP"});
+            this.cmbWIFIMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbWIFIMode.SelectedIndex = 0;
+            this.cmbWIFIMode.SelectedIndexChanged += new System.EventHandler(this.cmbWIFIMode_SelectedIndexChanged);
+            // 
+            // label94
+            // 
+            this.label94.AutoSize = true;
+            this.label94.Location = new System.Drawing.Point(290, 25);
+            this.label94.Name = "label94";
+            this.label94.Size = new System.Drawing.Size(63, 13);
+            this.label94.TabIndex = 2;
+            this.label94.Text = "WiFi port";
+            // 
+            // txtWiFiPort
+            // 
+            this.txtWiFiPort.Location = new System.Drawing.Point(400, 22);
+            this.txtWiFiPort.Name = "txtWiFiPort";
+            this.txtWiFiPort.Size = new System.Drawing.Size(150, 20);
+            this.txtWiFiPort.TabIndex = 3;
+            this.txtWiFiPort.ReadOnly = true;
+            // 
+            // chbIPChangeReport
+            // 
+            this.chbIPChangeReport.AutoSize = true;
+            this.chbIPChangeReport.Location = new System.Drawing.Point(10, 49);
+            this.chbIPChangeReport.Name = "chbIPChangeReport";
+            this.chbIPChangeReport.Size = new System.Drawing.Size(260, 17);
+            this.chbIPChangeReport.TabIndex = 4;
+            this.chbIPChangeReport.Text = "Report IP changes";
+            this.chbIPChangeReport.UseVisualStyleBackColor = true;
+            // 
+            // label95
+            // 
+            this.label95.AutoSize = true;
+            this.label95.Location = new System.Drawing.Point(290, 52);
+            this.label95.Name = "label95";
+            this.label95.Size = new System.Drawing.Size(63, 13);
+            this.label95.TabIndex = 5;
+            this.label95.Text = "Public IP";
+            // 
+            // txtPublicIP
+            // 
+            this.txtPublicIP.Location = new System.Drawing.Point(400, 49);
+            this.txtPublicIP.Name = "txtPublicIP";
+            this.txtPublicIP.Size = new System.Drawing.Size(150, 20);
+            this.txtPublicIP.TabIndex = 6;
+            this.txtPublicIP.ReadOnly = true;
+            // 
+            // gpbStation
+            // 
+            this.gpbStation.Controls.Add(this.label96);
+            this.gpbStation.Controls.Add(this.txtSTA_SSID);
+            this.gpbStation.Controls.Add(this.label97);
+            this.gpbStation.Controls.Add(this.txtSTA_Pass);
+            this.gpbStation.Controls.Add(this.chbWifiDHCP);
+            this.gpbStation.Controls.Add(this.label98);
+            this.gpbStation.Controls.Add(this.txtWiFiStaticIP);
+            this.gpbStation.Controls.Add(this.label99);
+            this.gpbStation.Controls.Add(this.txtWiFiCurSTAIP);
+            this.gpbStation.Location = new System.Drawing.Point(10, 80);
+            this.gpbStation.Name = "gpbStation";
+            this.gpbStation.Size = new System.Drawing.Size(260, 160);
+            this.gpbStation.TabIndex = 7;
+            this.gpbStation.Text = "Station";
+            this.gpbStation.Enabled = false;
+            // 
+            // label96
+            // 
+            this.label96.AutoSize = true;
+            this.label96.Location = new System.Drawing.Point(10, 25);
+            this.label96.Name = "label96";
+            this.label96.Size = new System.Drawing.Size(40, 13);
+            this.label96.TabIndex = 0;
+            this.label96.Text = "SSID";
+            // 
+            // txtSTA_SSID
+            // 
+            this.txtSTA_SSID.Location = new System.Drawing.Point(100, 22);
+            this.txtSTA_SSID.Name = "txtSTA_SSID";
+            this.txtSTA_SSID.Size = new System.Drawing.Size(150, 20);
+            this.txtSTA_SSID.TabIndex = 1;
+            this.txtSTA_SSID.TextChanged += new System.EventHandler(this.Validate_text_lenght);
+            // 
+            // label97
+            // 
+            this.label97.AutoSize = true;
+            this.label97.Location = new System.Drawing.Point(10, 52);
+            this.label97.Name = "label97";
+            this.label97.Size = new System.Drawing.Size(56, 13);
+            this.label97.TabIndex = 2;
+            this.label97.Text = "Password";
             // 
             // txtSTA_Pass
             // 
-            this.txtSTA_Pass.Location = new System.Drawing.Point(120, 49);
+            this.txtSTA_Pass.Location = new System.Drawing.Point(100, 49);
             this.txtSTA_Pass.Name = "txtSTA_Pass";
             this.txtSTA_Pass.Size = new System.Drawing.Size(150, 20);
             this.txtSTA_Pass.TabIndex = 3;
@@ -13159,449 +13688,232 @@ namespace VelriVex
             this.chbWifiDHCP.AutoSize = true;
             this.chbWifiDHCP.Location = new System.Drawing.Point(10, 76);
             this.chbWifiDHCP.Name = "chbWifiDHCP";
-            this.chbWifiDHCP.Size = new System.Drawing.Size(260, 17);
+            this.chbWifiDHCP.Size = new System.Drawing.Size(240, 17);
             this.chbWifiDHCP.TabIndex = 4;
-            this.chbWifiDHCP.Text = "chbWifiDHCP";
+            this.chbWifiDHCP.Text = "DHCP";
             this.chbWifiDHCP.UseVisualStyleBackColor = true;
             this.chbWifiDHCP.CheckedChanged += new System.EventHandler(this.chbWifiDHCP_CheckedChanged);
             // 
-            // label80
+            // label98
             // 
-            this.label80.AutoSize = true;
-            this.label80.Location = new System.Drawing.Point(10, 106);
-            this.label80.Name = "label80";
-            this.label80.Size = new System.Drawing.Size(105, 13);
-            this.label80.TabIndex = 5;
-            this.label80.Text = "txtWiFiStaticIP";
+            this.label98.AutoSize = true;
+            this.label98.Location = new System.Drawing.Point(10, 106);
+            this.label98.Name = "label98";
+            this.label98.Size = new System.Drawing.Size(63, 13);
+            this.label98.TabIndex = 5;
+            this.label98.Text = "Static IP";
             // 
             // txtWiFiStaticIP
             // 
-            this.txtWiFiStaticIP.Location = new System.Drawing.Point(120, 103);
+            this.txtWiFiStaticIP.Location = new System.Drawing.Point(100, 103);
             this.txtWiFiStaticIP.Name = "txtWiFiStaticIP";
             this.txtWiFiStaticIP.Size = new System.Drawing.Size(150, 20);
             this.txtWiFiStaticIP.TabIndex = 6;
             // 
-            // label81
+            // label99
             // 
-            this.label81.AutoSize = true;
-            this.label81.Location = new System.Drawing.Point(10, 133);
-            this.label81.Name = "label81";
-            this.label81.Size = new System.Drawing.Size(105, 13);
-            this.label81.TabIndex = 7;
-            this.label81.Text = "txtWiFiCurSTAIP";
+            this.label99.AutoSize = true;
+            this.label99.Location = new System.Drawing.Point(10, 133);
+            this.label99.Name = "label99";
+            this.label99.Size = new System.Drawing.Size(70, 13);
+            this.label99.TabIndex = 7;
+            this.label99.Text = "Current IP";
             // 
             // txtWiFiCurSTAIP
             // 
-            this.txtWiFiCurSTAIP.Location = new System.Drawing.Point(120, 130);
+            this.txtWiFiCurSTAIP.Location = new System.Drawing.Point(100, 130);
             this.txtWiFiCurSTAIP.Name = "txtWiFiCurSTAIP";
             this.txtWiFiCurSTAIP.Size = new System.Drawing.Size(150, 20);
             this.txtWiFiCurSTAIP.TabIndex = 8;
-            // 
-            // btnShowPass1
-            // 
-            this.btnShowPass1.Location = new System.Drawing.Point(272, 48);
-            this.btnShowPass1.Name = "btnShowPass1";
-            this.btnShowPass1.Size = new System.Drawing.Size(30, 22);
-            this.btnShowPass1.TabIndex = 9;
-            this.btnShowPass1.Text = "*";
-            this.btnShowPass1.UseVisualStyleBackColor = true;
-            this.btnShowPass1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnShowPass1_MouseDown);
-            this.btnShowPass1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnShowPass1_MouseUp);
+            this.txtWiFiCurSTAIP.ReadOnly = true;
             // 
             // gpbAP
             // 
-            this.gpbAP.Controls.Add(this.label82);
+            this.gpbAP.Controls.Add(this.label100);
             this.gpbAP.Controls.Add(this.txtAP_SSID);
-            this.gpbAP.Controls.Add(this.label83);
+            this.gpbAP.Controls.Add(this.label101);
             this.gpbAP.Controls.Add(this.txtAP_Pass);
-            this.gpbAP.Controls.Add(this.label84);
+            this.gpbAP.Controls.Add(this.label102);
             this.gpbAP.Controls.Add(this.txtWiFiAPIP);
-            this.gpbAP.Controls.Add(this.label85);
+            this.gpbAP.Controls.Add(this.label103);
             this.gpbAP.Controls.Add(this.txtWiFiCurAPIP);
-            this.gpbAP.Controls.Add(this.btnShowPass2);
-            this.gpbAP.Location = new System.Drawing.Point(330, 80);
+            this.gpbAP.Location = new System.Drawing.Point(290, 80);
             this.gpbAP.Name = "gpbAP";
-            this.gpbAP.Size = new System.Drawing.Size(312, 133);
-            this.gpbAP.TabIndex = 5;
+            this.gpbAP.Size = new System.Drawing.Size(260, 133);
+            this.gpbAP.TabIndex = 8;
             this.gpbAP.Text = "Access Point";
+            this.gpbAP.Enabled = false;
             // 
-            // label82
+            // label100
             // 
-            this.label82.AutoSize = true;
-            this.label82.Location = new System.Drawing.Point(10, 25);
-            this.label82.Name = "label82";
-            this.label82.Size = new System.Drawing.Size(70, 13);
-            this.label82.TabIndex = 0;
-            this.label82.Text = "txtAP_SSID";
+            this.label100.AutoSize = true;
+            this.label100.Location = new System.Drawing.Point(10, 25);
+            this.label100.Name = "label100";
+            this.label100.Size = new System.Drawing.Size(40, 13);
+            this.label100.TabIndex = 0;
+            this.label100.Text = "SSID";
             // 
             // txtAP_SSID
             // 
-            this.txtAP_SSID.Location = new System.Drawing.Point(120, 22);
+            this.txtAP_SSID.Location = new System.Drawing.Point(100, 22);
             this.txtAP_SSID.Name = "txtAP_SSID";
             this.txtAP_SSID.Size = new System.Drawing.Size(150, 20);
             this.txtAP_SSID.TabIndex = 1;
             this.txtAP_SSID.TextChanged += new System.EventHandler(this.Validate_text_lenght);
             // 
-            // label83
+            // label101
             // 
-            this.label83.AutoSize = true;
-            this.label83.Location = new System.Drawing.Point(10, 52);
-            this.label83.Name = "label83";
-            this.label83.Size = new System.Drawing.Size(70, 13);
-            this.label83.TabIndex = 2;
-            this.label83.Text = "txtAP_Pass";
+            this.label101.AutoSize = true;
+            this.label101.Location = new System.Drawing.Point(10, 52);
+            this.label101.Name = "label101";
+            this.label101.Size = new System.Drawing.Size(56, 13);
+            this.label101.TabIndex = 2;
+            this.label101.Text = "Password";
             // 
             // txtAP_Pass
             // 
-            this.txtAP_Pass.Location = new System.Drawing.Point(120, 49);
+            this.txtAP_Pass.Location = new System.Drawing.Point(100, 49);
             this.txtAP_Pass.Name = "txtAP_Pass";
             this.txtAP_Pass.Size = new System.Drawing.Size(150, 20);
             this.txtAP_Pass.TabIndex = 3;
             this.txtAP_Pass.TextChanged += new System.EventHandler(this.Validate_wifi_pass_lenght);
             // 
-            // label84
+            // label102
             // 
-            this.label84.AutoSize = true;
-            this.label84.Location = new System.Drawing.Point(10, 79);
-            this.label84.Name = "label84";
-            this.label84.Size = new System.Drawing.Size(77, 13);
-            this.label84.TabIndex = 4;
-            this.label84.Text = "txtWiFiAPIP";
+            this.label102.AutoSize = true;
+            this.label102.Location = new System.Drawing.Point(10, 79);
+            this.label102.Name = "label102";
+            this.label102.Size = new System.Drawing.Size(40, 13);
+            this.label102.TabIndex = 4;
+            this.label102.Text = "AP IP";
             // 
             // txtWiFiAPIP
             // 
-            this.txtWiFiAPIP.Location = new System.Drawing.Point(120, 76);
+            this.txtWiFiAPIP.Location = new System.Drawing.Point(100, 76);
             this.txtWiFiAPIP.Name = "txtWiFiAPIP";
             this.txtWiFiAPIP.Size = new System.Drawing.Size(150, 20);
             this.txtWiFiAPIP.TabIndex = 5;
             // 
-            // label85
+            // label103
             // 
-            this.label85.AutoSize = true;
-            this.label85.Location = new System.Drawing.Point(10, 106);
-            this.label85.Name = "label85";
-            this.label85.Size = new System.Drawing.Size(98, 13);
-            this.label85.TabIndex = 6;
-            this.label85.Text = "txtWiFiCurAPIP";
+            this.label103.AutoSize = true;
+            this.label103.Location = new System.Drawing.Point(10, 106);
+            this.label103.Name = "label103";
+            this.label103.Size = new System.Drawing.Size(91, 13);
+            this.label103.TabIndex = 6;
+            this.label103.Text = "Current AP IP";
             // 
             // txtWiFiCurAPIP
             // 
-            this.txtWiFiCurAPIP.Location = new System.Drawing.Point(120, 103);
+            this.txtWiFiCurAPIP.Location = new System.Drawing.Point(100, 103);
             this.txtWiFiCurAPIP.Name = "txtWiFiCurAPIP";
             this.txtWiFiCurAPIP.Size = new System.Drawing.Size(150, 20);
             this.txtWiFiCurAPIP.TabIndex = 7;
+            this.txtWiFiCurAPIP.ReadOnly = true;
             // 
-            // btnShowPass2
+            // label104
             // 
-            this.btnShowPass2.Location = new System.Drawing.Point(272, 48);
-            this.btnShowPass2.Name = "btnShowPass2";
-            this.btnShowPass2.Size = new System.Drawing.Size(30, 22);
-            this.btnShowPass2.TabIndex = 8;
-            this.btnShowPass2.Text = "*";
-            this.btnShowPass2.UseVisualStyleBackColor = true;
-            this.btnShowPass2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnShowPass2_MouseDown);
-            this.btnShowPass2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnShowPass2_MouseUp);
-            // 
-            // label86
-            // 
-            this.label86.AutoSize = true;
-            this.label86.Location = new System.Drawing.Point(700, 11);
-            this.label86.Name = "label86";
-            this.label86.Size = new System.Drawing.Size(70, 13);
-            this.label86.TabIndex = 2;
-            this.label86.Text = "txtTCPport";
-            // 
-            // txtTCPport
-            // 
-            this.txtTCPport.Location = new System.Drawing.Point(830, 8);
-            this.txtTCPport.Name = "txtTCPport";
-            this.txtTCPport.Size = new System.Drawing.Size(200, 20);
-            this.txtTCPport.TabIndex = 3;
-            // 
-            // label87
-            // 
-            this.label87.AutoSize = true;
-            this.label87.Location = new System.Drawing.Point(700, 38);
-            this.label87.Name = "label87";
-            this.label87.Size = new System.Drawing.Size(70, 13);
-            this.label87.TabIndex = 4;
-            this.label87.Text = "txtUDPport";
-            // 
-            // txtUDPport
-            // 
-            this.txtUDPport.Location = new System.Drawing.Point(830, 35);
-            this.txtUDPport.Name = "txtUDPport";
-            this.txtUDPport.Size = new System.Drawing.Size(200, 20);
-            this.txtUDPport.TabIndex = 5;
-            // 
-            // label88
-            // 
-            this.label88.AutoSize = true;
-            this.label88.Location = new System.Drawing.Point(700, 65);
-            this.label88.Name = "label88";
-            this.label88.Size = new System.Drawing.Size(77, 13);
-            this.label88.TabIndex = 6;
-            this.label88.Text = "txtHTTPport";
-            // 
-            // txtHTTPport
-            // 
-            this.txtHTTPport.Location = new System.Drawing.Point(830, 62);
-            this.txtHTTPport.Name = "txtHTTPport";
-            this.txtHTTPport.Size = new System.Drawing.Size(200, 20);
-            this.txtHTTPport.TabIndex = 7;
-            // 
-            // label89
-            // 
-            this.label89.AutoSize = true;
-            this.label89.Location = new System.Drawing.Point(700, 92);
-            this.label89.Name = "label89";
-            this.label89.Size = new System.Drawing.Size(77, 13);
-            this.label89.TabIndex = 8;
-            this.label89.Text = "txtHTTPName";
-            // 
-            // txtHTTPName
-            // 
-            this.txtHTTPName.Location = new System.Drawing.Point(830, 89);
-            this.txtHTTPName.Name = "txtHTTPName";
-            this.txtHTTPName.Size = new System.Drawing.Size(200, 20);
-            this.txtHTTPName.TabIndex = 9;
-            // 
-            // label90
-            // 
-            this.label90.AutoSize = true;
-            this.label90.Location = new System.Drawing.Point(700, 119);
-            this.label90.Name = "label90";
-            this.label90.Size = new System.Drawing.Size(77, 13);
-            this.label90.TabIndex = 10;
-            this.label90.Text = "txtHTTPPass";
-            // 
-            // txtHTTPPass
-            // 
-            this.txtHTTPPass.Location = new System.Drawing.Point(830, 116);
-            this.txtHTTPPass.Name = "txtHTTPPass";
-            this.txtHTTPPass.Size = new System.Drawing.Size(200, 20);
-            this.txtHTTPPass.TabIndex = 11;
-            // 
-            // label91
-            // 
-            this.label91.AutoSize = true;
-            this.label91.Location = new System.Drawing.Point(700, 146);
-            this.label91.Name = "label91";
-            this.label91.Size = new System.Drawing.Size(91, 13);
-            this.label91.TabIndex = 12;
-            this.label91.Text = "txtTelnetport";
-            // 
-            // txtTelnetport
-            // 
-            this.txtTelnetport.Location = new System.Drawing.Point(830, 143);
-            this.txtTelnetport.Name = "txtTelnetport";
-            this.txtTelnetport.Size = new System.Drawing.Size(200, 20);
-            this.txtTelnetport.TabIndex = 13;
-            // 
-            // label92
-            // 
-            this.label92.AutoSize = true;
-            this.label92.Location = new System.Drawing.Point(700, 173);
-            this.label92.Name = "label92";
-            this.label92.Size = new System.Drawing.Size(91, 13);
-            this.label92.TabIndex = 14;
-            this.label92.Text = "txtTelnetName";
-            // 
-            // txtTelnetName
-            // 
-            this.txtTelnetName.Location = new System.Drawing.Point(830, 170);
-            this.txtTelnetName.Name = "txtTelnetName";
-            this.txtTelnetName.Size = new System.Drawing.Size(200, 20);
-            this.txtTelnetName.TabIndex = 15;
-            // 
-            // label93
-            // 
-            this.label93.AutoSize = true;
-            this.label93.Location = new System.Drawing.Point(700, 200);
-            this.label93.Name = "label93";
-            this.label93.Size = new System.Drawing.Size(91, 13);
-            this.label93.TabIndex = 16;
-            this.label93.Text = "txtTelnetPass";
-            // 
-            // txtTelnetPass
-            // 
-            this.txtTelnetPass.Location = new System.Drawing.Point(830, 197);
-            this.txtTelnetPass.Name = "txtTelnetPass";
-            this.txtTelnetPass.Size = new System.Drawing.Size(200, 20);
-            this.txtTelnetPass.TabIndex = 17;
-            // 
-            // label94
-            // 
-            this.label94.AutoSize = true;
-            this.label94.Location = new System.Drawing.Point(700, 227);
-            this.label94.Name = "label94";
-            this.label94.Size = new System.Drawing.Size(84, 13);
-            this.label94.TabIndex = 18;
-            this.label94.Text = "txtLocalName";
-            // 
-            // txtLocalName
-            // 
-            this.txtLocalName.Location = new System.Drawing.Point(830, 224);
-            this.txtLocalName.Name = "txtLocalName";
-            this.txtLocalName.Size = new System.Drawing.Size(200, 20);
-            this.txtLocalName.TabIndex = 19;
-            // 
-            // label95
-            // 
-            this.label95.AutoSize = true;
-            this.label95.Location = new System.Drawing.Point(700, 254);
-            this.label95.Name = "label95";
-            this.label95.Size = new System.Drawing.Size(77, 13);
-            this.label95.TabIndex = 20;
-            this.label95.Text = "txtPublicIP";
-            // 
-            // txtPublicIP
-            // 
-            this.txtPublicIP.Location = new System.Drawing.Point(830, 251);
-            this.txtPublicIP.Name = "txtPublicIP";
-            this.txtPublicIP.Size = new System.Drawing.Size(200, 20);
-            this.txtPublicIP.TabIndex = 21;
-            // 
-            // chbIPChangeReport
-            // 
-            this.chbIPChangeReport.AutoSize = true;
-            this.chbIPChangeReport.Location = new System.Drawing.Point(700, 278);
-            this.chbIPChangeReport.Name = "chbIPChangeReport";
-            this.chbIPChangeReport.Size = new System.Drawing.Size(330, 17);
-            this.chbIPChangeReport.TabIndex = 22;
-            this.chbIPChangeReport.Text = "chbIPChangeReport";
-            this.chbIPChangeReport.UseVisualStyleBackColor = true;
-            // 
-            // label96
-            // 
-            this.label96.AutoSize = true;
-            this.label96.Location = new System.Drawing.Point(700, 308);
-            this.label96.Name = "label96";
-            this.label96.Size = new System.Drawing.Size(112, 13);
-            this.label96.TabIndex = 23;
-            this.label96.Text = "txtCloudUserName";
-            // 
-            // txtCloudUserName
-            // 
-            this.txtCloudUserName.Location = new System.Drawing.Point(830, 305);
-            this.txtCloudUserName.Name = "txtCloudUserName";
-            this.txtCloudUserName.Size = new System.Drawing.Size(200, 20);
-            this.txtCloudUserName.TabIndex = 24;
-            // 
-            // label97
-            // 
-            this.label97.AutoSize = true;
-            this.label97.Location = new System.Drawing.Point(700, 335);
-            this.label97.Name = "label97";
-            this.label97.Size = new System.Drawing.Size(112, 13);
-            this.label97.TabIndex = 25;
-            this.label97.Text = "txtCloudPassword";
-            // 
-            // txtCloudPassword
-            // 
-            this.txtCloudPassword.Location = new System.Drawing.Point(830, 332);
-            this.txtCloudPassword.Name = "txtCloudPassword";
-            this.txtCloudPassword.Size = new System.Drawing.Size(200, 20);
-            this.txtCloudPassword.TabIndex = 26;
-            // 
-            // label98
-            // 
-            this.label98.AutoSize = true;
-            this.label98.Location = new System.Drawing.Point(700, 362);
-            this.label98.Name = "label98";
-            this.label98.Size = new System.Drawing.Size(98, 13);
-            this.label98.TabIndex = 27;
-            this.label98.Text = "txtTrustedUrl1";
+            this.label104.AutoSize = true;
+            this.label104.Location = new System.Drawing.Point(640, 11);
+            this.label104.Name = "label104";
+            this.label104.Size = new System.Drawing.Size(91, 13);
+            this.label104.TabIndex = 2;
+            this.label104.Text = "Trusted URL 1";
             // 
             // txtTrustedUrl1
             // 
-            this.txtTrustedUrl1.Location = new System.Drawing.Point(830, 359);
+            this.txtTrustedUrl1.Location = new System.Drawing.Point(740, 8);
             this.txtTrustedUrl1.Name = "txtTrustedUrl1";
-            this.txtTrustedUrl1.Size = new System.Drawing.Size(200, 20);
-            this.txtTrustedUrl1.TabIndex = 28;
+            this.txtTrustedUrl1.Size = new System.Drawing.Size(250, 20);
+            this.txtTrustedUrl1.TabIndex = 3;
             // 
-            // label99
+            // label105
             // 
-            this.label99.AutoSize = true;
-            this.label99.Location = new System.Drawing.Point(700, 389);
-            this.label99.Name = "label99";
-            this.label99.Size = new System.Drawing.Size(98, 13);
-            this.label99.TabIndex = 29;
-            this.label99.Text = "txtTrustedUrl2";
+            this.label105.AutoSize = true;
+            this.label105.Location = new System.Drawing.Point(640, 38);
+            this.label105.Name = "label105";
+            this.label105.Size = new System.Drawing.Size(91, 13);
+            this.label105.TabIndex = 4;
+            this.label105.Text = "Trusted URL 2";
             // 
             // txtTrustedUrl2
             // 
-            this.txtTrustedUrl2.Location = new System.Drawing.Point(830, 386);
+            this.txtTrustedUrl2.Location = new System.Drawing.Point(740, 35);
             this.txtTrustedUrl2.Name = "txtTrustedUrl2";
-            this.txtTrustedUrl2.Size = new System.Drawing.Size(200, 20);
-            this.txtTrustedUrl2.TabIndex = 30;
+            this.txtTrustedUrl2.Size = new System.Drawing.Size(250, 20);
+            this.txtTrustedUrl2.TabIndex = 5;
             // 
-            // label100
+            // label106
             // 
-            this.label100.AutoSize = true;
-            this.label100.Location = new System.Drawing.Point(700, 416);
-            this.label100.Name = "label100";
-            this.label100.Size = new System.Drawing.Size(98, 13);
-            this.label100.TabIndex = 31;
-            this.label100.Text = "txtTrustedUrl3";
+            this.label106.AutoSize = true;
+            this.label106.Location = new System.Drawing.Point(640, 65);
+            this.label106.Name = "label106";
+            this.label106.Size = new System.Drawing.Size(91, 13);
+            this.label106.TabIndex = 6;
+            this.label106.Text = "Trusted URL 3";
             // 
             // txtTrustedUrl3
             // 
-            this.txtTrustedUrl3.Location = new System.Drawing.Point(830, 413);
+            this.txtTrustedUrl3.Location = new System.Drawing.Point(740, 62);
             this.txtTrustedUrl3.Name = "txtTrustedUrl3";
-            this.txtTrustedUrl3.Size = new System.Drawing.Size(200, 20);
-            this.txtTrustedUrl3.TabIndex = 32;
+            this.txtTrustedUrl3.Size = new System.Drawing.Size(250, 20);
+            this.txtTrustedUrl3.TabIndex = 7;
             // 
-            // label101
+            // label107
             // 
-            this.label101.AutoSize = true;
-            this.label101.Location = new System.Drawing.Point(700, 443);
-            this.label101.Name = "label101";
-            this.label101.Size = new System.Drawing.Size(98, 13);
-            this.label101.TabIndex = 33;
-            this.label101.Text = "txtTrustedUrl4";
+            this.label107.AutoSize = true;
+            this.label107.Location = new System.Drawing.Point(640, 92);
+            this.label107.Name = "label107";
+            this.label107.Size = new System.Drawing.Size(91, 13);
+            this.label107.TabIndex = 8;
+            this.label107.Text = "Trusted URL 4";
             // 
             // txtTrustedUrl4
             // 
-            this.txtTrustedUrl4.Location = new System.Drawing.Point(830, 440);
+            this.txtTrustedUrl4.Location = new System.Drawing.Point(740, 89);
             this.txtTrustedUrl4.Name = "txtTrustedUrl4";
-            this.txtTrustedUrl4.Size = new System.Drawing.Size(200, 20);
-            this.txtTrustedUrl4.TabIndex = 34;
+            this.txtTrustedUrl4.Size = new System.Drawing.Size(250, 20);
+            this.txtTrustedUrl4.TabIndex = 9;
             // 
-            // label102
+            // label108
             // 
-            this.label102.AutoSize = true;
-            this.label102.Location = new System.Drawing.Point(700, 470);
-            this.label102.Name = "label102";
-            this.label102.Size = new System.Drawing.Size(98, 13);
-            this.label102.TabIndex = 35;
-            this.label102.Text = "txtTrustedUrl5";
+            this.label108.AutoSize = true;
+            this.label108.Location = new System.Drawing.Point(640, 119);
+            this.label108.Name = "label108";
+            this.label108.Size = new System.Drawing.Size(91, 13);
+            this.label108.TabIndex = 10;
+            this.label108.Text = "Trusted URL 5";
             // 
             // txtTrustedUrl5
             // 
-            this.txtTrustedUrl5.Location = new System.Drawing.Point(830, 467);
+            this.txtTrustedUrl5.Location = new System.Drawing.Point(740, 116);
             this.txtTrustedUrl5.Name = "txtTrustedUrl5";
-            this.txtTrustedUrl5.Size = new System.Drawing.Size(200, 20);
-            this.txtTrustedUrl5.TabIndex = 36;
+            this.txtTrustedUrl5.Size = new System.Drawing.Size(250, 20);
+            this.txtTrustedUrl5.TabIndex = 11;
             // 
             // tabPageInterfaces
             // 
-            this.tabPageInterfaces.Controls.Add(this.chbBluetooth);
-            this.tabPageInterfaces.Controls.Add(this.chbGSM);
-            this.tabPageInterfaces.Controls.Add(this.chbWiFi);
             this.tabPageInterfaces.Controls.Add(this.chbSerial);
             this.tabPageInterfaces.Controls.Add(this.chbUSB);
-            this.tabPageInterfaces.Controls.Add(this.chbTCP);
-            this.tabPageInterfaces.Controls.Add(this.chbUDP);
+            this.tabPageInterfaces.Controls.Add(this.chbGSM);
+            this.tabPageInterfaces.Controls.Add(this.chbRemote);
+            this.tabPageInterfaces.Controls.Add(this.chbWiFi);
+            this.tabPageInterfaces.Controls.Add(this.chbBluetooth);
             this.tabPageInterfaces.Controls.Add(this.chbHTTP);
             this.tabPageInterfaces.Controls.Add(this.chbTelnet);
-            this.tabPageInterfaces.Controls.Add(this.chbCloud);
+            this.tabPageInterfaces.Controls.Add(this.chbTCP);
+            this.tabPageInterfaces.Controls.Add(this.chbUDP);
             this.tabPageInterfaces.Controls.Add(this.chbModbus);
-            this.tabPageInterfaces.Controls.Add(this.label103);
+            this.tabPageInterfaces.Controls.Add(this.label124);
             this.tabPageInterfaces.Controls.Add(this.txtModbusAddress);
             this.tabPageInterfaces.Controls.Add(this.chbIOExpander);
-            this.tabPageInterfaces.Controls.Add(this.label104);
+            this.tabPageInterfaces.Controls.Add(this.label125);
             this.tabPageInterfaces.Controls.Add(this.txtIOAdress);
+            this.tabPageInterfaces.Controls.Add(this.chbCloud);
+            this.tabPageInterfaces.Controls.Add(this.label126);
+            this.tabPageInterfaces.Controls.Add(this.txtCloudUserName);
+            this.tabPageInterfaces.Controls.Add(this.label127);
+            this.tabPageInterfaces.Controls.Add(this.txtCloudPassword);
             this.tabPageInterfaces.AutoScroll = true;
             this.tabPageInterfaces.Location = new System.Drawing.Point(4, 22);
             this.tabPageInterfaces.Name = "tabPageInterfaces";
@@ -13611,157 +13923,201 @@ namespace VelriVex
             this.tabPageInterfaces.Text = "Interfaces";
             this.tabPageInterfaces.UseVisualStyleBackColor = true;
             // 
-            // chbBluetooth
-            // 
-            this.chbBluetooth.AutoSize = true;
-            this.chbBluetooth.Location = new System.Drawing.Point(8, 8);
-            this.chbBluetooth.Name = "chbBluetooth";
-            this.chbBluetooth.Size = new System.Drawing.Size(270, 17);
-            this.chbBluetooth.TabIndex = 0;
-            this.chbBluetooth.Text = "chbBluetooth";
-            this.chbBluetooth.UseVisualStyleBackColor = true;
-            // 
-            // chbGSM
-            // 
-            this.chbGSM.AutoSize = true;
-            this.chbGSM.Location = new System.Drawing.Point(8, 35);
-            this.chbGSM.Name = "chbGSM";
-            this.chbGSM.Size = new System.Drawing.Size(270, 17);
-            this.chbGSM.TabIndex = 1;
-            this.chbGSM.Text = "chbGSM";
-            this.chbGSM.UseVisualStyleBackColor = true;
-            // 
-            // chbWiFi
-            // 
-            this.chbWiFi.AutoSize = true;
-            this.chbWiFi.Location = new System.Drawing.Point(8, 62);
-            this.chbWiFi.Name = "chbWiFi";
-            this.chbWiFi.Size = new System.Drawing.Size(270, 17);
-            this.chbWiFi.TabIndex = 2;
-            this.chbWiFi.Text = "chbWiFi";
-            this.chbWiFi.UseVisualStyleBackColor = true;
-            // 
             // chbSerial
             // 
             this.chbSerial.AutoSize = true;
-            this.chbSerial.Location = new System.Drawing.Point(8, 89);
+            this.chbSerial.Location = new System.Drawing.Point(8, 14);
             this.chbSerial.Name = "chbSerial";
-            this.chbSerial.Size = new System.Drawing.Size(270, 17);
-            this.chbSerial.TabIndex = 3;
-            this.chbSerial.Text = "chbSerial";
+            this.chbSerial.Size = new System.Drawing.Size(400, 17);
+            this.chbSerial.TabIndex = 0;
+            this.chbSerial.Text = "Serial";
             this.chbSerial.UseVisualStyleBackColor = true;
             // 
             // chbUSB
             // 
             this.chbUSB.AutoSize = true;
-            this.chbUSB.Location = new System.Drawing.Point(8, 116);
+            this.chbUSB.Location = new System.Drawing.Point(428, 14);
             this.chbUSB.Name = "chbUSB";
-            this.chbUSB.Size = new System.Drawing.Size(270, 17);
-            this.chbUSB.TabIndex = 4;
-            this.chbUSB.Text = "chbUSB";
+            this.chbUSB.Size = new System.Drawing.Size(400, 17);
+            this.chbUSB.TabIndex = 1;
+            this.chbUSB.Text = "USB";
             this.chbUSB.UseVisualStyleBackColor = true;
             // 
-            // chbTCP
+            // chbGSM
             // 
-            this.chbTCP.AutoSize = true;
-            this.chbTCP.Location = new System.Drawing.Point(8, 143);
-            this.chbTCP.Name = "chbTCP";
-            this.chbTCP.Size = new System.Drawing.Size(270, 17);
-            this.chbTCP.TabIndex = 5;
-            this.chbTCP.Text = "chbTCP";
-            this.chbTCP.UseVisualStyleBackColor = true;
+            this.chbGSM.AutoSize = true;
+            this.chbGSM.Location = new System.Drawing.Point(8, 41);
+            this.chbGSM.Name = "chbGSM";
+            this.chbGSM.Size = new System.Drawing.Size(400, 17);
+            this.chbGSM.TabIndex = 2;
+            this.chbGSM.Text = "GSM";
+            this.chbGSM.UseVisualStyleBackColor = true;
             // 
-            // chbUDP
+            // chbRemote
             // 
-            this.chbUDP.AutoSize = true;
-            this.chbUDP.Location = new System.Drawing.Point(8, 170);
-            this.chbUDP.Name = "chbUDP";
-            this.chbUDP.Size = new System.Drawing.Size(270, 17);
-            this.chbUDP.TabIndex = 6;
-            this.chbUDP.Text = "chbUDP";
-            this.chbUDP.UseVisualStyleBackColor = true;
+            this.chbRemote.AutoSize = true;
+            this.chbRemote.Location = new System.Drawing.Point(428, 41);
+            this.chbRemote.Name = "chbRemote";
+            this.chbRemote.Size = new System.Drawing.Size(400, 17);
+            this.chbRemote.TabIndex = 3;
+            this.chbRemote.Text = "Remote (RF)";
+            this.chbRemote.UseVisualStyleBackColor = true;
+            // 
+            // chbWiFi
+            // 
+            this.chbWiFi.AutoSize = true;
+            this.chbWiFi.Location = new System.Drawing.Point(8, 68);
+            this.chbWiFi.Name = "chbWiFi";
+            this.chbWiFi.Size = new System.Drawing.Size(400, 17);
+            this.chbWiFi.TabIndex = 4;
+            this.chbWiFi.Text = "WiFi";
+            this.chbWiFi.UseVisualStyleBackColor = true;
+            // 
+            // chbBluetooth
+            // 
+            this.chbBluetooth.AutoSize = true;
+            this.chbBluetooth.Location = new System.Drawing.Point(428, 68);
+            this.chbBluetooth.Name = "chbBluetooth";
+            this.chbBluetooth.Size = new System.Drawing.Size(400, 17);
+            this.chbBluetooth.TabIndex = 5;
+            this.chbBluetooth.Text = "Bluetooth";
+            this.chbBluetooth.UseVisualStyleBackColor = true;
             // 
             // chbHTTP
             // 
             this.chbHTTP.AutoSize = true;
-            this.chbHTTP.Location = new System.Drawing.Point(8, 197);
+            this.chbHTTP.Location = new System.Drawing.Point(8, 95);
             this.chbHTTP.Name = "chbHTTP";
-            this.chbHTTP.Size = new System.Drawing.Size(270, 17);
-            this.chbHTTP.TabIndex = 7;
-            this.chbHTTP.Text = "chbHTTP";
+            this.chbHTTP.Size = new System.Drawing.Size(400, 17);
+            this.chbHTTP.TabIndex = 6;
+            this.chbHTTP.Text = "HTTP";
             this.chbHTTP.UseVisualStyleBackColor = true;
             // 
             // chbTelnet
             // 
             this.chbTelnet.AutoSize = true;
-            this.chbTelnet.Location = new System.Drawing.Point(8, 224);
+            this.chbTelnet.Location = new System.Drawing.Point(428, 95);
             this.chbTelnet.Name = "chbTelnet";
-            this.chbTelnet.Size = new System.Drawing.Size(270, 17);
-            this.chbTelnet.TabIndex = 8;
-            this.chbTelnet.Text = "chbTelnet";
+            this.chbTelnet.Size = new System.Drawing.Size(400, 17);
+            this.chbTelnet.TabIndex = 7;
+            this.chbTelnet.Text = "Telnet";
             this.chbTelnet.UseVisualStyleBackColor = true;
             // 
-            // chbCloud
+            // chbTCP
             // 
-            this.chbCloud.AutoSize = true;
-            this.chbCloud.Location = new System.Drawing.Point(8, 251);
-            this.chbCloud.Name = "chbCloud";
-            this.chbCloud.Size = new System.Drawing.Size(270, 17);
-            this.chbCloud.TabIndex = 9;
-            this.chbCloud.Text = "chbCloud";
-            this.chbCloud.UseVisualStyleBackColor = true;
+            this.chbTCP.AutoSize = true;
+            this.chbTCP.Location = new System.Drawing.Point(8, 122);
+            this.chbTCP.Name = "chbTCP";
+            this.chbTCP.Size = new System.Drawing.Size(400, 17);
+            this.chbTCP.TabIndex = 8;
+            this.chbTCP.Text = "TCP";
+            this.chbTCP.UseVisualStyleBackColor = true;
+            // 
+            // chbUDP
+            // 
+            this.chbUDP.AutoSize = true;
+            this.chbUDP.Location = new System.Drawing.Point(428, 122);
+            this.chbUDP.Name = "chbUDP";
+            this.chbUDP.Size = new System.Drawing.Size(400, 17);
+            this.chbUDP.TabIndex = 9;
+            this.chbUDP.Text = "UDP";
+            this.chbUDP.UseVisualStyleBackColor = true;
             // 
             // chbModbus
             // 
             this.chbModbus.AutoSize = true;
-            this.chbModbus.Location = new System.Drawing.Point(8, 278);
+            this.chbModbus.Location = new System.Drawing.Point(8, 149);
             this.chbModbus.Name = "chbModbus";
-            this.chbModbus.Size = new System.Drawing.Size(270, 17);
+            this.chbModbus.Size = new System.Drawing.Size(400, 17);
             this.chbModbus.TabIndex = 10;
-            this.chbModbus.Text = "chbModbus";
+            this.chbModbus.Text = "Modbus";
             this.chbModbus.UseVisualStyleBackColor = true;
             // 
-            // label103
+            // label124
             // 
-            this.label103.AutoSize = true;
-            this.label103.Location = new System.Drawing.Point(8, 308);
-            this.label103.Name = "label103";
-            this.label103.Size = new System.Drawing.Size(112, 13);
-            this.label103.TabIndex = 11;
-            this.label103.Text = "txtModbusAddress";
+            this.label124.AutoSize = true;
+            this.label124.Location = new System.Drawing.Point(428, 152);
+            this.label124.Name = "label124";
+            this.label124.Size = new System.Drawing.Size(98, 13);
+            this.label124.TabIndex = 11;
+            this.label124.Text = "Modbus address";
             // 
             // txtModbusAddress
             // 
-            this.txtModbusAddress.Location = new System.Drawing.Point(158, 305);
+            this.txtModbusAddress.Location = new System.Drawing.Point(628, 149);
             this.txtModbusAddress.Name = "txtModbusAddress";
-            this.txtModbusAddress.Size = new System.Drawing.Size(120, 20);
+            this.txtModbusAddress.Size = new System.Drawing.Size(200, 20);
             this.txtModbusAddress.TabIndex = 12;
             // 
             // chbIOExpander
             // 
             this.chbIOExpander.AutoSize = true;
-            this.chbIOExpander.Location = new System.Drawing.Point(8, 332);
+            this.chbIOExpander.Location = new System.Drawing.Point(8, 176);
             this.chbIOExpander.Name = "chbIOExpander";
-            this.chbIOExpander.Size = new System.Drawing.Size(270, 17);
+            this.chbIOExpander.Size = new System.Drawing.Size(400, 17);
             this.chbIOExpander.TabIndex = 13;
-            this.chbIOExpander.Text = "chbIOExpander";
+            this.chbIOExpander.Text = "IO expander";
             this.chbIOExpander.UseVisualStyleBackColor = true;
             // 
-            // label104
+            // label125
             // 
-            this.label104.AutoSize = true;
-            this.label104.Location = new System.Drawing.Point(8, 362);
-            this.label104.Name = "label104";
-            this.label104.Size = new System.Drawing.Size(77, 13);
-            this.label104.TabIndex = 14;
-            this.label104.Text = "txtIOAdress";
+            this.label125.AutoSize = true;
+            this.label125.Location = new System.Drawing.Point(428, 179);
+            this.label125.Name = "label125";
+            this.label125.Size = new System.Drawing.Size(133, 13);
+            this.label125.TabIndex = 14;
+            this.label125.Text = "IO expander address";
             // 
             // txtIOAdress
             // 
-            this.txtIOAdress.Location = new System.Drawing.Point(158, 359);
+            this.txtIOAdress.Location = new System.Drawing.Point(628, 176);
             this.txtIOAdress.Name = "txtIOAdress";
-            this.txtIOAdress.Size = new System.Drawing.Size(120, 20);
+            this.txtIOAdress.Size = new System.Drawing.Size(200, 20);
             this.txtIOAdress.TabIndex = 15;
+            // 
+            // chbCloud
+            // 
+            this.chbCloud.AutoSize = true;
+            this.chbCloud.Location = new System.Drawing.Point(8, 203);
+            this.chbCloud.Name = "chbCloud";
+            this.chbCloud.Size = new System.Drawing.Size(400, 17);
+            this.chbCloud.TabIndex = 16;
+            this.chbCloud.Text = "Cloud";
+            this.chbCloud.UseVisualStyleBackColor = true;
+            // 
+            // label126
+            // 
+            this.label126.AutoSize = true;
+            this.label126.Location = new System.Drawing.Point(428, 206);
+            this.label126.Name = "label126";
+            this.label126.Size = new System.Drawing.Size(105, 13);
+            this.label126.TabIndex = 17;
+            this.label126.Text = "Cloud user name";
+            // 
+            // txtCloudUserName
+            // 
+            this.txtCloudUserName.Location = new System.Drawing.Point(628, 203);
+            this.txtCloudUserName.Name = "txtCloudUserName";
+            this.txtCloudUserName.Size = new System.Drawing.Size(200, 20);
+            this.txtCloudUserName.TabIndex = 18;
+            this.txtCloudUserName.ReadOnly = true;
+            // 
+            // label127
+            // 
+            this.label127.AutoSize = true;
+            this.label127.Location = new System.Drawing.Point(8, 233);
+            this.label127.Name = "label127";
+            this.label127.Size = new System.Drawing.Size(98, 13);
+            this.label127.TabIndex = 19;
+            this.label127.Text = "Cloud password";
+            // 
+            // txtCloudPassword
+            // 
+            this.txtCloudPassword.Location = new System.Drawing.Point(208, 230);
+            this.txtCloudPassword.Name = "txtCloudPassword";
+            this.txtCloudPassword.Size = new System.Drawing.Size(200, 20);
+            this.txtCloudPassword.TabIndex = 20;
+            this.txtCloudPassword.ReadOnly = true;
             // 
             // tabPageGUI
             // 
@@ -13781,12 +14137,10 @@ namespace VelriVex
             this.tabPageGUI.Controls.Add(this.chbGUIEN14);
             this.tabPageGUI.Controls.Add(this.chbGUIEN15);
             this.tabPageGUI.Controls.Add(this.chbGUIEN16);
-            this.tabPageGUI.Controls.Add(this.label105);
-            this.tabPageGUI.Controls.Add(this.txtGUILOGO);
-            this.tabPageGUI.Controls.Add(this.label106);
+            this.tabPageGUI.Controls.Add(this.label128);
             this.tabPageGUI.Controls.Add(this.txtGUIRefresh);
-            this.tabPageGUI.Controls.Add(this.label107);
-            this.tabPageGUI.Controls.Add(this.txtConfirmTitle);
+            this.tabPageGUI.Controls.Add(this.label129);
+            this.tabPageGUI.Controls.Add(this.txtGUILOGO);
             this.tabPageGUI.AutoScroll = true;
             this.tabPageGUI.Location = new System.Drawing.Point(4, 22);
             this.tabPageGUI.Name = "tabPageGUI";
@@ -13799,9 +14153,9 @@ namespace VelriVex
             // chbGUIEN1
             // 
             this.chbGUIEN1.AutoSize = true;
-            this.chbGUIEN1.Location = new System.Drawing.Point(8, 8);
+            this.chbGUIEN1.Location = new System.Drawing.Point(8, 14);
             this.chbGUIEN1.Name = "chbGUIEN1";
-            this.chbGUIEN1.Size = new System.Drawing.Size(150, 17);
+            this.chbGUIEN1.Size = new System.Drawing.Size(400, 17);
             this.chbGUIEN1.TabIndex = 0;
             this.chbGUIEN1.Text = "GUI item 1";
             this.chbGUIEN1.UseVisualStyleBackColor = true;
@@ -13809,9 +14163,9 @@ namespace VelriVex
             // chbGUIEN2
             // 
             this.chbGUIEN2.AutoSize = true;
-            this.chbGUIEN2.Location = new System.Drawing.Point(178, 8);
+            this.chbGUIEN2.Location = new System.Drawing.Point(428, 14);
             this.chbGUIEN2.Name = "chbGUIEN2";
-            this.chbGUIEN2.Size = new System.Drawing.Size(150, 17);
+            this.chbGUIEN2.Size = new System.Drawing.Size(400, 17);
             this.chbGUIEN2.TabIndex = 1;
             this.chbGUIEN2.Text = "GUI item 2";
             this.chbGUIEN2.UseVisualStyleBackColor = true;
@@ -13819,9 +14173,9 @@ namespace VelriVex
             // chbGUIEN3
             // 
             this.chbGUIEN3.AutoSize = true;
-            this.chbGUIEN3.Location = new System.Drawing.Point(348, 8);
+            this.chbGUIEN3.Location = new System.Drawing.Point(8, 41);
             this.chbGUIEN3.Name = "chbGUIEN3";
-            this.chbGUIEN3.Size = new System.Drawing.Size(150, 17);
+            this.chbGUIEN3.Size = new System.Drawing.Size(400, 17);
             this.chbGUIEN3.TabIndex = 2;
             this.chbGUIEN3.Text = "GUI item 3";
             this.chbGUIEN3.UseVisualStyleBackColor = true;
@@ -13829,9 +14183,9 @@ namespace VelriVex
             // chbGUIEN4
             // 
             this.chbGUIEN4.AutoSize = true;
-            this.chbGUIEN4.Location = new System.Drawing.Point(518, 8);
+            this.chbGUIEN4.Location = new System.Drawing.Point(428, 41);
             this.chbGUIEN4.Name = "chbGUIEN4";
-            this.chbGUIEN4.Size = new System.Drawing.Size(150, 17);
+            this.chbGUIEN4.Size = new System.Drawing.Size(400, 17);
             this.chbGUIEN4.TabIndex = 3;
             this.chbGUIEN4.Text = "GUI item 4";
             this.chbGUIEN4.UseVisualStyleBackColor = true;
@@ -13839,9 +14193,9 @@ namespace VelriVex
             // chbGUIEN5
             // 
             this.chbGUIEN5.AutoSize = true;
-            this.chbGUIEN5.Location = new System.Drawing.Point(8, 35);
+            this.chbGUIEN5.Location = new System.Drawing.Point(8, 68);
             this.chbGUIEN5.Name = "chbGUIEN5";
-            this.chbGUIEN5.Size = new System.Drawing.Size(150, 17);
+            this.chbGUIEN5.Size = new System.Drawing.Size(400, 17);
             this.chbGUIEN5.TabIndex = 4;
             this.chbGUIEN5.Text = "GUI item 5";
             this.chbGUIEN5.UseVisualStyleBackColor = true;
@@ -13849,9 +14203,9 @@ namespace VelriVex
             // chbGUIEN6
             // 
             this.chbGUIEN6.AutoSize = true;
-            this.chbGUIEN6.Location = new System.Drawing.Point(178, 35);
+            this.chbGUIEN6.Location = new System.Drawing.Point(428, 68);
             this.chbGUIEN6.Name = "chbGUIEN6";
-            this.chbGUIEN6.Size = new System.Drawing.Size(150, 17);
+            this.chbGUIEN6.Size = new System.Drawing.Size(400, 17);
             this.chbGUIEN6.TabIndex = 5;
             this.chbGUIEN6.Text = "GUI item 6";
             this.chbGUIEN6.UseVisualStyleBackColor = true;
@@ -13859,9 +14213,9 @@ namespace VelriVex
             // chbGUIEN7
             // 
             this.chbGUIEN7.AutoSize = true;
-            this.chbGUIEN7.Location = new System.Drawing.Point(348, 35);
+            this.chbGUIEN7.Location = new System.Drawing.Point(8, 95);
             this.chbGUIEN7.Name = "chbGUIEN7";
-            this.chbGUIEN7.Size = new System.Drawing.Size(150, 17);
+            this.chbGUIEN7.Size = new System.Drawing.Size(400, 17);
             this.chbGUIEN7.TabIndex = 6;
             this.chbGUIEN7.Text = "GUI item 7";
             this.chbGUIEN7.UseVisualStyleBackColor = true;
@@ -13869,9 +14223,9 @@ namespace VelriVex
             // chbGUIEN8
             // 
             this.chbGUIEN8.AutoSize = true;
-            this.chbGUIEN8.Location = new System.Drawing.Point(518, 35);
+            this.chbGUIEN8.Location = new System.Drawing.Point(428, 95);
             this.chbGUIEN8.Name = "chbGUIEN8";
-            this.chbGUIEN8.Size = new System.Drawing.Size(150, 17);
+            this.chbGUIEN8.Size = new System.Drawing.Size(400, 17);
             this.chbGUIEN8.TabIndex = 7;
             this.chbGUIEN8.Text = "GUI item 8";
             this.chbGUIEN8.UseVisualStyleBackColor = true;
@@ -13879,9 +14233,9 @@ namespace VelriVex
             // chbGUIEN9
             // 
             this.chbGUIEN9.AutoSize = true;
-            this.chbGUIEN9.Location = new System.Drawing.Point(8, 62);
+            this.chbGUIEN9.Location = new System.Drawing.Point(8, 122);
             this.chbGUIEN9.Name = "chbGUIEN9";
-            this.chbGUIEN9.Size = new System.Drawing.Size(150, 17);
+            this.chbGUIEN9.Size = new System.Drawing.Size(400, 17);
             this.chbGUIEN9.TabIndex = 8;
             this.chbGUIEN9.Text = "GUI item 9";
             this.chbGUIEN9.UseVisualStyleBackColor = true;
@@ -13889,9 +14243,9 @@ namespace VelriVex
             // chbGUIEN10
             // 
             this.chbGUIEN10.AutoSize = true;
-            this.chbGUIEN10.Location = new System.Drawing.Point(178, 62);
+            this.chbGUIEN10.Location = new System.Drawing.Point(428, 122);
             this.chbGUIEN10.Name = "chbGUIEN10";
-            this.chbGUIEN10.Size = new System.Drawing.Size(150, 17);
+            this.chbGUIEN10.Size = new System.Drawing.Size(400, 17);
             this.chbGUIEN10.TabIndex = 9;
             this.chbGUIEN10.Text = "GUI item 10";
             this.chbGUIEN10.UseVisualStyleBackColor = true;
@@ -13899,9 +14253,9 @@ namespace VelriVex
             // chbGUIEN11
             // 
             this.chbGUIEN11.AutoSize = true;
-            this.chbGUIEN11.Location = new System.Drawing.Point(348, 62);
+            this.chbGUIEN11.Location = new System.Drawing.Point(8, 149);
             this.chbGUIEN11.Name = "chbGUIEN11";
-            this.chbGUIEN11.Size = new System.Drawing.Size(150, 17);
+            this.chbGUIEN11.Size = new System.Drawing.Size(400, 17);
             this.chbGUIEN11.TabIndex = 10;
             this.chbGUIEN11.Text = "GUI item 11";
             this.chbGUIEN11.UseVisualStyleBackColor = true;
@@ -13909,9 +14263,9 @@ namespace VelriVex
             // chbGUIEN12
             // 
             this.chbGUIEN12.AutoSize = true;
-            this.chbGUIEN12.Location = new System.Drawing.Point(518, 62);
+            this.chbGUIEN12.Location = new System.Drawing.Point(428, 149);
             this.chbGUIEN12.Name = "chbGUIEN12";
-            this.chbGUIEN12.Size = new System.Drawing.Size(150, 17);
+            this.chbGUIEN12.Size = new System.Drawing.Size(400, 17);
             this.chbGUIEN12.TabIndex = 11;
             this.chbGUIEN12.Text = "GUI item 12";
             this.chbGUIEN12.UseVisualStyleBackColor = true;
@@ -13919,9 +14273,9 @@ namespace VelriVex
             // chbGUIEN13
             // 
             this.chbGUIEN13.AutoSize = true;
-            this.chbGUIEN13.Location = new System.Drawing.Point(8, 89);
+            this.chbGUIEN13.Location = new System.Drawing.Point(8, 176);
             this.chbGUIEN13.Name = "chbGUIEN13";
-            this.chbGUIEN13.Size = new System.Drawing.Size(150, 17);
+            this.chbGUIEN13.Size = new System.Drawing.Size(400, 17);
             this.chbGUIEN13.TabIndex = 12;
             this.chbGUIEN13.Text = "GUI item 13";
             this.chbGUIEN13.UseVisualStyleBackColor = true;
@@ -13929,9 +14283,9 @@ namespace VelriVex
             // chbGUIEN14
             // 
             this.chbGUIEN14.AutoSize = true;
-            this.chbGUIEN14.Location = new System.Drawing.Point(178, 89);
+            this.chbGUIEN14.Location = new System.Drawing.Point(428, 176);
             this.chbGUIEN14.Name = "chbGUIEN14";
-            this.chbGUIEN14.Size = new System.Drawing.Size(150, 17);
+            this.chbGUIEN14.Size = new System.Drawing.Size(400, 17);
             this.chbGUIEN14.TabIndex = 13;
             this.chbGUIEN14.Text = "GUI item 14";
             this.chbGUIEN14.UseVisualStyleBackColor = true;
@@ -13939,9 +14293,9 @@ namespace VelriVex
             // chbGUIEN15
             // 
             this.chbGUIEN15.AutoSize = true;
-            this.chbGUIEN15.Location = new System.Drawing.Point(348, 89);
+            this.chbGUIEN15.Location = new System.Drawing.Point(8, 203);
             this.chbGUIEN15.Name = "chbGUIEN15";
-            this.chbGUIEN15.Size = new System.Drawing.Size(150, 17);
+            this.chbGUIEN15.Size = new System.Drawing.Size(400, 17);
             this.chbGUIEN15.TabIndex = 14;
             this.chbGUIEN15.Text = "GUI item 15";
             this.chbGUIEN15.UseVisualStyleBackColor = true;
@@ -13949,75 +14303,57 @@ namespace VelriVex
             // chbGUIEN16
             // 
             this.chbGUIEN16.AutoSize = true;
-            this.chbGUIEN16.Location = new System.Drawing.Point(518, 89);
+            this.chbGUIEN16.Location = new System.Drawing.Point(428, 203);
             this.chbGUIEN16.Name = "chbGUIEN16";
-            this.chbGUIEN16.Size = new System.Drawing.Size(150, 17);
+            this.chbGUIEN16.Size = new System.Drawing.Size(400, 17);
             this.chbGUIEN16.TabIndex = 15;
             this.chbGUIEN16.Text = "GUI item 16";
             this.chbGUIEN16.UseVisualStyleBackColor = true;
             // 
-            // label105
+            // label128
             // 
-            this.label105.AutoSize = true;
-            this.label105.Location = new System.Drawing.Point(8, 129);
-            this.label105.Name = "label105";
-            this.label105.Size = new System.Drawing.Size(70, 13);
-            this.label105.TabIndex = 16;
-            this.label105.Text = "txtGUILOGO";
-            // 
-            // txtGUILOGO
-            // 
-            this.txtGUILOGO.Location = new System.Drawing.Point(158, 126);
-            this.txtGUILOGO.Name = "txtGUILOGO";
-            this.txtGUILOGO.Size = new System.Drawing.Size(200, 20);
-            this.txtGUILOGO.TabIndex = 17;
-            // 
-            // label106
-            // 
-            this.label106.AutoSize = true;
-            this.label106.Location = new System.Drawing.Point(8, 156);
-            this.label106.Name = "label106";
-            this.label106.Size = new System.Drawing.Size(91, 13);
-            this.label106.TabIndex = 18;
-            this.label106.Text = "txtGUIRefresh";
+            this.label128.AutoSize = true;
+            this.label128.Location = new System.Drawing.Point(8, 233);
+            this.label128.Name = "label128";
+            this.label128.Size = new System.Drawing.Size(126, 13);
+            this.label128.TabIndex = 16;
+            this.label128.Text = "GUI refresh period";
             // 
             // txtGUIRefresh
             // 
-            this.txtGUIRefresh.Location = new System.Drawing.Point(158, 153);
+            this.txtGUIRefresh.Location = new System.Drawing.Point(208, 230);
             this.txtGUIRefresh.Name = "txtGUIRefresh";
             this.txtGUIRefresh.Size = new System.Drawing.Size(200, 20);
-            this.txtGUIRefresh.TabIndex = 19;
+            this.txtGUIRefresh.TabIndex = 17;
             // 
-            // label107
+            // label129
             // 
-            this.label107.AutoSize = true;
-            this.label107.Location = new System.Drawing.Point(8, 183);
-            this.label107.Name = "label107";
-            this.label107.Size = new System.Drawing.Size(105, 13);
-            this.label107.TabIndex = 20;
-            this.label107.Text = "txtConfirmTitle";
+            this.label129.AutoSize = true;
+            this.label129.Location = new System.Drawing.Point(428, 233);
+            this.label129.Name = "label129";
+            this.label129.Size = new System.Drawing.Size(91, 13);
+            this.label129.TabIndex = 18;
+            this.label129.Text = "GUI logo text";
             // 
-            // txtConfirmTitle
+            // txtGUILOGO
             // 
-            this.txtConfirmTitle.Location = new System.Drawing.Point(158, 180);
-            this.txtConfirmTitle.Name = "txtConfirmTitle";
-            this.txtConfirmTitle.Size = new System.Drawing.Size(200, 20);
-            this.txtConfirmTitle.TabIndex = 21;
+            this.txtGUILOGO.Location = new System.Drawing.Point(628, 230);
+            this.txtGUILOGO.Name = "txtGUILOGO";
+            this.txtGUILOGO.Size = new System.Drawing.Size(200, 20);
+            this.txtGUILOGO.TabIndex = 19;
             // 
             // tabPageTerminal
             // 
             this.tabPageTerminal.Controls.Add(this.txtTerminal);
-            this.tabPageTerminal.Controls.Add(this.label108);
-            this.tabPageTerminal.Controls.Add(this.cmbTerminalCMD);
+            this.tabPageTerminal.Controls.Add(this.btnClear);
+            this.tabPageTerminal.Controls.Add(this.btnSend);
             this.tabPageTerminal.Controls.Add(this.label109);
+            this.tabPageTerminal.Controls.Add(this.txtRefreshPeriod);
+            this.tabPageTerminal.Controls.Add(this.label110);
+            this.tabPageTerminal.Controls.Add(this.cmbTerminalCMD);
+            this.tabPageTerminal.Controls.Add(this.label111);
             this.tabPageTerminal.Controls.Add(this.txtTerminalSend);
             this.tabPageTerminal.Controls.Add(this.chbPeriodicSend);
-            this.tabPageTerminal.Controls.Add(this.label110);
-            this.tabPageTerminal.Controls.Add(this.txtInvertalCMD);
-            this.tabPageTerminal.Controls.Add(this.chbAddDateTime);
-            this.tabPageTerminal.Controls.Add(this.chbEcho);
-            this.tabPageTerminal.Controls.Add(this.btnSend);
-            this.tabPageTerminal.Controls.Add(this.btnClear);
             this.tabPageTerminal.AutoScroll = true;
             this.tabPageTerminal.Location = new System.Drawing.Point(4, 22);
             this.tabPageTerminal.Name = "tabPageTerminal";
@@ -14035,123 +14371,124 @@ namespace VelriVex
             this.txtTerminal.Name = "txtTerminal";
             this.txtTerminal.Size = new System.Drawing.Size(760, 380);
             this.txtTerminal.TabIndex = 0;
-            // 
-            // label108
-            // 
-            this.label108.AutoSize = true;
-            this.label108.Location = new System.Drawing.Point(8, 403);
-            this.label108.Name = "label108";
-            this.label108.Size = new System.Drawing.Size(98, 13);
-            this.label108.TabIndex = 1;
-            this.label108.Text = "cmbTerminalCMD";
-            // 
-            // cmbTerminalCMD
-            // 
-            this.cmbTerminalCMD.FormattingEnabled = true;
-            this.cmbTerminalCMD.Location = new System.Drawing.Point(118, 400);
-            this.cmbTerminalCMD.Name = "cmbTerminalCMD";
-            this.cmbTerminalCMD.Size = new System.Drawing.Size(250, 21);
-            this.cmbTerminalCMD.TabIndex = 2;
-            this.cmbTerminalCMD.SelectedIndexChanged += new System.EventHandler(this.cmbTerminalCMD_SelectedIndexChanged);
-            // 
-            // label109
-            // 
-            this.label109.AutoSize = true;
-            this.label109.Location = new System.Drawing.Point(388, 403);
-            this.label109.Name = "label109";
-            this.label109.Size = new System.Drawing.Size(105, 13);
-            this.label109.TabIndex = 3;
-            this.label109.Text = "txtTerminalSend";
-            // 
-            // txtTerminalSend
-            // 
-            this.txtTerminalSend.Location = new System.Drawing.Point(498, 400);
-            this.txtTerminalSend.Name = "txtTerminalSend";
-            this.txtTerminalSend.Size = new System.Drawing.Size(250, 20);
-            this.txtTerminalSend.TabIndex = 4;
-            // 
-            // chbPeriodicSend
-            // 
-            this.chbPeriodicSend.AutoSize = true;
-            this.chbPeriodicSend.Location = new System.Drawing.Point(8, 427);
-            this.chbPeriodicSend.Name = "chbPeriodicSend";
-            this.chbPeriodicSend.Size = new System.Drawing.Size(360, 17);
-            this.chbPeriodicSend.TabIndex = 5;
-            this.chbPeriodicSend.Text = "chbPeriodicSend";
-            this.chbPeriodicSend.UseVisualStyleBackColor = true;
-            this.chbPeriodicSend.CheckedChanged += new System.EventHandler(this.chbPeriodicSend_CheckedChanged);
-            // 
-            // label110
-            // 
-            this.label110.AutoSize = true;
-            this.label110.Location = new System.Drawing.Point(388, 430);
-            this.label110.Name = "label110";
-            this.label110.Size = new System.Drawing.Size(98, 13);
-            this.label110.TabIndex = 6;
-            this.label110.Text = "txtInvertalCMD";
-            // 
-            // txtInvertalCMD
-            // 
-            this.txtInvertalCMD.Location = new System.Drawing.Point(498, 427);
-            this.txtInvertalCMD.Name = "txtInvertalCMD";
-            this.txtInvertalCMD.Size = new System.Drawing.Size(250, 20);
-            this.txtInvertalCMD.TabIndex = 7;
-            // 
-            // chbAddDateTime
-            // 
-            this.chbAddDateTime.AutoSize = true;
-            this.chbAddDateTime.Location = new System.Drawing.Point(8, 454);
-            this.chbAddDateTime.Name = "chbAddDateTime";
-            this.chbAddDateTime.Size = new System.Drawing.Size(360, 17);
-            this.chbAddDateTime.TabIndex = 8;
-            this.chbAddDateTime.Text = "chbAddDateTime";
-            this.chbAddDateTime.UseVisualStyleBackColor = true;
-            // 
-            // chbEcho
-            // 
-            this.chbEcho.AutoSize = true;
-            this.chbEcho.Location = new System.Drawing.Point(388, 454);
-            this.chbEcho.Name = "chbEcho";
-            this.chbEcho.Size = new System.Drawing.Size(360, 17);
-            this.chbEcho.TabIndex = 9;
-            this.chbEcho.Text = "chbEcho";
-            this.chbEcho.UseVisualStyleBackColor = true;
-            // 
-            // btnSend
-            // 
-            this.btnSend.Location = new System.Drawing.Point(790, 400);
-            this.btnSend.Name = "btnSend";
-            this.btnSend.Size = new System.Drawing.Size(90, 23);
-            this.btnSend.TabIndex = 10;
-            this.btnSend.Text = "Send";
-            this.btnSend.UseVisualStyleBackColor = true;
-            this.btnSend.Click += new System.EventHandler(this.btnSend_Click);
+            this.txtTerminal.ReadOnly = true;
             // 
             // btnClear
             // 
             this.btnClear.Location = new System.Drawing.Point(790, 8);
             this.btnClear.Name = "btnClear";
             this.btnClear.Size = new System.Drawing.Size(90, 23);
-            this.btnClear.TabIndex = 11;
+            this.btnClear.TabIndex = 1;
             this.btnClear.Text = "Clear";
             this.btnClear.UseVisualStyleBackColor = true;
             this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
             // 
+            // btnSend
+            // 
+            this.btnSend.Location = new System.Drawing.Point(790, 400);
+            this.btnSend.Name = "btnSend";
+            this.btnSend.Size = new System.Drawing.Size(90, 23);
+            this.btnSend.TabIndex = 2;
+            this.btnSend.Text = "Send";
+            this.btnSend.UseVisualStyleBackColor = true;
+            this.btnSend.Enabled = false;
+            this.btnSend.Click += new System.EventHandler(this.btnSend_Click);
+            // 
+            // label109
+            // 
+            this.label109.AutoSize = true;
+            this.label109.Location = new System.Drawing.Point(8, 403);
+            this.label109.Name = "label109";
+            this.label109.Size = new System.Drawing.Size(168, 13);
+            this.label109.TabIndex = 3;
+            this.label109.Text = "Status refresh (x100 ms)";
+            // 
+            // txtRefreshPeriod
+            // 
+            this.txtRefreshPeriod.Location = new System.Drawing.Point(128, 400);
+            this.txtRefreshPeriod.Name = "txtRefreshPeriod";
+            this.txtRefreshPeriod.Size = new System.Drawing.Size(250, 20);
+            this.txtRefreshPeriod.TabIndex = 4;
+            this.txtRefreshPeriod.Text = "10";
+            this.txtRefreshPeriod.TextChanged += new System.EventHandler(this.txtRefreshPeriodTextChanged);
+            // 
+            // label110
+            // 
+            this.label110.AutoSize = true;
+            this.label110.Location = new System.Drawing.Point(398, 403);
+            this.label110.Name = "label110";
+            this.label110.Size = new System.Drawing.Size(98, 13);
+            this.label110.TabIndex = 5;
+            this.label110.Text = "Command preset";
+            // 
+            // cmbTerminalCMD
+            // 
+            this.cmbTerminalCMD.FormattingEnabled = true;
+            this.cmbTerminalCMD.Location = new System.Drawing.Point(518, 400);
+            this.cmbTerminalCMD.Name = "cmbTerminalCMD";
+            this.cmbTerminalCMD.Size = new System.Drawing.Size(250, 21);
+            this.cmbTerminalCMD.TabIndex = 6;
+            this.cmbTerminalCMD.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbTerminalCMD.SelectedIndexChanged += new System.EventHandler(this.cmbTerminalCMD_SelectedIndexChanged);
+            // 
+            // label111
+            // 
+            this.label111.AutoSize = true;
+            this.label111.Location = new System.Drawing.Point(8, 430);
+            this.label111.Name = "label111";
+            this.label111.Size = new System.Drawing.Size(105, 13);
+            this.label111.TabIndex = 7;
+            this.label111.Text = "Command to send";
+            // 
+            // txtTerminalSend
+            // 
+            this.txtTerminalSend.Location = new System.Drawing.Point(128, 427);
+            this.txtTerminalSend.Name = "txtTerminalSend";
+            this.txtTerminalSend.Size = new System.Drawing.Size(250, 20);
+            this.txtTerminalSend.TabIndex = 8;
+            // 
+            // chbPeriodicSend
+            // 
+            this.chbPeriodicSend.AutoSize = true;
+            this.chbPeriodicSend.Location = new System.Drawing.Point(398, 427);
+            this.chbPeriodicSend.Name = "chbPeriodicSend";
+            this.chbPeriodicSend.Size = new System.Drawing.Size(370, 17);
+            this.chbPeriodicSend.TabIndex = 9;
+            this.chbPeriodicSend.Text = "Send periodically";
+            this.chbPeriodicSend.UseVisualStyleBackColor = true;
+            this.chbPeriodicSend.CheckedChanged += new System.EventHandler(this.chbPeriodicSend_CheckedChanged);
+            // 
             // tabPageGeneral
             // 
-            this.tabPageGeneral.Controls.Add(this.label119);
-            this.tabPageGeneral.Controls.Add(this.txtAdminPass);
-            this.tabPageGeneral.Controls.Add(this.label120);
-            this.tabPageGeneral.Controls.Add(this.txtSuperPass);
-            this.tabPageGeneral.Controls.Add(this.label121);
-            this.tabPageGeneral.Controls.Add(this.txtStartupCMD);
-            this.tabPageGeneral.Controls.Add(this.chbStartupCheck);
-            this.tabPageGeneral.Controls.Add(this.label122);
+            this.tabPageGeneral.Controls.Add(this.label112);
             this.tabPageGeneral.Controls.Add(this.nudARI);
-            this.tabPageGeneral.Controls.Add(this.label123);
+            this.tabPageGeneral.Controls.Add(this.label113);
             this.tabPageGeneral.Controls.Add(this.nudNCI);
-            this.tabPageGeneral.Controls.Add(this.label124);
-            this.tabPageGeneral.Controls.Add(this.txtRefreshPeriod);
+            this.tabPageGeneral.Controls.Add(this.chbCCR);
+            this.tabPageGeneral.Controls.Add(this.chbICR);
+            this.tabPageGeneral.Controls.Add(this.chbOCR);
+            this.tabPageGeneral.Controls.Add(this.chbACR);
+            this.tabPageGeneral.Controls.Add(this.chbSRS);
+            this.tabPageGeneral.Controls.Add(this.chbAddDateTime);
+            this.tabPageGeneral.Controls.Add(this.chbMute);
+            this.tabPageGeneral.Controls.Add(this.chbEcho);
+            this.tabPageGeneral.Controls.Add(this.chbStartupCheck);
+            this.tabPageGeneral.Controls.Add(this.label114);
+            this.tabPageGeneral.Controls.Add(this.txtStartupCMD);
+            this.tabPageGeneral.Controls.Add(this.label115);
+            this.tabPageGeneral.Controls.Add(this.txtInvertalCMD);
+            this.tabPageGeneral.Controls.Add(this.label116);
+            this.tabPageGeneral.Controls.Add(this.txtConfirmTitle);
+            this.tabPageGeneral.Controls.Add(this.label117);
+            this.tabPageGeneral.Controls.Add(this.txtDigitalTitle);
+            this.tabPageGeneral.Controls.Add(this.label118);
+            this.tabPageGeneral.Controls.Add(this.txtAnalogTitle);
+            this.tabPageGeneral.Controls.Add(this.label119);
+            this.tabPageGeneral.Controls.Add(this.txtSuperPass);
+            this.tabPageGeneral.Controls.Add(this.label120);
+            this.tabPageGeneral.Controls.Add(this.txtAdminPass);
+            this.tabPageGeneral.Controls.Add(this.btnShowPass1);
+            this.tabPageGeneral.Controls.Add(this.btnShowPass2);
             this.tabPageGeneral.AutoScroll = true;
             this.tabPageGeneral.Location = new System.Drawing.Point(4, 22);
             this.tabPageGeneral.Name = "tabPageGeneral";
@@ -14161,113 +14498,268 @@ namespace VelriVex
             this.tabPageGeneral.Text = "General Settings";
             this.tabPageGeneral.UseVisualStyleBackColor = true;
             // 
-            // label119
+            // label112
             // 
-            this.label119.AutoSize = true;
-            this.label119.Location = new System.Drawing.Point(8, 11);
-            this.label119.Name = "label119";
-            this.label119.Size = new System.Drawing.Size(84, 13);
-            this.label119.TabIndex = 0;
-            this.label119.Text = "txtAdminPass";
+            this.label112.AutoSize = true;
+            this.label112.Location = new System.Drawing.Point(8, 11);
+            this.label112.Name = "label112";
+            this.label112.Size = new System.Drawing.Size(154, 13);
+            this.label112.TabIndex = 0;
+            this.label112.Text = "Analog report interval";
             // 
-            // txtAdminPass
+            // nudARI
             // 
-            this.txtAdminPass.Location = new System.Drawing.Point(168, 8);
-            this.txtAdminPass.Name = "txtAdminPass";
-            this.txtAdminPass.Size = new System.Drawing.Size(200, 20);
-            this.txtAdminPass.TabIndex = 1;
+            this.nudARI.Location = new System.Drawing.Point(208, 8);
+            this.nudARI.Name = "nudARI";
+            this.nudARI.Size = new System.Drawing.Size(200, 20);
+            this.nudARI.TabIndex = 1;
+            this.nudARI.Minimum = 0M;
+            this.nudARI.Maximum = 65535M;
             // 
-            // label120
+            // label113
             // 
-            this.label120.AutoSize = true;
-            this.label120.Location = new System.Drawing.Point(8, 38);
-            this.label120.Name = "label120";
-            this.label120.Size = new System.Drawing.Size(84, 13);
-            this.label120.TabIndex = 2;
-            this.label120.Text = "txtSuperPass";
+            this.label113.AutoSize = true;
+            this.label113.Location = new System.Drawing.Point(488, 11);
+            this.label113.Name = "label113";
+            this.label113.Size = new System.Drawing.Size(154, 13);
+            this.label113.TabIndex = 2;
+            this.label113.Text = "Network check interval";
             // 
-            // txtSuperPass
+            // nudNCI
             // 
-            this.txtSuperPass.Location = new System.Drawing.Point(168, 35);
-            this.txtSuperPass.Name = "txtSuperPass";
-            this.txtSuperPass.Size = new System.Drawing.Size(200, 20);
-            this.txtSuperPass.TabIndex = 3;
+            this.nudNCI.Location = new System.Drawing.Point(688, 8);
+            this.nudNCI.Name = "nudNCI";
+            this.nudNCI.Size = new System.Drawing.Size(200, 20);
+            this.nudNCI.TabIndex = 3;
+            this.nudNCI.Minimum = 0M;
+            this.nudNCI.Maximum = 65535M;
             // 
-            // label121
+            // chbCCR
             // 
-            this.label121.AutoSize = true;
-            this.label121.Location = new System.Drawing.Point(8, 65);
-            this.label121.Name = "label121";
-            this.label121.Size = new System.Drawing.Size(91, 13);
-            this.label121.TabIndex = 4;
-            this.label121.Text = "txtStartupCMD";
+            this.chbCCR.AutoSize = true;
+            this.chbCCR.Location = new System.Drawing.Point(8, 35);
+            this.chbCCR.Name = "chbCCR";
+            this.chbCCR.Size = new System.Drawing.Size(400, 17);
+            this.chbCCR.TabIndex = 4;
+            this.chbCCR.Text = "Confirm report (reply to commands)";
+            this.chbCCR.UseVisualStyleBackColor = true;
             // 
-            // txtStartupCMD
+            // chbICR
             // 
-            this.txtStartupCMD.Location = new System.Drawing.Point(168, 62);
-            this.txtStartupCMD.Name = "txtStartupCMD";
-            this.txtStartupCMD.Size = new System.Drawing.Size(200, 20);
-            this.txtStartupCMD.TabIndex = 5;
-            this.txtStartupCMD.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
+            this.chbICR.AutoSize = true;
+            this.chbICR.Location = new System.Drawing.Point(488, 35);
+            this.chbICR.Name = "chbICR";
+            this.chbICR.Size = new System.Drawing.Size(400, 17);
+            this.chbICR.TabIndex = 5;
+            this.chbICR.Text = "Input change report";
+            this.chbICR.UseVisualStyleBackColor = true;
+            // 
+            // chbOCR
+            // 
+            this.chbOCR.AutoSize = true;
+            this.chbOCR.Location = new System.Drawing.Point(8, 62);
+            this.chbOCR.Name = "chbOCR";
+            this.chbOCR.Size = new System.Drawing.Size(400, 17);
+            this.chbOCR.TabIndex = 6;
+            this.chbOCR.Text = "Output (relay) change report";
+            this.chbOCR.UseVisualStyleBackColor = true;
+            // 
+            // chbACR
+            // 
+            this.chbACR.AutoSize = true;
+            this.chbACR.Location = new System.Drawing.Point(488, 62);
+            this.chbACR.Name = "chbACR";
+            this.chbACR.Size = new System.Drawing.Size(400, 17);
+            this.chbACR.TabIndex = 7;
+            this.chbACR.Text = "Analog change report";
+            this.chbACR.UseVisualStyleBackColor = true;
+            // 
+            // chbSRS
+            // 
+            this.chbSRS.AutoSize = true;
+            this.chbSRS.Location = new System.Drawing.Point(8, 89);
+            this.chbSRS.Name = "chbSRS";
+            this.chbSRS.Size = new System.Drawing.Size(400, 17);
+            this.chbSRS.TabIndex = 8;
+            this.chbSRS.Text = "Save relay states";
+            this.chbSRS.UseVisualStyleBackColor = true;
+            // 
+            // chbAddDateTime
+            // 
+            this.chbAddDateTime.AutoSize = true;
+            this.chbAddDateTime.Location = new System.Drawing.Point(488, 89);
+            this.chbAddDateTime.Name = "chbAddDateTime";
+            this.chbAddDateTime.Size = new System.Drawing.Size(400, 17);
+            this.chbAddDateTime.TabIndex = 9;
+            this.chbAddDateTime.Text = "Add date/time to reports";
+            this.chbAddDateTime.UseVisualStyleBackColor = true;
+            // 
+            // chbMute
+            // 
+            this.chbMute.AutoSize = true;
+            this.chbMute.Location = new System.Drawing.Point(8, 116);
+            this.chbMute.Name = "chbMute";
+            this.chbMute.Size = new System.Drawing.Size(400, 17);
+            this.chbMute.TabIndex = 10;
+            this.chbMute.Text = "Mute";
+            this.chbMute.UseVisualStyleBackColor = true;
+            // 
+            // chbEcho
+            // 
+            this.chbEcho.AutoSize = true;
+            this.chbEcho.Location = new System.Drawing.Point(488, 116);
+            this.chbEcho.Name = "chbEcho";
+            this.chbEcho.Size = new System.Drawing.Size(400, 17);
+            this.chbEcho.TabIndex = 11;
+            this.chbEcho.Text = "Serial echo";
+            this.chbEcho.UseVisualStyleBackColor = true;
             // 
             // chbStartupCheck
             // 
             this.chbStartupCheck.AutoSize = true;
-            this.chbStartupCheck.Location = new System.Drawing.Point(8, 89);
+            this.chbStartupCheck.Location = new System.Drawing.Point(8, 143);
             this.chbStartupCheck.Name = "chbStartupCheck";
-            this.chbStartupCheck.Size = new System.Drawing.Size(360, 17);
-            this.chbStartupCheck.TabIndex = 6;
-            this.chbStartupCheck.Text = "chbStartupCheck";
+            this.chbStartupCheck.Size = new System.Drawing.Size(400, 17);
+            this.chbStartupCheck.TabIndex = 12;
+            this.chbStartupCheck.Text = "Run startup command";
             this.chbStartupCheck.UseVisualStyleBackColor = true;
             // 
-            // label122
+            // label114
             // 
-            this.label122.AutoSize = true;
-            this.label122.Location = new System.Drawing.Point(8, 119);
-            this.label122.Name = "label122";
-            this.label122.Size = new System.Drawing.Size(42, 13);
-            this.label122.TabIndex = 7;
-            this.label122.Text = "nudARI";
+            this.label114.AutoSize = true;
+            this.label114.Location = new System.Drawing.Point(488, 146);
+            this.label114.Name = "label114";
+            this.label114.Size = new System.Drawing.Size(105, 13);
+            this.label114.TabIndex = 13;
+            this.label114.Text = "Startup command";
             // 
-            // nudARI
+            // txtStartupCMD
             // 
-            this.nudARI.Location = new System.Drawing.Point(168, 116);
-            this.nudARI.Name = "nudARI";
-            this.nudARI.Size = new System.Drawing.Size(200, 20);
-            this.nudARI.TabIndex = 8;
+            this.txtStartupCMD.Location = new System.Drawing.Point(688, 143);
+            this.txtStartupCMD.Name = "txtStartupCMD";
+            this.txtStartupCMD.Size = new System.Drawing.Size(200, 20);
+            this.txtStartupCMD.TabIndex = 14;
+            this.txtStartupCMD.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
-            // label123
+            // label115
             // 
-            this.label123.AutoSize = true;
-            this.label123.Location = new System.Drawing.Point(8, 146);
-            this.label123.Name = "label123";
-            this.label123.Size = new System.Drawing.Size(42, 13);
-            this.label123.TabIndex = 9;
-            this.label123.Text = "nudNCI";
+            this.label115.AutoSize = true;
+            this.label115.Location = new System.Drawing.Point(8, 173);
+            this.label115.Name = "label115";
+            this.label115.Size = new System.Drawing.Size(112, 13);
+            this.label115.TabIndex = 15;
+            this.label115.Text = "Interval command";
             // 
-            // nudNCI
+            // txtInvertalCMD
             // 
-            this.nudNCI.Location = new System.Drawing.Point(168, 143);
-            this.nudNCI.Name = "nudNCI";
-            this.nudNCI.Size = new System.Drawing.Size(200, 20);
-            this.nudNCI.TabIndex = 10;
+            this.txtInvertalCMD.Location = new System.Drawing.Point(208, 170);
+            this.txtInvertalCMD.Name = "txtInvertalCMD";
+            this.txtInvertalCMD.Size = new System.Drawing.Size(200, 20);
+            this.txtInvertalCMD.TabIndex = 16;
             // 
-            // label124
+            // label116
             // 
-            this.label124.AutoSize = true;
-            this.label124.Location = new System.Drawing.Point(8, 173);
-            this.label124.Name = "label124";
-            this.label124.Size = new System.Drawing.Size(112, 13);
-            this.label124.TabIndex = 11;
-            this.label124.Text = "txtRefreshPeriod";
+            this.label116.AutoSize = true;
+            this.label116.Location = new System.Drawing.Point(488, 173);
+            this.label116.Name = "label116";
+            this.label116.Size = new System.Drawing.Size(140, 13);
+            this.label116.TabIndex = 17;
+            this.label116.Text = "Confirm report title";
             // 
-            // txtRefreshPeriod
+            // txtConfirmTitle
             // 
-            this.txtRefreshPeriod.Location = new System.Drawing.Point(168, 170);
-            this.txtRefreshPeriod.Name = "txtRefreshPeriod";
-            this.txtRefreshPeriod.Size = new System.Drawing.Size(200, 20);
-            this.txtRefreshPeriod.TabIndex = 12;
-            this.txtRefreshPeriod.TextChanged += new System.EventHandler(this.txtRefreshPeriodTextChanged);
+            this.txtConfirmTitle.Location = new System.Drawing.Point(688, 170);
+            this.txtConfirmTitle.Name = "txtConfirmTitle";
+            this.txtConfirmTitle.Size = new System.Drawing.Size(200, 20);
+            this.txtConfirmTitle.TabIndex = 18;
+            // 
+            // label117
+            // 
+            this.label117.AutoSize = true;
+            this.label117.Location = new System.Drawing.Point(8, 200);
+            this.label117.Name = "label117";
+            this.label117.Size = new System.Drawing.Size(203, 13);
+            this.label117.TabIndex = 19;
+            this.label117.Text = "Digital (inputs) report title";
+            // 
+            // txtDigitalTitle
+            // 
+            this.txtDigitalTitle.Location = new System.Drawing.Point(208, 197);
+            this.txtDigitalTitle.Name = "txtDigitalTitle";
+            this.txtDigitalTitle.Size = new System.Drawing.Size(200, 20);
+            this.txtDigitalTitle.TabIndex = 20;
+            // 
+            // label118
+            // 
+            this.label118.AutoSize = true;
+            this.label118.Location = new System.Drawing.Point(488, 200);
+            this.label118.Name = "label118";
+            this.label118.Size = new System.Drawing.Size(133, 13);
+            this.label118.TabIndex = 21;
+            this.label118.Text = "Analog report title";
+            // 
+            // txtAnalogTitle
+            // 
+            this.txtAnalogTitle.Location = new System.Drawing.Point(688, 197);
+            this.txtAnalogTitle.Name = "txtAnalogTitle";
+            this.txtAnalogTitle.Size = new System.Drawing.Size(200, 20);
+            this.txtAnalogTitle.TabIndex = 22;
+            // 
+            // label119
+            // 
+            this.label119.AutoSize = true;
+            this.label119.Location = new System.Drawing.Point(8, 227);
+            this.label119.Name = "label119";
+            this.label119.Size = new System.Drawing.Size(98, 13);
+            this.label119.TabIndex = 23;
+            this.label119.Text = "Super password";
+            // 
+            // txtSuperPass
+            // 
+            this.txtSuperPass.Location = new System.Drawing.Point(208, 224);
+            this.txtSuperPass.Name = "txtSuperPass";
+            this.txtSuperPass.Size = new System.Drawing.Size(200, 20);
+            this.txtSuperPass.TabIndex = 24;
+            this.txtSuperPass.UseSystemPasswordChar = true;
+            // 
+            // label120
+            // 
+            this.label120.AutoSize = true;
+            this.label120.Location = new System.Drawing.Point(488, 227);
+            this.label120.Name = "label120";
+            this.label120.Size = new System.Drawing.Size(98, 13);
+            this.label120.TabIndex = 25;
+            this.label120.Text = "Admin password";
+            // 
+            // txtAdminPass
+            // 
+            this.txtAdminPass.Location = new System.Drawing.Point(688, 224);
+            this.txtAdminPass.Name = "txtAdminPass";
+            this.txtAdminPass.Size = new System.Drawing.Size(200, 20);
+            this.txtAdminPass.TabIndex = 26;
+            this.txtAdminPass.UseSystemPasswordChar = true;
+            // 
+            // btnShowPass1
+            // 
+            this.btnShowPass1.Location = new System.Drawing.Point(412, 223);
+            this.btnShowPass1.Name = "btnShowPass1";
+            this.btnShowPass1.Size = new System.Drawing.Size(50, 22);
+            this.btnShowPass1.TabIndex = 27;
+            this.btnShowPass1.Text = "Show";
+            this.btnShowPass1.UseVisualStyleBackColor = true;
+            this.btnShowPass1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnShowPass1_MouseDown);
+            this.btnShowPass1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnShowPass1_MouseUp);
+            // 
+            // btnShowPass2
+            // 
+            this.btnShowPass2.Location = new System.Drawing.Point(892, 223);
+            this.btnShowPass2.Name = "btnShowPass2";
+            this.btnShowPass2.Size = new System.Drawing.Size(50, 22);
+            this.btnShowPass2.TabIndex = 28;
+            this.btnShowPass2.Text = "Show";
+            this.btnShowPass2.UseVisualStyleBackColor = true;
+            this.btnShowPass2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnShowPass2_MouseDown);
+            this.btnShowPass2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnShowPass2_MouseUp);
             // 
             // statusStrip1
             // 
@@ -14298,9 +14790,6 @@ namespace VelriVex
             this.saveProjectToolStripMenuItem1,
             this.saveAsProjectToolStripMenuItem,
             this.saveProjectToolStripMenuItem,
-            this.toolStripSeparator1,
-            this.defaultToolStripMenuItem,
-            this.toolStripSeparator2,
             this.exitToolStripMenuItem});
             this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
             this.fileToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
@@ -14310,83 +14799,43 @@ namespace VelriVex
             // 
             this.newProjectToolStripMenuItem.Name = "newProjectToolStripMenuItem";
             this.newProjectToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.newProjectToolStripMenuItem.Text = "&New Project";
+            this.newProjectToolStripMenuItem.Text = "New Project";
             this.newProjectToolStripMenuItem.Click += new System.EventHandler(this.newProjectToolStripMenuItem_Click);
             // 
             // openProjectToolStripMenuItem1
             // 
             this.openProjectToolStripMenuItem1.Name = "openProjectToolStripMenuItem1";
             this.openProjectToolStripMenuItem1.Size = new System.Drawing.Size(180, 22);
-            this.openProjectToolStripMenuItem1.Text = "&Open Project...";
+            this.openProjectToolStripMenuItem1.Text = "Open Project...";
             this.openProjectToolStripMenuItem1.Click += new System.EventHandler(this.openProjectToolStripMenuItem1_Click);
             // 
             // saveProjectToolStripMenuItem1
             // 
             this.saveProjectToolStripMenuItem1.Name = "saveProjectToolStripMenuItem1";
             this.saveProjectToolStripMenuItem1.Size = new System.Drawing.Size(180, 22);
-            this.saveProjectToolStripMenuItem1.Text = "&Save Project";
+            this.saveProjectToolStripMenuItem1.Text = "Save Project";
             this.saveProjectToolStripMenuItem1.Click += new System.EventHandler(this.saveProjectToolStripMenuItem1_Click);
             // 
             // saveAsProjectToolStripMenuItem
             // 
             this.saveAsProjectToolStripMenuItem.Name = "saveAsProjectToolStripMenuItem";
             this.saveAsProjectToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.saveAsProjectToolStripMenuItem.Text = "Save Project &As...";
+            this.saveAsProjectToolStripMenuItem.Text = "Save Project As...";
             this.saveAsProjectToolStripMenuItem.Click += new System.EventHandler(this.saveAsProjectToolStripMenuItem_Click);
             // 
             // saveProjectToolStripMenuItem
             // 
             this.saveProjectToolStripMenuItem.Name = "saveProjectToolStripMenuItem";
             this.saveProjectToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.saveProjectToolStripMenuItem.Text = "Save a &Copy...";
+            this.saveProjectToolStripMenuItem.Text = "Save a Copy As...";
             this.saveProjectToolStripMenuItem.Click += new System.EventHandler(this.saveProjectToolStripMenuItem_Click);
-            // 
-            // toolStripSeparator1
-            // 
-            this.toolStripSeparator1.Name = "toolStripSeparator1";
-            this.toolStripSeparator1.Size = new System.Drawing.Size(177, 6);
-            // 
-            // defaultToolStripMenuItem
-            // 
-            this.defaultToolStripMenuItem.Name = "defaultToolStripMenuItem";
-            this.defaultToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.defaultToolStripMenuItem.Text = "&Default Settings";
-            this.defaultToolStripMenuItem.Click += new System.EventHandler(this.defaultToolStripMenuItem_Click);
-            // 
-            // toolStripSeparator2
-            // 
-            this.toolStripSeparator2.Name = "toolStripSeparator2";
-            this.toolStripSeparator2.Size = new System.Drawing.Size(177, 6);
             // 
             // exitToolStripMenuItem
             // 
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
             this.exitToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.exitToolStripMenuItem.Text = "E&xit";
+            this.exitToolStripMenuItem.Text = "Exit";
             this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
-            // 
-            // deviceToolStripMenuItem
-            // 
-            this.deviceToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-                this.importFromDeviceToolStripMenuItem,
-            this.exportToDeviceToolStripMenuItem});
-            this.deviceToolStripMenuItem.Name = "deviceToolStripMenuItem";
-            this.deviceToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.deviceToolStripMenuItem.Text = "&Device";
-            // 
-            // importFromDeviceToolStripMenuItem
-            // 
-            this.importFromDeviceToolStripMenuItem.Name = "importFromDeviceToolStripMenuItem";
-            this.importFromDeviceToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.importFromDeviceToolStripMenuItem.Text = "&Import from Device";
-            this.importFromDeviceToolStripMenuItem.Click += new System.EventHandler(this.importFromDeviceToolStripMenuItem_Click);
-            // 
-            // exportToDeviceToolStripMenuItem
-            // 
-            this.exportToDeviceToolStripMenuItem.Name = "exportToDeviceToolStripMenuItem";
-            this.exportToDeviceToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.exportToDeviceToolStripMenuItem.Text = "&Export to Device";
-            this.exportToDeviceToolStripMenuItem.Click += new System.EventHandler(this.exportToDeviceToolStripMenuItem_Click);
             // 
             // editToolStripMenuItem
             // 
@@ -14401,15 +14850,62 @@ namespace VelriVex
             // 
             this.copyToolStripMenuItem.Name = "copyToolStripMenuItem";
             this.copyToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.copyToolStripMenuItem.Text = "&Copy";
+            this.copyToolStripMenuItem.Text = "Copy";
             this.copyToolStripMenuItem.Click += new System.EventHandler(this.copyToolStripMenuItem_Click);
             // 
             // pasteToolStripMenuItem
             // 
             this.pasteToolStripMenuItem.Name = "pasteToolStripMenuItem";
             this.pasteToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.pasteToolStripMenuItem.Text = "&Paste";
+            this.pasteToolStripMenuItem.Text = "Paste";
             this.pasteToolStripMenuItem.Click += new System.EventHandler(this.pasteToolStripMenuItem_Click);
+            // 
+            // deviceToolStripMenuItem
+            // 
+            this.deviceToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+                this.importFromDeviceToolStripMenuItem,
+            this.exportToDeviceToolStripMenuItem,
+            this.defaultToolStripMenuItem,
+            this.toolStripMenuItem1,
+            this.quitToolStripMenuItem});
+            this.deviceToolStripMenuItem.Name = "deviceToolStripMenuItem";
+            this.deviceToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.deviceToolStripMenuItem.Text = "&Device";
+            // 
+            // importFromDeviceToolStripMenuItem
+            // 
+            this.importFromDeviceToolStripMenuItem.Name = "importFromDeviceToolStripMenuItem";
+            this.importFromDeviceToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.importFromDeviceToolStripMenuItem.Text = "Import from Device";
+            this.importFromDeviceToolStripMenuItem.Click += new System.EventHandler(this.importFromDeviceToolStripMenuItem_Click);
+            // 
+            // exportToDeviceToolStripMenuItem
+            // 
+            this.exportToDeviceToolStripMenuItem.Name = "exportToDeviceToolStripMenuItem";
+            this.exportToDeviceToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.exportToDeviceToolStripMenuItem.Text = "Export to Device";
+            this.exportToDeviceToolStripMenuItem.Click += new System.EventHandler(this.exportToDeviceToolStripMenuItem_Click);
+            // 
+            // defaultToolStripMenuItem
+            // 
+            this.defaultToolStripMenuItem.Name = "defaultToolStripMenuItem";
+            this.defaultToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.defaultToolStripMenuItem.Text = "Load Default Settings";
+            this.defaultToolStripMenuItem.Click += new System.EventHandler(this.defaultToolStripMenuItem_Click);
+            // 
+            // toolStripMenuItem1
+            // 
+            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
+            this.toolStripMenuItem1.Size = new System.Drawing.Size(180, 22);
+            this.toolStripMenuItem1.Text = "Reload Default Project (export stays locked)";
+            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            // 
+            // quitToolStripMenuItem
+            // 
+            this.quitToolStripMenuItem.Name = "quitToolStripMenuItem";
+            this.quitToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.quitToolStripMenuItem.Text = "Close Port and Quit";
+            this.quitToolStripMenuItem.Click += new System.EventHandler(this.quitToolStripMenuItem_Click);
             // 
             // helpToolStripMenuItem
             // 
@@ -14417,7 +14913,8 @@ namespace VelriVex
                 this.helpToolStripMenuItem2,
             this.aboutToolStripMenuItem,
             this.websitePageToolStripMenuItem,
-            this.toolStripSeparator3,
+            this.aboutToolStripMenuItem2,
+            this.aboutToolStripMenuItem1,
             this.helpToolStripMenuItem1});
             this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
             this.helpToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
@@ -14427,33 +14924,42 @@ namespace VelriVex
             // 
             this.helpToolStripMenuItem2.Name = "helpToolStripMenuItem2";
             this.helpToolStripMenuItem2.Size = new System.Drawing.Size(180, 22);
-            this.helpToolStripMenuItem2.Text = "&Help";
+            this.helpToolStripMenuItem2.Text = "Help";
             this.helpToolStripMenuItem2.Click += new System.EventHandler(this.helpToolStripMenuItem2_Click);
             // 
             // aboutToolStripMenuItem
             // 
             this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
             this.aboutToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.aboutToolStripMenuItem.Text = "User &Manual (Help.pdf)";
+            this.aboutToolStripMenuItem.Text = "Help File (Help.pdf beside the program)";
             this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
             // 
             // websitePageToolStripMenuItem
             // 
             this.websitePageToolStripMenuItem.Name = "websitePageToolStripMenuItem";
             this.websitePageToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.websitePageToolStripMenuItem.Text = "&Website";
+            this.websitePageToolStripMenuItem.Text = "Website";
             this.websitePageToolStripMenuItem.Click += new System.EventHandler(this.websitePageToolStripMenuItem_Click);
             // 
-            // toolStripSeparator3
+            // aboutToolStripMenuItem2
             // 
-            this.toolStripSeparator3.Name = "toolStripSeparator3";
-            this.toolStripSeparator3.Size = new System.Drawing.Size(177, 6);
+            this.aboutToolStripMenuItem2.Name = "aboutToolStripMenuItem2";
+            this.aboutToolStripMenuItem2.Size = new System.Drawing.Size(180, 22);
+            this.aboutToolStripMenuItem2.Text = "About";
+            this.aboutToolStripMenuItem2.Click += new System.EventHandler(this.aboutToolStripMenuItem2_Click);
+            // 
+            // aboutToolStripMenuItem1
+            // 
+            this.aboutToolStripMenuItem1.Name = "aboutToolStripMenuItem1";
+            this.aboutToolStripMenuItem1.Size = new System.Drawing.Size(180, 22);
+            this.aboutToolStripMenuItem1.Text = "About (box)";
+            this.aboutToolStripMenuItem1.Click += new System.EventHandler(this.aboutToolStripMenuItem1_Click);
             // 
             // helpToolStripMenuItem1
             // 
             this.helpToolStripMenuItem1.Name = "helpToolStripMenuItem1";
             this.helpToolStripMenuItem1.Size = new System.Drawing.Size(180, 22);
-            this.helpToolStripMenuItem1.Text = "&About";
+            this.helpToolStripMenuItem1.Text = "About...";
             this.helpToolStripMenuItem1.Click += new System.EventHandler(this.helpToolStripMenuItem1_Click);
             // 
             // contextMenuStrip1
@@ -14469,60 +14975,22 @@ namespace VelriVex
             // 
             this.toolStripMenuItemIO.Name = "toolStripMenuItemIO";
             this.toolStripMenuItemIO.Size = new System.Drawing.Size(180, 22);
-            this.toolStripMenuItemIO.Text = "IO";
+            this.toolStripMenuItemIO.Text = "Show I/O status";
             this.toolStripMenuItemIO.Click += new System.EventHandler(this.toolStripMenuItemIOClick);
             // 
             // toolStripMenuItemSensors
             // 
             this.toolStripMenuItemSensors.Name = "toolStripMenuItemSensors";
             this.toolStripMenuItemSensors.Size = new System.Drawing.Size(180, 22);
-            this.toolStripMenuItemSensors.Text = "Sensors";
+            this.toolStripMenuItemSensors.Text = "Show sensors";
             this.toolStripMenuItemSensors.Click += new System.EventHandler(this.toolStripMenuItemSensorsClick);
             // 
             // toolStripMenuItemDisable
             // 
             this.toolStripMenuItemDisable.Name = "toolStripMenuItemDisable";
             this.toolStripMenuItemDisable.Size = new System.Drawing.Size(180, 22);
-            this.toolStripMenuItemDisable.Text = "Disable";
+            this.toolStripMenuItemDisable.Text = "Disable status refresh";
             this.toolStripMenuItemDisable.Click += new System.EventHandler(this.toolStripMenuItemDisableClick);
-            // 
-            // contextMenuStrip2
-            // 
-            this.contextMenuStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-                this.toolStripMenuItem1,
-            this.aboutToolStripMenuItem1,
-            this.aboutToolStripMenuItem2,
-            this.quitToolStripMenuItem});
-            this.contextMenuStrip2.Name = "contextMenuStrip2";
-            this.contextMenuStrip2.Size = new System.Drawing.Size(181, 92);
-            // 
-            // toolStripMenuItem1
-            // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(180, 22);
-            this.toolStripMenuItem1.Text = "Load Default Settings";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
-            // 
-            // aboutToolStripMenuItem1
-            // 
-            this.aboutToolStripMenuItem1.Name = "aboutToolStripMenuItem1";
-            this.aboutToolStripMenuItem1.Size = new System.Drawing.Size(180, 22);
-            this.aboutToolStripMenuItem1.Text = "About";
-            this.aboutToolStripMenuItem1.Click += new System.EventHandler(this.aboutToolStripMenuItem1_Click);
-            // 
-            // aboutToolStripMenuItem2
-            // 
-            this.aboutToolStripMenuItem2.Name = "aboutToolStripMenuItem2";
-            this.aboutToolStripMenuItem2.Size = new System.Drawing.Size(180, 22);
-            this.aboutToolStripMenuItem2.Text = "About (dialog)";
-            this.aboutToolStripMenuItem2.Click += new System.EventHandler(this.aboutToolStripMenuItem2_Click);
-            // 
-            // quitToolStripMenuItem
-            // 
-            this.quitToolStripMenuItem.Name = "quitToolStripMenuItem";
-            this.quitToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.quitToolStripMenuItem.Text = "Quit";
-            this.quitToolStripMenuItem.Click += new System.EventHandler(this.quitToolStripMenuItem_Click);
             // 
             // tsl1
             // 
@@ -14588,6 +15056,7 @@ namespace VelriVex
             // 
             this.toolStripProgressBar1.Name = "toolStripProgressBar1";
             this.toolStripProgressBar1.Size = new System.Drawing.Size(100, 16);
+            this.toolStripProgressBar1.Maximum = 10;
             // 
             // nameErrorProvider
             // 
@@ -14596,13 +15065,31 @@ namespace VelriVex
             // openFileDialog1
             // 
             this.openFileDialog1.FileName = "openFileDialog1";
+            this.openFileDialog1.Filter = "SMS Controller Project|*.dgt";
+            this.openFileDialog1.DefaultExt = "dgt";
+            this.openFileDialog1.Title = "Open Project File";
+            // 
+            // saveFileDialog1
+            // 
+            this.saveFileDialog1.Filter = "SMS Controller Project|*.dgt";
+            this.saveFileDialog1.DefaultExt = "dgt";
+            this.saveFileDialog1.AddExtension = true;
+            this.saveFileDialog1.Title = "Save Project File";
+            // 
+            // serialPort1
+            // 
+            this.serialPort1.BaudRate = 115200;
             // 
             // timerSend
             // 
+            this.timerSend.Interval = 1000;
+            this.timerSend.Enabled = false;
             this.timerSend.Tick += new System.EventHandler(this.timerSend_Tick);
             // 
             // timerTerminal
             // 
+            this.timerTerminal.Interval = 100;
+            this.timerTerminal.Enabled = false;
             this.timerTerminal.Tick += new System.EventHandler(this.ReadTerminal);
             // 
             // automaticUpdater1
@@ -14623,7 +15110,6 @@ namespace VelriVex
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "VelriVex";
             ((System.ComponentModel.ISupportInitialize)(this.nameErrorProvider)).EndInit();
-            this.contextMenuStrip2.ResumeLayout(false);
             this.contextMenuStrip1.ResumeLayout(false);
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();
@@ -14926,69 +15412,47 @@ namespace VelriVex
         private System.Windows.Forms.Label Input6_Note;
         private System.Windows.Forms.Label Input7_Note;
         private System.Windows.Forms.Label Input8_Note;
-        private System.Windows.Forms.Label label111;
-        private System.Windows.Forms.TextBox txtDigitalTitle;
-        private System.Windows.Forms.CheckBox chbICR;
-        private System.Windows.Forms.CheckBox chbOCR;
         private System.Windows.Forms.TabPage tabPageAnalog;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.CheckBox chbAEN1;
         private System.Windows.Forms.CheckBox chbAEN2;
         private System.Windows.Forms.CheckBox chbAEN3;
         private System.Windows.Forms.CheckBox chbAEN4;
-        private System.Windows.Forms.CheckBox chbAEN9;
-        private System.Windows.Forms.CheckBox chbAEN10;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.Button btnAnalogStatus1;
         private System.Windows.Forms.Button btnAnalogStatus2;
         private System.Windows.Forms.Button btnAnalogStatus3;
         private System.Windows.Forms.Button btnAnalogStatus4;
-        private System.Windows.Forms.Button btnAnalogStatus9;
-        private System.Windows.Forms.Button btnAnalogStatus10;
         private System.Windows.Forms.Label label19;
         private System.Windows.Forms.TextBox txtADelay1;
         private System.Windows.Forms.TextBox txtADelay2;
         private System.Windows.Forms.TextBox txtADelay3;
         private System.Windows.Forms.TextBox txtADelay4;
-        private System.Windows.Forms.TextBox txtADelay9;
-        private System.Windows.Forms.TextBox txtADelay10;
         private System.Windows.Forms.Label label20;
         private System.Windows.Forms.TextBox txtLowLevel1;
         private System.Windows.Forms.TextBox txtLowLevel2;
         private System.Windows.Forms.TextBox txtLowLevel3;
         private System.Windows.Forms.TextBox txtLowLevel4;
-        private System.Windows.Forms.TextBox txtLowLevel9;
-        private System.Windows.Forms.TextBox txtLowLevel10;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.TextBox txtHighLevel1;
         private System.Windows.Forms.TextBox txtHighLevel2;
         private System.Windows.Forms.TextBox txtHighLevel3;
         private System.Windows.Forms.TextBox txtHighLevel4;
-        private System.Windows.Forms.TextBox txtHighLevel9;
-        private System.Windows.Forms.TextBox txtHighLevel10;
         private System.Windows.Forms.Label label22;
         private System.Windows.Forms.TextBox txtLowReport1;
         private System.Windows.Forms.TextBox txtLowReport2;
         private System.Windows.Forms.TextBox txtLowReport3;
         private System.Windows.Forms.TextBox txtLowReport4;
-        private System.Windows.Forms.TextBox txtLowReport9;
-        private System.Windows.Forms.TextBox txtLowReport10;
         private System.Windows.Forms.Label label23;
         private System.Windows.Forms.TextBox txtHighReport1;
         private System.Windows.Forms.TextBox txtHighReport2;
         private System.Windows.Forms.TextBox txtHighReport3;
         private System.Windows.Forms.TextBox txtHighReport4;
-        private System.Windows.Forms.TextBox txtHighReport9;
-        private System.Windows.Forms.TextBox txtHighReport10;
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.Label Analog1_Note;
         private System.Windows.Forms.Label Analog2_Note;
         private System.Windows.Forms.Label Analog3_Note;
         private System.Windows.Forms.Label Analog4_Note;
-        private System.Windows.Forms.Label Analog9_Note;
-        private System.Windows.Forms.Label Analog10_Note;
-        private System.Windows.Forms.Label Analog11_Note;
-        private System.Windows.Forms.Label Analog12_Note;
         private System.Windows.Forms.Panel panel_analog4to8;
         private System.Windows.Forms.CheckBox chbAEN5;
         private System.Windows.Forms.CheckBox chbAEN6;
@@ -15022,21 +15486,42 @@ namespace VelriVex
         private System.Windows.Forms.Label Analog6_Note;
         private System.Windows.Forms.Label Analog7_Note;
         private System.Windows.Forms.Label Analog8_Note;
-        private System.Windows.Forms.Label label112;
+        private System.Windows.Forms.Label label121;
         private System.Windows.Forms.ComboBox cmbAnalogFormat;
-        private System.Windows.Forms.Label label113;
+        private System.Windows.Forms.Label label122;
         private System.Windows.Forms.TextBox txtAnalogFormat;
         private System.Windows.Forms.CheckBox chbAnalogOldFormat;
-        private System.Windows.Forms.Label label114;
-        private System.Windows.Forms.TextBox txtAnalogTitle;
-        private System.Windows.Forms.CheckBox chbACR;
         private System.Windows.Forms.TabPage tabPagePower;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.CheckBox chbAEN9;
+        private System.Windows.Forms.CheckBox chbAEN10;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Button btnAnalogStatus9;
+        private System.Windows.Forms.Button btnAnalogStatus10;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.TextBox txtADelay9;
+        private System.Windows.Forms.TextBox txtADelay10;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.TextBox txtLowLevel9;
+        private System.Windows.Forms.TextBox txtLowLevel10;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.TextBox txtHighLevel9;
+        private System.Windows.Forms.TextBox txtHighLevel10;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.TextBox txtLowReport9;
+        private System.Windows.Forms.TextBox txtLowReport10;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.TextBox txtHighReport9;
+        private System.Windows.Forms.TextBox txtHighReport10;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label Analog9_Note;
+        private System.Windows.Forms.Label Analog10_Note;
+        private System.Windows.Forms.Label Analog11_Note;
+        private System.Windows.Forms.Label Analog12_Note;
         private System.Windows.Forms.Label lblVDC;
         private System.Windows.Forms.Label lblVbat;
-        private System.Windows.Forms.CheckBox chbCCR;
-        private System.Windows.Forms.CheckBox chbSRS;
         private System.Windows.Forms.TabPage tabPageNumbers;
-        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label33;
         private System.Windows.Forms.CheckBox chbPhoneEN1;
         private System.Windows.Forms.CheckBox chbPhoneEN2;
         private System.Windows.Forms.CheckBox chbPhoneEN3;
@@ -15047,7 +15532,7 @@ namespace VelriVex
         private System.Windows.Forms.CheckBox chbPhoneEN8;
         private System.Windows.Forms.CheckBox chbPhoneEN9;
         private System.Windows.Forms.CheckBox chbPhoneEN10;
-        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label34;
         private System.Windows.Forms.TextBox txtPhoneNumber1;
         private System.Windows.Forms.TextBox txtPhoneNumber2;
         private System.Windows.Forms.TextBox txtPhoneNumber3;
@@ -15058,7 +15543,7 @@ namespace VelriVex
         private System.Windows.Forms.TextBox txtPhoneNumber8;
         private System.Windows.Forms.TextBox txtPhoneNumber9;
         private System.Windows.Forms.TextBox txtPhoneNumber10;
-        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label35;
         private System.Windows.Forms.CheckBox chbPNadmin1;
         private System.Windows.Forms.CheckBox chbPNadmin2;
         private System.Windows.Forms.CheckBox chbPNadmin3;
@@ -15069,7 +15554,7 @@ namespace VelriVex
         private System.Windows.Forms.CheckBox chbPNadmin8;
         private System.Windows.Forms.CheckBox chbPNadmin9;
         private System.Windows.Forms.CheckBox chbPNadmin10;
-        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label36;
         private System.Windows.Forms.CheckBox chbPNcommand1;
         private System.Windows.Forms.CheckBox chbPNcommand2;
         private System.Windows.Forms.CheckBox chbPNcommand3;
@@ -15080,7 +15565,7 @@ namespace VelriVex
         private System.Windows.Forms.CheckBox chbPNcommand8;
         private System.Windows.Forms.CheckBox chbPNcommand9;
         private System.Windows.Forms.CheckBox chbPNcommand10;
-        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label37;
         private System.Windows.Forms.CheckBox chbPNreport1;
         private System.Windows.Forms.CheckBox chbPNreport2;
         private System.Windows.Forms.CheckBox chbPNreport3;
@@ -15091,7 +15576,7 @@ namespace VelriVex
         private System.Windows.Forms.CheckBox chbPNreport8;
         private System.Windows.Forms.CheckBox chbPNreport9;
         private System.Windows.Forms.CheckBox chbPNreport10;
-        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label38;
         private System.Windows.Forms.Label Number1_Note;
         private System.Windows.Forms.Label Number2_Note;
         private System.Windows.Forms.Label Number3_Note;
@@ -15102,16 +15587,16 @@ namespace VelriVex
         private System.Windows.Forms.Label Number8_Note;
         private System.Windows.Forms.Label Number9_Note;
         private System.Windows.Forms.Label Number10_Note;
-        private System.Windows.Forms.Label label115;
+        private System.Windows.Forms.Label label123;
         private System.Windows.Forms.ComboBox cmbCountryCode;
         private System.Windows.Forms.TabPage tabPageVoice;
-        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label39;
         private System.Windows.Forms.CheckBox chbVoice12;
-        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label40;
         private System.Windows.Forms.ComboBox cmbVoice12;
-        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label41;
         private System.Windows.Forms.TextBox txtVoice12;
-        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label42;
         private System.Windows.Forms.Label Voice12_Note;
         private System.Windows.Forms.Panel panelDTMF;
         private System.Windows.Forms.CheckBox chbVoice0;
@@ -15126,6 +15611,7 @@ namespace VelriVex
         private System.Windows.Forms.CheckBox chbVoice9;
         private System.Windows.Forms.CheckBox chbVoice10;
         private System.Windows.Forms.CheckBox chbVoice11;
+        private System.Windows.Forms.CheckBox chbVoiceEstablished;
         private System.Windows.Forms.ComboBox cmbVoice0;
         private System.Windows.Forms.ComboBox cmbVoice1;
         private System.Windows.Forms.ComboBox cmbVoice2;
@@ -15138,6 +15624,7 @@ namespace VelriVex
         private System.Windows.Forms.ComboBox cmbVoice9;
         private System.Windows.Forms.ComboBox cmbVoice10;
         private System.Windows.Forms.ComboBox cmbVoice11;
+        private System.Windows.Forms.ComboBox cmbVoiceEstablished;
         private System.Windows.Forms.TextBox txtVoice0;
         private System.Windows.Forms.TextBox txtVoice1;
         private System.Windows.Forms.TextBox txtVoice2;
@@ -15150,6 +15637,7 @@ namespace VelriVex
         private System.Windows.Forms.TextBox txtVoice9;
         private System.Windows.Forms.TextBox txtVoice10;
         private System.Windows.Forms.TextBox txtVoice11;
+        private System.Windows.Forms.TextBox txtVoiceEstablished;
         private System.Windows.Forms.Label Voice0_Note;
         private System.Windows.Forms.Label Voice1_Note;
         private System.Windows.Forms.Label Voice2_Note;
@@ -15162,16 +15650,9 @@ namespace VelriVex
         private System.Windows.Forms.Label Voice9_Note;
         private System.Windows.Forms.Label Voice10_Note;
         private System.Windows.Forms.Label Voice11_Note;
-        private System.Windows.Forms.CheckBox chbVoiceEstablished;
-        private System.Windows.Forms.Label label116;
-        private System.Windows.Forms.ComboBox cmbVoiceEstablished;
-        private System.Windows.Forms.Label label117;
-        private System.Windows.Forms.TextBox txtVoiceEstablished;
-        private System.Windows.Forms.Label label118;
         private System.Windows.Forms.Label VoiceEstablished_Note;
-        private System.Windows.Forms.CheckBox chbMute;
         private System.Windows.Forms.TabPage tabPageRemote;
-        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label43;
         private System.Windows.Forms.CheckBox chbRemoteEN1;
         private System.Windows.Forms.CheckBox chbRemoteEN2;
         private System.Windows.Forms.CheckBox chbRemoteEN3;
@@ -15188,7 +15669,7 @@ namespace VelriVex
         private System.Windows.Forms.CheckBox chbRemoteEN14;
         private System.Windows.Forms.CheckBox chbRemoteEN15;
         private System.Windows.Forms.CheckBox chbRemoteEN16;
-        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label44;
         private System.Windows.Forms.TextBox txtRemoteCode1;
         private System.Windows.Forms.TextBox txtRemoteCode2;
         private System.Windows.Forms.TextBox txtRemoteCode3;
@@ -15205,7 +15686,7 @@ namespace VelriVex
         private System.Windows.Forms.TextBox txtRemoteCode14;
         private System.Windows.Forms.TextBox txtRemoteCode15;
         private System.Windows.Forms.TextBox txtRemoteCode16;
-        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label45;
         private System.Windows.Forms.Button btnLearn1;
         private System.Windows.Forms.Button btnLearn2;
         private System.Windows.Forms.Button btnLearn3;
@@ -15222,7 +15703,7 @@ namespace VelriVex
         private System.Windows.Forms.Button btnLearn14;
         private System.Windows.Forms.Button btnLearn15;
         private System.Windows.Forms.Button btnLearn16;
-        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label46;
         private System.Windows.Forms.ComboBox cmbRemote1;
         private System.Windows.Forms.ComboBox cmbRemote2;
         private System.Windows.Forms.ComboBox cmbRemote3;
@@ -15239,7 +15720,7 @@ namespace VelriVex
         private System.Windows.Forms.ComboBox cmbRemote14;
         private System.Windows.Forms.ComboBox cmbRemote15;
         private System.Windows.Forms.ComboBox cmbRemote16;
-        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label47;
         private System.Windows.Forms.TextBox txtRemoteAction1;
         private System.Windows.Forms.TextBox txtRemoteAction2;
         private System.Windows.Forms.TextBox txtRemoteAction3;
@@ -15256,7 +15737,7 @@ namespace VelriVex
         private System.Windows.Forms.TextBox txtRemoteAction14;
         private System.Windows.Forms.TextBox txtRemoteAction15;
         private System.Windows.Forms.TextBox txtRemoteAction16;
-        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label48;
         private System.Windows.Forms.Label Remote1_Note;
         private System.Windows.Forms.Label Remote2_Note;
         private System.Windows.Forms.Label Remote3_Note;
@@ -15322,9 +15803,8 @@ namespace VelriVex
         private System.Windows.Forms.TextBox txtRemoteAction30;
         private System.Windows.Forms.TextBox txtRemoteAction31;
         private System.Windows.Forms.TextBox txtRemoteAction32;
-        private System.Windows.Forms.CheckBox chbRemote;
         private System.Windows.Forms.TabPage tabPageAutomation;
-        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label49;
         private System.Windows.Forms.CheckBox chbSEN1;
         private System.Windows.Forms.CheckBox chbSEN2;
         private System.Windows.Forms.CheckBox chbSEN3;
@@ -15337,7 +15817,7 @@ namespace VelriVex
         private System.Windows.Forms.CheckBox chbSEN10;
         private System.Windows.Forms.CheckBox chbSEN11;
         private System.Windows.Forms.CheckBox chbSEN12;
-        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label label50;
         private System.Windows.Forms.CheckBox chbSStaus1;
         private System.Windows.Forms.CheckBox chbSStaus2;
         private System.Windows.Forms.CheckBox chbSStaus3;
@@ -15350,7 +15830,7 @@ namespace VelriVex
         private System.Windows.Forms.CheckBox chbSStaus10;
         private System.Windows.Forms.CheckBox chbSStaus11;
         private System.Windows.Forms.CheckBox chbSStaus12;
-        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label51;
         private System.Windows.Forms.ComboBox txtSensorName1;
         private System.Windows.Forms.ComboBox txtSensorName2;
         private System.Windows.Forms.ComboBox txtSensorName3;
@@ -15363,7 +15843,7 @@ namespace VelriVex
         private System.Windows.Forms.ComboBox txtSensorName10;
         private System.Windows.Forms.ComboBox txtSensorName11;
         private System.Windows.Forms.ComboBox txtSensorName12;
-        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label52;
         private System.Windows.Forms.TextBox txtSensorMin1;
         private System.Windows.Forms.TextBox txtSensorMin2;
         private System.Windows.Forms.TextBox txtSensorMin3;
@@ -15376,7 +15856,7 @@ namespace VelriVex
         private System.Windows.Forms.TextBox txtSensorMin10;
         private System.Windows.Forms.TextBox txtSensorMin11;
         private System.Windows.Forms.TextBox txtSensorMin12;
-        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Label label53;
         private System.Windows.Forms.TextBox txtSensorMax1;
         private System.Windows.Forms.TextBox txtSensorMax2;
         private System.Windows.Forms.TextBox txtSensorMax3;
@@ -15402,7 +15882,7 @@ namespace VelriVex
         private System.Windows.Forms.TextBox txtSensorCMD10;
         private System.Windows.Forms.TextBox txtSensorCMD11;
         private System.Windows.Forms.TextBox txtSensorCMD12;
-        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label54;
         private System.Windows.Forms.TextBox txtSensorLCMD1;
         private System.Windows.Forms.TextBox txtSensorLCMD2;
         private System.Windows.Forms.TextBox txtSensorLCMD3;
@@ -15415,7 +15895,7 @@ namespace VelriVex
         private System.Windows.Forms.TextBox txtSensorLCMD10;
         private System.Windows.Forms.TextBox txtSensorLCMD11;
         private System.Windows.Forms.TextBox txtSensorLCMD12;
-        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label55;
         private System.Windows.Forms.TextBox txtSensorDelay1;
         private System.Windows.Forms.TextBox txtSensorDelay2;
         private System.Windows.Forms.TextBox txtSensorDelay3;
@@ -15428,7 +15908,7 @@ namespace VelriVex
         private System.Windows.Forms.TextBox txtSensorDelay10;
         private System.Windows.Forms.TextBox txtSensorDelay11;
         private System.Windows.Forms.TextBox txtSensorDelay12;
-        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label56;
         private System.Windows.Forms.Label Sensor1_Note;
         private System.Windows.Forms.Label Sensor2_Note;
         private System.Windows.Forms.Label Sensor3_Note;
@@ -15554,11 +16034,9 @@ namespace VelriVex
         private System.Windows.Forms.Panel pnlTempHum;
         private System.Windows.Forms.Label lblTemp;
         private System.Windows.Forms.Label lblHUM;
-        private System.Windows.Forms.Label lblDate;
-        private System.Windows.Forms.Label lblTime;
         private System.Windows.Forms.Label lblUPTIME;
         private System.Windows.Forms.TabPage tabPageLogic;
-        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label57;
         private System.Windows.Forms.CheckBox chbLstatus1;
         private System.Windows.Forms.CheckBox chbLstatus2;
         private System.Windows.Forms.CheckBox chbLstatus3;
@@ -15575,7 +16053,7 @@ namespace VelriVex
         private System.Windows.Forms.CheckBox chbLstatus14;
         private System.Windows.Forms.CheckBox chbLstatus15;
         private System.Windows.Forms.CheckBox chbLstatus16;
-        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label label58;
         private System.Windows.Forms.Button btnLogic1;
         private System.Windows.Forms.Button btnLogic2;
         private System.Windows.Forms.Button btnLogic3;
@@ -15592,7 +16070,7 @@ namespace VelriVex
         private System.Windows.Forms.Button btnLogic14;
         private System.Windows.Forms.Button btnLogic15;
         private System.Windows.Forms.Button btnLogic16;
-        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label59;
         private System.Windows.Forms.Label Logic1_Note;
         private System.Windows.Forms.Label Logic2_Note;
         private System.Windows.Forms.Label Logic3_Note;
@@ -15610,7 +16088,7 @@ namespace VelriVex
         private System.Windows.Forms.Label Logic15_Note;
         private System.Windows.Forms.Label Logic16_Note;
         private System.Windows.Forms.TabPage tabPageMemory;
-        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Label label60;
         private System.Windows.Forms.CheckBox chbMEN1;
         private System.Windows.Forms.CheckBox chbMEN2;
         private System.Windows.Forms.CheckBox chbMEN3;
@@ -15627,7 +16105,7 @@ namespace VelriVex
         private System.Windows.Forms.CheckBox chbMEN14;
         private System.Windows.Forms.CheckBox chbMEN15;
         private System.Windows.Forms.CheckBox chbMEN16;
-        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label61;
         private System.Windows.Forms.CheckBox chbMstatus1;
         private System.Windows.Forms.CheckBox chbMstatus2;
         private System.Windows.Forms.CheckBox chbMstatus3;
@@ -15644,7 +16122,7 @@ namespace VelriVex
         private System.Windows.Forms.CheckBox chbMstatus14;
         private System.Windows.Forms.CheckBox chbMstatus15;
         private System.Windows.Forms.CheckBox chbMstatus16;
-        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label62;
         private System.Windows.Forms.TextBox txtMemoryON1;
         private System.Windows.Forms.TextBox txtMemoryON2;
         private System.Windows.Forms.TextBox txtMemoryON3;
@@ -15661,7 +16139,7 @@ namespace VelriVex
         private System.Windows.Forms.TextBox txtMemoryON14;
         private System.Windows.Forms.TextBox txtMemoryON15;
         private System.Windows.Forms.TextBox txtMemoryON16;
-        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label63;
         private System.Windows.Forms.TextBox txtMemoryOFF1;
         private System.Windows.Forms.TextBox txtMemoryOFF2;
         private System.Windows.Forms.TextBox txtMemoryOFF3;
@@ -15678,7 +16156,7 @@ namespace VelriVex
         private System.Windows.Forms.TextBox txtMemoryOFF14;
         private System.Windows.Forms.TextBox txtMemoryOFF15;
         private System.Windows.Forms.TextBox txtMemoryOFF16;
-        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label64;
         private System.Windows.Forms.TextBox txtMemoryDelay1;
         private System.Windows.Forms.TextBox txtMemoryDelay2;
         private System.Windows.Forms.TextBox txtMemoryDelay3;
@@ -15695,7 +16173,7 @@ namespace VelriVex
         private System.Windows.Forms.TextBox txtMemoryDelay14;
         private System.Windows.Forms.TextBox txtMemoryDelay15;
         private System.Windows.Forms.TextBox txtMemoryDelay16;
-        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label label65;
         private System.Windows.Forms.Label Memory1_Note;
         private System.Windows.Forms.Label Memory2_Note;
         private System.Windows.Forms.Label Memory3_Note;
@@ -15713,7 +16191,7 @@ namespace VelriVex
         private System.Windows.Forms.Label Memory15_Note;
         private System.Windows.Forms.Label Memory16_Note;
         private System.Windows.Forms.TabPage tabPageSchedule;
-        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.Label label66;
         private System.Windows.Forms.CheckBox chbSchEN1;
         private System.Windows.Forms.CheckBox chbSchEN2;
         private System.Windows.Forms.CheckBox chbSchEN3;
@@ -15726,7 +16204,7 @@ namespace VelriVex
         private System.Windows.Forms.CheckBox chbSchEN10;
         private System.Windows.Forms.CheckBox chbSchEN11;
         private System.Windows.Forms.CheckBox chbSchEN12;
-        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label67;
         private System.Windows.Forms.CheckBox chbSchStaus1;
         private System.Windows.Forms.CheckBox chbSchStaus2;
         private System.Windows.Forms.CheckBox chbSchStaus3;
@@ -15739,7 +16217,7 @@ namespace VelriVex
         private System.Windows.Forms.CheckBox chbSchStaus10;
         private System.Windows.Forms.CheckBox chbSchStaus11;
         private System.Windows.Forms.CheckBox chbSchStaus12;
-        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label68;
         private System.Windows.Forms.DateTimePicker dtpStartDate1;
         private System.Windows.Forms.DateTimePicker dtpStartDate2;
         private System.Windows.Forms.DateTimePicker dtpStartDate3;
@@ -15752,7 +16230,7 @@ namespace VelriVex
         private System.Windows.Forms.DateTimePicker dtpStartDate10;
         private System.Windows.Forms.DateTimePicker dtpStartDate11;
         private System.Windows.Forms.DateTimePicker dtpStartDate12;
-        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label label69;
         private System.Windows.Forms.DateTimePicker dtpStartTime1;
         private System.Windows.Forms.DateTimePicker dtpStartTime2;
         private System.Windows.Forms.DateTimePicker dtpStartTime3;
@@ -15765,7 +16243,7 @@ namespace VelriVex
         private System.Windows.Forms.DateTimePicker dtpStartTime10;
         private System.Windows.Forms.DateTimePicker dtpStartTime11;
         private System.Windows.Forms.DateTimePicker dtpStartTime12;
-        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.Label label70;
         private System.Windows.Forms.DateTimePicker dtpStopDate1;
         private System.Windows.Forms.DateTimePicker dtpStopDate2;
         private System.Windows.Forms.DateTimePicker dtpStopDate3;
@@ -15778,7 +16256,7 @@ namespace VelriVex
         private System.Windows.Forms.DateTimePicker dtpStopDate10;
         private System.Windows.Forms.DateTimePicker dtpStopDate11;
         private System.Windows.Forms.DateTimePicker dtpStopDate12;
-        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Label label71;
         private System.Windows.Forms.DateTimePicker dtpStopTime1;
         private System.Windows.Forms.DateTimePicker dtpStopTime2;
         private System.Windows.Forms.DateTimePicker dtpStopTime3;
@@ -15791,7 +16269,7 @@ namespace VelriVex
         private System.Windows.Forms.DateTimePicker dtpStopTime10;
         private System.Windows.Forms.DateTimePicker dtpStopTime11;
         private System.Windows.Forms.DateTimePicker dtpStopTime12;
-        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Label label72;
         private System.Windows.Forms.TextBox txtTimeRepeat1;
         private System.Windows.Forms.TextBox txtTimeRepeat2;
         private System.Windows.Forms.TextBox txtTimeRepeat3;
@@ -15804,7 +16282,7 @@ namespace VelriVex
         private System.Windows.Forms.TextBox txtTimeRepeat10;
         private System.Windows.Forms.TextBox txtTimeRepeat11;
         private System.Windows.Forms.TextBox txtTimeRepeat12;
-        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Label label73;
         private System.Windows.Forms.Button btnWeek1;
         private System.Windows.Forms.Button btnWeek2;
         private System.Windows.Forms.Button btnWeek3;
@@ -15817,7 +16295,7 @@ namespace VelriVex
         private System.Windows.Forms.Button btnWeek10;
         private System.Windows.Forms.Button btnWeek11;
         private System.Windows.Forms.Button btnWeek12;
-        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.Label label74;
         private System.Windows.Forms.Button btnMonth1;
         private System.Windows.Forms.Button btnMonth2;
         private System.Windows.Forms.Button btnMonth3;
@@ -15830,7 +16308,7 @@ namespace VelriVex
         private System.Windows.Forms.Button btnMonth10;
         private System.Windows.Forms.Button btnMonth11;
         private System.Windows.Forms.Button btnMonth12;
-        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label label75;
         private System.Windows.Forms.TextBox txtScheduleCMD1;
         private System.Windows.Forms.TextBox txtScheduleCMD2;
         private System.Windows.Forms.TextBox txtScheduleCMD3;
@@ -15843,7 +16321,7 @@ namespace VelriVex
         private System.Windows.Forms.TextBox txtScheduleCMD10;
         private System.Windows.Forms.TextBox txtScheduleCMD11;
         private System.Windows.Forms.TextBox txtScheduleCMD12;
-        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Label label76;
         private System.Windows.Forms.TextBox txtStopCMD1;
         private System.Windows.Forms.TextBox txtStopCMD2;
         private System.Windows.Forms.TextBox txtStopCMD3;
@@ -15856,7 +16334,7 @@ namespace VelriVex
         private System.Windows.Forms.TextBox txtStopCMD10;
         private System.Windows.Forms.TextBox txtStopCMD11;
         private System.Windows.Forms.TextBox txtStopCMD12;
-        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.Label label77;
         private System.Windows.Forms.Label Schedule1_Note;
         private System.Windows.Forms.Label Schedule2_Note;
         private System.Windows.Forms.Label Schedule3_Note;
@@ -15869,99 +16347,100 @@ namespace VelriVex
         private System.Windows.Forms.Label Schedule10_Note;
         private System.Windows.Forms.Label Schedule11_Note;
         private System.Windows.Forms.Label Schedule12_Note;
+        private System.Windows.Forms.Label lblTime;
+        private System.Windows.Forms.Label lblDate;
         private System.Windows.Forms.TabPage tabPageTCPIP;
         private System.Windows.Forms.GroupBox gpbEthernet;
-        private System.Windows.Forms.CheckBox chbDHCP;
-        private System.Windows.Forms.Label label70;
-        private System.Windows.Forms.TextBox txtStaticIP;
-        private System.Windows.Forms.Label label71;
-        private System.Windows.Forms.TextBox txtNetMask;
-        private System.Windows.Forms.Label label72;
-        private System.Windows.Forms.TextBox txtGateway;
-        private System.Windows.Forms.Label label73;
-        private System.Windows.Forms.TextBox txtDNS1;
-        private System.Windows.Forms.Label label74;
-        private System.Windows.Forms.TextBox txtDNS2;
-        private System.Windows.Forms.Label label75;
-        private System.Windows.Forms.TextBox txtMAC;
-        private System.Windows.Forms.GroupBox gpbWiFiModem;
-        private System.Windows.Forms.Label label76;
-        private System.Windows.Forms.ComboBox cmbWIFIMode;
-        private System.Windows.Forms.Label label77;
-        private System.Windows.Forms.TextBox txtWiFiPort;
-        private System.Windows.Forms.GroupBox gpbStation;
         private System.Windows.Forms.Label label78;
-        private System.Windows.Forms.TextBox txtSTA_SSID;
+        private System.Windows.Forms.TextBox txtMAC;
+        private System.Windows.Forms.CheckBox chbDHCP;
         private System.Windows.Forms.Label label79;
-        private System.Windows.Forms.TextBox txtSTA_Pass;
-        private System.Windows.Forms.CheckBox chbWifiDHCP;
+        private System.Windows.Forms.TextBox txtStaticIP;
         private System.Windows.Forms.Label label80;
-        private System.Windows.Forms.TextBox txtWiFiStaticIP;
+        private System.Windows.Forms.TextBox txtNetMask;
         private System.Windows.Forms.Label label81;
-        private System.Windows.Forms.TextBox txtWiFiCurSTAIP;
-        private System.Windows.Forms.Button btnShowPass1;
-        private System.Windows.Forms.GroupBox gpbAP;
+        private System.Windows.Forms.TextBox txtGateway;
         private System.Windows.Forms.Label label82;
-        private System.Windows.Forms.TextBox txtAP_SSID;
+        private System.Windows.Forms.TextBox txtDNS1;
         private System.Windows.Forms.Label label83;
-        private System.Windows.Forms.TextBox txtAP_Pass;
+        private System.Windows.Forms.TextBox txtDNS2;
         private System.Windows.Forms.Label label84;
-        private System.Windows.Forms.TextBox txtWiFiAPIP;
-        private System.Windows.Forms.Label label85;
-        private System.Windows.Forms.TextBox txtWiFiCurAPIP;
-        private System.Windows.Forms.Button btnShowPass2;
-        private System.Windows.Forms.Label label86;
-        private System.Windows.Forms.TextBox txtTCPport;
-        private System.Windows.Forms.Label label87;
-        private System.Windows.Forms.TextBox txtUDPport;
-        private System.Windows.Forms.Label label88;
-        private System.Windows.Forms.TextBox txtHTTPport;
-        private System.Windows.Forms.Label label89;
-        private System.Windows.Forms.TextBox txtHTTPName;
-        private System.Windows.Forms.Label label90;
-        private System.Windows.Forms.TextBox txtHTTPPass;
-        private System.Windows.Forms.Label label91;
-        private System.Windows.Forms.TextBox txtTelnetport;
-        private System.Windows.Forms.Label label92;
-        private System.Windows.Forms.TextBox txtTelnetName;
-        private System.Windows.Forms.Label label93;
-        private System.Windows.Forms.TextBox txtTelnetPass;
-        private System.Windows.Forms.Label label94;
         private System.Windows.Forms.TextBox txtLocalName;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.TextBox txtHTTPName;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.TextBox txtHTTPPass;
+        private System.Windows.Forms.Label label87;
+        private System.Windows.Forms.TextBox txtHTTPport;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.TextBox txtTelnetName;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.TextBox txtTelnetPass;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.TextBox txtTelnetport;
+        private System.Windows.Forms.Label label91;
+        private System.Windows.Forms.TextBox txtTCPport;
+        private System.Windows.Forms.Label label92;
+        private System.Windows.Forms.TextBox txtUDPport;
+        private System.Windows.Forms.GroupBox gpbWiFiModem;
+        private System.Windows.Forms.Label label93;
+        private System.Windows.Forms.ComboBox cmbWIFIMode;
+        private System.Windows.Forms.Label label94;
+        private System.Windows.Forms.TextBox txtWiFiPort;
+        private System.Windows.Forms.CheckBox chbIPChangeReport;
         private System.Windows.Forms.Label label95;
         private System.Windows.Forms.TextBox txtPublicIP;
-        private System.Windows.Forms.CheckBox chbIPChangeReport;
+        private System.Windows.Forms.GroupBox gpbStation;
         private System.Windows.Forms.Label label96;
-        private System.Windows.Forms.TextBox txtCloudUserName;
+        private System.Windows.Forms.TextBox txtSTA_SSID;
         private System.Windows.Forms.Label label97;
-        private System.Windows.Forms.TextBox txtCloudPassword;
+        private System.Windows.Forms.TextBox txtSTA_Pass;
+        private System.Windows.Forms.CheckBox chbWifiDHCP;
         private System.Windows.Forms.Label label98;
-        private System.Windows.Forms.TextBox txtTrustedUrl1;
+        private System.Windows.Forms.TextBox txtWiFiStaticIP;
         private System.Windows.Forms.Label label99;
-        private System.Windows.Forms.TextBox txtTrustedUrl2;
+        private System.Windows.Forms.TextBox txtWiFiCurSTAIP;
+        private System.Windows.Forms.GroupBox gpbAP;
         private System.Windows.Forms.Label label100;
-        private System.Windows.Forms.TextBox txtTrustedUrl3;
+        private System.Windows.Forms.TextBox txtAP_SSID;
         private System.Windows.Forms.Label label101;
-        private System.Windows.Forms.TextBox txtTrustedUrl4;
+        private System.Windows.Forms.TextBox txtAP_Pass;
         private System.Windows.Forms.Label label102;
+        private System.Windows.Forms.TextBox txtWiFiAPIP;
+        private System.Windows.Forms.Label label103;
+        private System.Windows.Forms.TextBox txtWiFiCurAPIP;
+        private System.Windows.Forms.Label label104;
+        private System.Windows.Forms.TextBox txtTrustedUrl1;
+        private System.Windows.Forms.Label label105;
+        private System.Windows.Forms.TextBox txtTrustedUrl2;
+        private System.Windows.Forms.Label label106;
+        private System.Windows.Forms.TextBox txtTrustedUrl3;
+        private System.Windows.Forms.Label label107;
+        private System.Windows.Forms.TextBox txtTrustedUrl4;
+        private System.Windows.Forms.Label label108;
         private System.Windows.Forms.TextBox txtTrustedUrl5;
         private System.Windows.Forms.TabPage tabPageInterfaces;
-        private System.Windows.Forms.CheckBox chbBluetooth;
-        private System.Windows.Forms.CheckBox chbGSM;
-        private System.Windows.Forms.CheckBox chbWiFi;
         private System.Windows.Forms.CheckBox chbSerial;
         private System.Windows.Forms.CheckBox chbUSB;
-        private System.Windows.Forms.CheckBox chbTCP;
-        private System.Windows.Forms.CheckBox chbUDP;
+        private System.Windows.Forms.CheckBox chbGSM;
+        private System.Windows.Forms.CheckBox chbRemote;
+        private System.Windows.Forms.CheckBox chbWiFi;
+        private System.Windows.Forms.CheckBox chbBluetooth;
         private System.Windows.Forms.CheckBox chbHTTP;
         private System.Windows.Forms.CheckBox chbTelnet;
-        private System.Windows.Forms.CheckBox chbCloud;
+        private System.Windows.Forms.CheckBox chbTCP;
+        private System.Windows.Forms.CheckBox chbUDP;
         private System.Windows.Forms.CheckBox chbModbus;
-        private System.Windows.Forms.Label label103;
+        private System.Windows.Forms.Label label124;
         private System.Windows.Forms.TextBox txtModbusAddress;
         private System.Windows.Forms.CheckBox chbIOExpander;
-        private System.Windows.Forms.Label label104;
+        private System.Windows.Forms.Label label125;
         private System.Windows.Forms.TextBox txtIOAdress;
+        private System.Windows.Forms.CheckBox chbCloud;
+        private System.Windows.Forms.Label label126;
+        private System.Windows.Forms.TextBox txtCloudUserName;
+        private System.Windows.Forms.Label label127;
+        private System.Windows.Forms.TextBox txtCloudPassword;
         private System.Windows.Forms.TabPage tabPageGUI;
         private System.Windows.Forms.CheckBox chbGUIEN1;
         private System.Windows.Forms.CheckBox chbGUIEN2;
@@ -15979,39 +16458,51 @@ namespace VelriVex
         private System.Windows.Forms.CheckBox chbGUIEN14;
         private System.Windows.Forms.CheckBox chbGUIEN15;
         private System.Windows.Forms.CheckBox chbGUIEN16;
-        private System.Windows.Forms.Label label105;
-        private System.Windows.Forms.TextBox txtGUILOGO;
-        private System.Windows.Forms.Label label106;
+        private System.Windows.Forms.Label label128;
         private System.Windows.Forms.TextBox txtGUIRefresh;
-        private System.Windows.Forms.Label label107;
-        private System.Windows.Forms.TextBox txtConfirmTitle;
+        private System.Windows.Forms.Label label129;
+        private System.Windows.Forms.TextBox txtGUILOGO;
         private System.Windows.Forms.TabPage tabPageTerminal;
         private System.Windows.Forms.TextBox txtTerminal;
-        private System.Windows.Forms.Label label108;
-        private System.Windows.Forms.ComboBox cmbTerminalCMD;
+        private System.Windows.Forms.Button btnClear;
+        private System.Windows.Forms.Button btnSend;
         private System.Windows.Forms.Label label109;
+        private System.Windows.Forms.TextBox txtRefreshPeriod;
+        private System.Windows.Forms.Label label110;
+        private System.Windows.Forms.ComboBox cmbTerminalCMD;
+        private System.Windows.Forms.Label label111;
         private System.Windows.Forms.TextBox txtTerminalSend;
         private System.Windows.Forms.CheckBox chbPeriodicSend;
-        private System.Windows.Forms.Label label110;
-        private System.Windows.Forms.TextBox txtInvertalCMD;
-        private System.Windows.Forms.CheckBox chbAddDateTime;
-        private System.Windows.Forms.CheckBox chbEcho;
-        private System.Windows.Forms.Button btnSend;
-        private System.Windows.Forms.Button btnClear;
         private System.Windows.Forms.TabPage tabPageGeneral;
-        private System.Windows.Forms.Label label119;
-        private System.Windows.Forms.TextBox txtAdminPass;
-        private System.Windows.Forms.Label label120;
-        private System.Windows.Forms.TextBox txtSuperPass;
-        private System.Windows.Forms.Label label121;
-        private System.Windows.Forms.TextBox txtStartupCMD;
-        private System.Windows.Forms.CheckBox chbStartupCheck;
-        private System.Windows.Forms.Label label122;
+        private System.Windows.Forms.Label label112;
         private System.Windows.Forms.NumericUpDown nudARI;
-        private System.Windows.Forms.Label label123;
+        private System.Windows.Forms.Label label113;
         private System.Windows.Forms.NumericUpDown nudNCI;
-        private System.Windows.Forms.Label label124;
-        private System.Windows.Forms.TextBox txtRefreshPeriod;
+        private System.Windows.Forms.CheckBox chbCCR;
+        private System.Windows.Forms.CheckBox chbICR;
+        private System.Windows.Forms.CheckBox chbOCR;
+        private System.Windows.Forms.CheckBox chbACR;
+        private System.Windows.Forms.CheckBox chbSRS;
+        private System.Windows.Forms.CheckBox chbAddDateTime;
+        private System.Windows.Forms.CheckBox chbMute;
+        private System.Windows.Forms.CheckBox chbEcho;
+        private System.Windows.Forms.CheckBox chbStartupCheck;
+        private System.Windows.Forms.Label label114;
+        private System.Windows.Forms.TextBox txtStartupCMD;
+        private System.Windows.Forms.Label label115;
+        private System.Windows.Forms.TextBox txtInvertalCMD;
+        private System.Windows.Forms.Label label116;
+        private System.Windows.Forms.TextBox txtConfirmTitle;
+        private System.Windows.Forms.Label label117;
+        private System.Windows.Forms.TextBox txtDigitalTitle;
+        private System.Windows.Forms.Label label118;
+        private System.Windows.Forms.TextBox txtAnalogTitle;
+        private System.Windows.Forms.Label label119;
+        private System.Windows.Forms.TextBox txtSuperPass;
+        private System.Windows.Forms.Label label120;
+        private System.Windows.Forms.TextBox txtAdminPass;
+        private System.Windows.Forms.Button btnShowPass1;
+        private System.Windows.Forms.Button btnShowPass2;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem newProjectToolStripMenuItem;
@@ -16019,31 +16510,27 @@ namespace VelriVex
         private System.Windows.Forms.ToolStripMenuItem saveProjectToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem saveAsProjectToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveProjectToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private System.Windows.Forms.ToolStripMenuItem defaultToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem deviceToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem importFromDeviceToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem exportToDeviceToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem editToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem copyToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem pasteToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem deviceToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem importFromDeviceToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exportToDeviceToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem defaultToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem quitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem websitePageToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem1;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemIO;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemSensors;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemDisable;
-        private System.Windows.Forms.ContextMenuStrip contextMenuStrip2;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem2;
-        private System.Windows.Forms.ToolStripMenuItem quitToolStripMenuItem;
         private System.Windows.Forms.ToolStripStatusLabel tsl1;
         private System.Windows.Forms.ToolStripStatusLabel tsl2;
         private System.Windows.Forms.ToolStripStatusLabel tsl3;
