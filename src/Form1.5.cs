@@ -22,10 +22,10 @@ namespace VelriVex {
         /// </summary>
         public void SaveProject(string filename) {
             try {
-                // The stream is opened for read and write and is created if the file does not
-                // exist. The using blocks close the writer and the stream even when a write
-                // throws.
-                using (FileStream fs = new FileStream(filename, FileMode.OpenOrCreate, FileAccess.ReadWrite))
+                // The stream is opened for read and write; an existing file is truncated, so no
+                // tail of a longer earlier project stays behind. The using blocks close the writer
+                // and the stream even when a write throws.
+                using (FileStream fs = new FileStream(filename, FileMode.Create, FileAccess.ReadWrite))
                 using (StreamWriter writer = new StreamWriter(fs)) {
                     // Relay ON commands for relays 1 to 16 are written verbatim from the text
                     // boxes, with no escaping, so the value runs to the end of the line.

@@ -1579,7 +1579,7 @@ namespace VelriVex
                     else
                     {
                         if (tabPageRemote.Controls.Contains(panelExtraRemote))
-                            tabPageRemote.Controls.Add(panelExtraRemote);
+                            tabPageRemote.Controls.Remove(panelExtraRemote);
 
                         panelExtraRemote.Enabled = false;
 

@@ -3855,7 +3855,7 @@ namespace VelriVex
                 }
                 else if (strline.StartsWith("CT+AP_IP="))  //AP_IP
                 {
-                    txtWiFiStaticIP.Text = strline.Substring("CT+AP_IP=".Length);
+                    txtWiFiAPIP.Text = strline.Substring("CT+AP_IP=".Length);
                 }
                 else if (strline.StartsWith("CT+STA_DHCP=0"))  //DHCPEN
                 {
