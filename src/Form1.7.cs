@@ -143,6 +143,13 @@ namespace VelriVex
             if (F.ShowDialog(this) == DialogResult.Cancel) Memory16_Note.Text = F.textBox1.Text;
         }
 
+        private void VoiceEstablished_Note_Click(object sender, EventArgs e)
+        {
+            var F = new Form_Note();
+            F.textBox1.Text = VoiceEstablished_Note.Text;
+            if (F.ShowDialog(this) == DialogResult.Cancel) VoiceEstablished_Note.Text = F.textBox1.Text;
+        }
+
 
         /// <summary>
         /// Each tick moves the progress bar one step. The 11th tick (Value back to 0 from 10) runs

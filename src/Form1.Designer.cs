@@ -6273,6 +6273,7 @@ namespace VelriVex
             this.VoiceEstablished_Note.Name = "VoiceEstablished_Note";
             this.VoiceEstablished_Note.Size = new System.Drawing.Size(160, 20);
             this.VoiceEstablished_Note.TabIndex = 51;
+            this.VoiceEstablished_Note.Click += new System.EventHandler(this.VoiceEstablished_Note_Click);
             // 
             // tabPageRemote
             // 

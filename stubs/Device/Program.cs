@@ -233,7 +233,7 @@ static class Program
             string line;
             while ((line = Console.ReadLine()) != null)
             {
-                if (dev.Get("RemoteEcho") == "1" && send != null) send(line);
+                if (dev.Get("RemoteEcho") == "1" && send != null) { send(line); Console.Error.WriteLine("-> remote code " + line); }
                 else Console.Error.WriteLine("RemoteEcho is off; code not sent");
             }
         }) { IsBackground = true }.Start();
