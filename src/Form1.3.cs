@@ -695,7 +695,8 @@ namespace VelriVex
                 System.Threading.Thread.Sleep(50);
                 WritePort("CT+RemoteEcho=0");
                 System.Threading.Thread.Sleep(50);
-                serialPort1.ReadExisting();  /// dummy read
+                if (serialPort1.BytesToRead > 0)
+                    serialPort1.ReadExisting();  /// dummy read
             }
             // null means the dialog was cancelled or returned an empty code. The learn handlers
             // leave the text box unchanged in that case.

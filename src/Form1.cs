@@ -104,7 +104,8 @@ namespace VelriVex
             while (controls.Count > 0)
             {
                 Control control = controls.Pop();
-                if (nameErrorProvider.GetError(control).Length > 0)
+                // The Validate_* handlers set their errors on text boxes.
+                if (control is TextBox && nameErrorProvider.GetError(control).Length > 0)
                     return false;
                 foreach (Control child in control.Controls)
                     controls.Push(child);
@@ -345,7 +346,16 @@ namespace VelriVex
                 }
                 // The datagram carries only the first j packed bytes. Any unused tail of the
                 // buffer is not sent.
-                client.Send(bytes, j);
+                // As on the serial branch, a send that fails (nothing behind the address) is
+                // dropped, and the missing reply tells the caller.
+                try
+                {
+                    client.Send(bytes, j);
+                }
+                catch
+                {
+
+                }
                 return 0;
             }
         }
@@ -364,7 +374,8 @@ namespace VelriVex
                     // the reply has time to come in.
                     int count = serialPort1.BytesToRead;
                     data = new byte[count];
-                    serialPort1.Read(data, 0, count);
+                    if (count > 0)
+                        serialPort1.Read(data, 0, count);
                 }
             }
             else
@@ -1018,8 +1029,9 @@ namespace VelriVex
             if (cmbComList.Text.StartsWith("COM"))
             {
                 // Stale serial data is discarded so that the reply read below belongs to this
-                // query.
-                serialPort1.ReadExisting();
+                // query. With nothing waiting, a read would wait for data.
+                if (serialPort1.BytesToRead > 0)
+                    serialPort1.ReadExisting();
             }
             prbProgress.Value = 0;
             WritePort("CT+R&D?");

@@ -1,0 +1,262 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static VelriVex.Tests.Driver;
+
+namespace VelriVex.Tests
+{
+    /// <summary>The device jobs, done from the main window against the device stand-in.</summary>
+    public class DeviceTests
+    {
+        static void Connect(Form1 f, DeviceLink device)
+        {
+            Get<ComboBox>(f, "cmbComList").Text = device.PortName;
+            Click(f, "btnConnect");
+            Assert.Equal("Disconnect", Get<Button>(f, "btnConnect").Text);
+        }
+
+        /// <summary>Clicks and returns the texts of the message boxes it showed.</summary>
+        static string[] ClickAndRead(Form1 f, string control)
+        {
+            var shown = new System.Collections.Generic.List<string>();
+            WithDialogs(() => Click(f, control), d => { shown.Add(MessageText(d)); d.Close(); });
+            return shown.ToArray();
+        }
+
+        static string Settings(params string[] lines)
+        {
+            string path = TempFile(".dgt");
+            var keys = lines.Select(l => l.Substring(0, l.IndexOf('=') + 1)).ToList();
+            File.WriteAllLines(path, lines.Concat(File.ReadAllLines(DeviceLink.DefaultFile).Where(l => !keys.Any(l.StartsWith))));
+            return path;
+        }
+
+        [Fact]
+        public void ImportShowsWhatTheDeviceHolds()
+        {
+            using (var device = new DeviceLink(settings: Settings("CT+RelayON1=روشن یک", "CT+RelayOFF8=off 8", "Relays.EN=0x0005")))
+            using (var f = NewForm())
+            {
+                Connect(f, device);
+                Assert.Empty(ClickAndRead(f, "btnImport"));
+                Assert.Equal("G8 V4", Get<Label>(f, "lblModel").Text);
+                Assert.Equal("روشن یک", Get<TextBox>(f, "txtSetCMD1").Text);
+                Assert.Equal("off 8", Get<TextBox>(f, "txtResetCMD8").Text);
+                Assert.True(Get<CheckBox>(f, "chbREN3").Checked);
+                Assert.False(Get<CheckBox>(f, "chbREN2").Checked);
+                Assert.False(Get<TextBox>(f, "txtSetCMD9").Enabled);
+                Assert.True(Get<Button>(f, "btnExport").Enabled);
+            }
+        }
+    
+        /// <summary>Lets the form's timers run for a while.</summary>
+        static void Pump(int milliseconds)
+        {
+            var until = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < until)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        [Fact]
+        public void ConnectDisconnectRefreshAndAnAddressWithNothingBehind()
+        {
+            using (var f = NewForm())
+            {
+                var list = Get<ComboBox>(f, "cmbComList");
+                list.Items.Clear();
+                Click(f, "btnRefreshList");
+                Assert.Equal(System.IO.Ports.SerialPort.GetPortNames().Length, list.Items.Count);
+
+                list.Text = "127.0.0.1:9";
+                Click(f, "btnConnect");
+                Assert.True(Get<Button>(f, "btnImport").Enabled);
+                Assert.False(list.Enabled);
+                Assert.StartsWith("Device not found", ClickAndRead(f, "btnImport").Single());
+                Click(f, "btnConnect");
+                Assert.Equal("Connect", Get<Button>(f, "btnConnect").Text);
+                Assert.False(Get<Button>(f, "btnImport").Enabled);
+                Assert.True(list.Enabled);
+            }
+        }
+
+        [Fact]
+        public void ImportAsksForThePasswordAndFollowsASmallerModel()
+        {
+            using (var device = new DeviceLink(model: "R2 V4", password: "secret", serial: true))
+            using (var f = NewForm())
+            {
+                Connect(f, device);
+                var shown = new System.Collections.Generic.List<string>();
+                WithDialogs(() => Click(f, "btnImport"), d =>
+                {
+                    if (d is SMS_Controller_v4.Form_GetPassword)
+                    {
+                        Get<TextBox>(d, "txtPassword").Text = "wrong";
+                        d.DialogResult = DialogResult.OK;
+                    }
+                    else { shown.Add(MessageText(d)); d.Close(); }
+                });
+                Assert.Equal(new[] { "Error in Password" }, shown);
+
+                WithDialogs(() => Click(f, "btnImport"), d =>
+                {
+                    Assert.IsType<SMS_Controller_v4.Form_GetPassword>(d);
+                    Get<TextBox>(d, "txtPassword").Text = "secret";
+                    d.DialogResult = DialogResult.OK;
+                });
+                Assert.Equal("R2 V4", Get<Label>(f, "lblModel").Text);
+                Assert.Equal(2, Get<int>(f, "Relay_Count"));
+                Assert.True(Get<TextBox>(f, "txtSetCMD2").Enabled);
+                Assert.False(Get<TextBox>(f, "txtSetCMD3").Enabled);
+                Assert.False(Get<CheckBox>(f, "chbRstatus3").Enabled);
+                var pages = Get<TabControl>(f, "tabControl1").TabPages;
+                Assert.False(pages.Contains(Get<TabPage>(f, "tabPageNumbers")));
+                Assert.False(pages.Contains(Get<TabPage>(f, "tabPageVoice")));
+            }
+        }
+
+        [Fact]
+        public void ExportThenImportGivesBackWhatThePagesShowed()
+        {
+            string shown = TempFile(".dgt"), back = TempFile(".dgt");
+            // A GD32 chip gives the 15 ms fast mode, which the stand-in answers within.
+            using (var device = new DeviceLink(serial: true, chip: "GD32F103"))
+            {
+                using (var f = NewForm())
+                {
+                    Connect(f, device);
+                    Assert.Empty(ClickAndRead(f, "btnImport"));
+                    Get<TextBox>(f, "txtSetCMD1").Text = "چراغ روشن";
+                    Get<TextBox>(f, "txtResetCMD8").Text = "lamp off";
+                    Get<CheckBox>(f, "chbREN2").Checked = true;
+                    Get<TextBox>(f, "txtMemoryON3").Text = "M3 on";
+                    Get<TextBox>(f, "txtPhoneNumber1").Text = "0912345678";
+                    Assert.Equal(0, (int)Call(f, "Export_data"));
+                    f.SaveProject(shown);
+
+                    Get<TextBox>(f, "txtSetCMD1").Text = new string('x', 64);
+                    Assert.Equal(new[] { "Please check your inputs" }, ClickAndRead(f, "btnExport"));
+                }
+                using (var g = NewForm())
+                {
+                    Connect(g, device);
+                    Assert.Empty(ClickAndRead(g, "btnImport"));
+                    Assert.Equal("چراغ روشن", Get<TextBox>(g, "txtSetCMD1").Text);
+                    g.SaveProject(back);
+                }
+            }
+            Assert.Equal(File.ReadAllLines(shown), File.ReadAllLines(back));
+        }
+
+        [Fact]
+        public void RelayAndMemoryControlsSwitchTheDevice()
+        {
+            using (var device = new DeviceLink())
+            using (var f = NewForm())
+            {
+                Connect(f, device);
+                Click(f, "btnSet3");
+                Click(f, "btnSet12");
+                Pump(300);
+                Assert.Equal("relays=0x0804", device.Ask("relays=?"));
+                Click(f, "button12");
+                Click(f, "btnReset3");
+                Get<CheckBox>(f, "chbRstatus16").Checked = true;
+                Pump(300);
+                Assert.Equal("relays=0x8000", device.Ask("relays=?"));
+                Get<CheckBox>(f, "chbMstatus4").Checked = true;
+                Get<CheckBox>(f, "chbMstatus16").Checked = true;
+                Pump(300);
+                Assert.Equal("M=0x8008", device.Ask("M=?"));
+                Get<CheckBox>(f, "chbMstatus4").Checked = false;
+                Pump(300);
+                Assert.Equal("M=0x8000", device.Ask("M=?"));
+            }
+        }
+
+        [Fact]
+        public void StatusPollingFollowsTheDevicesReport()
+        {
+            using (var device = new DeviceLink())
+            using (var f = NewForm())
+            {
+                Get<TextBox>(f, "txtRefreshPeriod").Text = "1";
+                Connect(f, device);
+                device.Ask("CT+OUT2=1");
+                device.Ask("M|3");
+                device.Ask("TEMP=21");
+                Click(f, "toolStripMenuItemIO");
+                Pump(3000);
+                Assert.True(Get<CheckBox>(f, "chbRstatus2").Checked);
+                Assert.False(Get<CheckBox>(f, "chbRstatus1").Checked);
+                Assert.True(Get<CheckBox>(f, "chbMstatus2").Checked);
+                Assert.StartsWith("relays=0x0002", Get<ToolStripStatusLabel>(f, "tsl1").Text);
+
+                Click(f, "toolStripMenuItemSensors");
+                Pump(3000);
+                var labels = Enumerable.Range(1, 10).Select(i => Get<ToolStripStatusLabel>(f, "tsl" + i).Text).ToList();
+                Assert.Contains(labels, l => l.StartsWith("TEMP=21"));
+                Assert.DoesNotContain(labels, l => l.StartsWith("relays="));
+
+                Click(f, "toolStripMenuItemDisable");
+                device.Ask("CT+OUT2=0");
+                Pump(3000);
+                Assert.True(Get<CheckBox>(f, "chbRstatus2").Checked);
+            }
+        }
+
+        [Fact]
+        public void TerminalSendsTypedTextPresetsAndPeriodicallyAndShowsWhatArrives()
+        {
+            using (var device = new DeviceLink(serial: true))
+            using (var f = NewForm())
+            {
+                Connect(f, device);
+                var send = Get<TextBox>(f, "txtTerminalSend");
+                var terminal = Get<TextBox>(f, "txtTerminal");
+                send.Text = "CT+RelayON5=typed";
+                Click(f, "btnSend");
+                Pump(1000);
+                Assert.Contains("OK", terminal.Text);
+
+                Get<ComboBox>(f, "cmbTerminalCMD").SelectedIndex = 0;
+                Assert.Equal("relays=?", send.Text);
+                Click(f, "btnSend");
+                Pump(1000);
+                Assert.Contains("relays=0x0000", terminal.Text);
+
+                Click(f, "btnClear");
+                Assert.Equal("", terminal.Text);
+                send.Text = "CT+RelayON5?";
+                Get<CheckBox>(f, "chbPeriodicSend").Checked = true;
+                Click(f, "btnSend");
+                Pump(3500);
+                Get<CheckBox>(f, "chbPeriodicSend").Checked = false;
+                Assert.True(terminal.Text.Split(new[] { "typed" }, StringSplitOptions.None).Length > 2);
+            }
+        }
+
+        [Fact]
+        public void RemoteLearningPutsTheTypedCodeIntoThatRow()
+        {
+            using (var device = new DeviceLink(serial: true))
+            using (var f = NewForm())
+            {
+                Connect(f, device);
+                bool typed = false;
+                WithDialogs(() => Click(f, "btnLearn7"), d =>
+                {
+                    if (!typed) { device.Type("A1B2C3"); typed = true; return; }
+                    if (Get<TextBox>(d, "txtCode").Text == "A1B2C3")
+                        d.DialogResult = DialogResult.OK;
+                });
+                Assert.Equal("A1B2C3", Get<TextBox>(f, "txtRemoteCode7").Text);
+            }
+        }
+    }
+}
