@@ -381,13 +381,15 @@ namespace VelriVex
             else
             {
                 // Receive blocks while nothing is waiting, so it is only called when data is
-                // available. With nothing pending the method returns an empty string.
-                if (client.Available > 0)
-                {
-                    data = client.Receive(ref UDPEndPoint);
-                }
-                else
+                // available. With nothing pending the method returns an empty string. Like the
+                // serial branch, it takes everything that has arrived, one datagram after another,
+                // so a reply that nobody read does not stand in for the next one.
+                if (client.Available == 0)
                     return "";
+                List<byte> received = new List<byte>();
+                while (client.Available > 0)
+                    received.AddRange(client.Receive(ref UDPEndPoint));
+                data = received.ToArray();
                 
             }
             List<Byte> bytes = new List<byte>();

@@ -33,24 +33,6 @@ namespace VelriVex.Tests
             return path;
         }
 
-        [Fact]
-        public void ImportShowsWhatTheDeviceHolds()
-        {
-            using (var device = new DeviceLink(settings: Settings("CT+RelayON1=روشن یک", "CT+RelayOFF8=off 8", "Relays.EN=0x0005")))
-            using (var f = NewForm())
-            {
-                Connect(f, device);
-                Assert.Empty(ClickAndRead(f, "btnImport"));
-                Assert.Equal("G8 V4", Get<Label>(f, "lblModel").Text);
-                Assert.Equal("روشن یک", Get<TextBox>(f, "txtSetCMD1").Text);
-                Assert.Equal("off 8", Get<TextBox>(f, "txtResetCMD8").Text);
-                Assert.True(Get<CheckBox>(f, "chbREN3").Checked);
-                Assert.False(Get<CheckBox>(f, "chbREN2").Checked);
-                Assert.False(Get<TextBox>(f, "txtSetCMD9").Enabled);
-                Assert.True(Get<Button>(f, "btnExport").Enabled);
-            }
-        }
-    
         /// <summary>Lets the form's timers run for a while.</summary>
         static void Pump(int milliseconds)
         {
@@ -120,17 +102,24 @@ namespace VelriVex.Tests
             }
         }
 
-        [Fact]
-        public void ExportThenImportGivesBackWhatThePagesShowed()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void ExportThenImportGivesBackWhatThePagesShowed(bool serial)
         {
             string shown = TempFile(".dgt"), back = TempFile(".dgt");
-            // A GD32 chip gives the 15 ms fast mode, which the stand-in answers within.
-            using (var device = new DeviceLink(serial: true, chip: "GD32F103"))
+            // A GD32 chip gives the 15 ms fast mode on serial, which the stand-in answers within.
+            using (var device = new DeviceLink(serial: serial, chip: "GD32F103", settings: Settings("CT+RelayON1=روشن یک", "Relays.EN=0x0005")))
             {
                 using (var f = NewForm())
                 {
                     Connect(f, device);
                     Assert.Empty(ClickAndRead(f, "btnImport"));
+                    Assert.Equal("G8 V4", Get<Label>(f, "lblModel").Text);
+                    Assert.Equal("روشن یک", Get<TextBox>(f, "txtSetCMD1").Text);
+                    Assert.True(Get<CheckBox>(f, "chbREN3").Checked && !Get<CheckBox>(f, "chbREN2").Checked);
+                    Assert.False(Get<TextBox>(f, "txtSetCMD9").Enabled);
+                    Assert.True(Get<Button>(f, "btnExport").Enabled);
                     Get<TextBox>(f, "txtSetCMD1").Text = "چراغ روشن";
                     Get<TextBox>(f, "txtResetCMD8").Text = "lamp off";
                     Get<CheckBox>(f, "chbREN2").Checked = true;
@@ -190,11 +179,18 @@ namespace VelriVex.Tests
                 device.Ask("CT+OUT2=1");
                 device.Ask("M|3");
                 device.Ask("TEMP=21");
+                device.Ask("inputs=0x0004");
+                device.Ask("7900=0x0008");
+                device.Ask("ADC1=1234");
                 Click(f, "toolStripMenuItemIO");
                 Pump(3000);
                 Assert.True(Get<CheckBox>(f, "chbRstatus2").Checked);
                 Assert.False(Get<CheckBox>(f, "chbRstatus1").Checked);
                 Assert.True(Get<CheckBox>(f, "chbMstatus2").Checked);
+                Assert.Equal("1", Get<Button>(f, "btnDigitalStatus3").Text);
+                Assert.Equal("0", Get<Button>(f, "btnDigitalStatus1").Text);
+                Assert.True(Get<CheckBox>(f, "chbLstatus4").Checked);
+                Assert.StartsWith("1234", Get<Button>(f, "btnAnalogStatus1").Text);
                 Assert.StartsWith("relays=0x0002", Get<ToolStripStatusLabel>(f, "tsl1").Text);
 
                 Click(f, "toolStripMenuItemSensors");
