@@ -1470,12 +1470,12 @@ namespace VelriVex
             // 
             // cmbComList
             // 
+            this.cmbComList.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.cmbComList.FormattingEnabled = true;
             this.cmbComList.Location = new System.Drawing.Point(8, 7);
             this.cmbComList.Name = "cmbComList";
             this.cmbComList.Size = new System.Drawing.Size(150, 21);
             this.cmbComList.TabIndex = 0;
-            this.cmbComList.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // btnRefreshList
             // 
@@ -1499,24 +1499,24 @@ namespace VelriVex
             // 
             // btnImport
             // 
+            this.btnImport.Enabled = false;
             this.btnImport.Location = new System.Drawing.Point(331, 7);
             this.btnImport.Name = "btnImport";
             this.btnImport.Size = new System.Drawing.Size(75, 23);
             this.btnImport.TabIndex = 3;
             this.btnImport.Text = "Import";
             this.btnImport.UseVisualStyleBackColor = true;
-            this.btnImport.Enabled = false;
             this.btnImport.Click += new System.EventHandler(this.btnImport_Click);
             // 
             // btnExport
             // 
+            this.btnExport.Enabled = false;
             this.btnExport.Location = new System.Drawing.Point(412, 7);
             this.btnExport.Name = "btnExport";
             this.btnExport.Size = new System.Drawing.Size(75, 23);
             this.btnExport.TabIndex = 4;
             this.btnExport.Text = "Export";
             this.btnExport.UseVisualStyleBackColor = true;
-            this.btnExport.Enabled = false;
             this.btnExport.Click += new System.EventHandler(this.btnExport_Click);
             // 
             // btnDefault
@@ -1562,10 +1562,10 @@ namespace VelriVex
             // prbProgress
             // 
             this.prbProgress.Location = new System.Drawing.Point(772, 7);
+            this.prbProgress.Maximum = 100;
             this.prbProgress.Name = "prbProgress";
             this.prbProgress.Size = new System.Drawing.Size(150, 23);
             this.prbProgress.TabIndex = 9;
-            this.prbProgress.Maximum = 100;
             // 
             // lblModel
             // 
@@ -2146,146 +2146,146 @@ namespace VelriVex
             // 
             // txtSetCMD1
             // 
+            this.txtSetCMD1.AccessibleName = "100";
             this.txtSetCMD1.Location = new System.Drawing.Point(155, 28);
             this.txtSetCMD1.Name = "txtSetCMD1";
             this.txtSetCMD1.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD1.TabIndex = 35;
-            this.txtSetCMD1.AccessibleName = "100";
             this.txtSetCMD1.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD2
             // 
+            this.txtSetCMD2.AccessibleName = "101";
             this.txtSetCMD2.Location = new System.Drawing.Point(155, 55);
             this.txtSetCMD2.Name = "txtSetCMD2";
             this.txtSetCMD2.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD2.TabIndex = 36;
-            this.txtSetCMD2.AccessibleName = "101";
             this.txtSetCMD2.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD3
             // 
+            this.txtSetCMD3.AccessibleName = "102";
             this.txtSetCMD3.Location = new System.Drawing.Point(155, 82);
             this.txtSetCMD3.Name = "txtSetCMD3";
             this.txtSetCMD3.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD3.TabIndex = 37;
-            this.txtSetCMD3.AccessibleName = "102";
             this.txtSetCMD3.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD4
             // 
+            this.txtSetCMD4.AccessibleName = "103";
             this.txtSetCMD4.Location = new System.Drawing.Point(155, 109);
             this.txtSetCMD4.Name = "txtSetCMD4";
             this.txtSetCMD4.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD4.TabIndex = 38;
-            this.txtSetCMD4.AccessibleName = "103";
             this.txtSetCMD4.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD5
             // 
+            this.txtSetCMD5.AccessibleName = "104";
             this.txtSetCMD5.Location = new System.Drawing.Point(155, 136);
             this.txtSetCMD5.Name = "txtSetCMD5";
             this.txtSetCMD5.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD5.TabIndex = 39;
-            this.txtSetCMD5.AccessibleName = "104";
             this.txtSetCMD5.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD6
             // 
+            this.txtSetCMD6.AccessibleName = "105";
             this.txtSetCMD6.Location = new System.Drawing.Point(155, 163);
             this.txtSetCMD6.Name = "txtSetCMD6";
             this.txtSetCMD6.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD6.TabIndex = 40;
-            this.txtSetCMD6.AccessibleName = "105";
             this.txtSetCMD6.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD7
             // 
+            this.txtSetCMD7.AccessibleName = "106";
             this.txtSetCMD7.Location = new System.Drawing.Point(155, 190);
             this.txtSetCMD7.Name = "txtSetCMD7";
             this.txtSetCMD7.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD7.TabIndex = 41;
-            this.txtSetCMD7.AccessibleName = "106";
             this.txtSetCMD7.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD8
             // 
+            this.txtSetCMD8.AccessibleName = "107";
             this.txtSetCMD8.Location = new System.Drawing.Point(155, 217);
             this.txtSetCMD8.Name = "txtSetCMD8";
             this.txtSetCMD8.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD8.TabIndex = 42;
-            this.txtSetCMD8.AccessibleName = "107";
             this.txtSetCMD8.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD9
             // 
+            this.txtSetCMD9.AccessibleName = "108";
             this.txtSetCMD9.Location = new System.Drawing.Point(155, 244);
             this.txtSetCMD9.Name = "txtSetCMD9";
             this.txtSetCMD9.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD9.TabIndex = 43;
-            this.txtSetCMD9.AccessibleName = "108";
             this.txtSetCMD9.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD10
             // 
+            this.txtSetCMD10.AccessibleName = "109";
             this.txtSetCMD10.Location = new System.Drawing.Point(155, 271);
             this.txtSetCMD10.Name = "txtSetCMD10";
             this.txtSetCMD10.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD10.TabIndex = 44;
-            this.txtSetCMD10.AccessibleName = "109";
             this.txtSetCMD10.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD11
             // 
+            this.txtSetCMD11.AccessibleName = "110";
             this.txtSetCMD11.Location = new System.Drawing.Point(155, 298);
             this.txtSetCMD11.Name = "txtSetCMD11";
             this.txtSetCMD11.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD11.TabIndex = 45;
-            this.txtSetCMD11.AccessibleName = "110";
             this.txtSetCMD11.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD12
             // 
+            this.txtSetCMD12.AccessibleName = "111";
             this.txtSetCMD12.Location = new System.Drawing.Point(155, 325);
             this.txtSetCMD12.Name = "txtSetCMD12";
             this.txtSetCMD12.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD12.TabIndex = 46;
-            this.txtSetCMD12.AccessibleName = "111";
             this.txtSetCMD12.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD13
             // 
+            this.txtSetCMD13.AccessibleName = "112";
             this.txtSetCMD13.Location = new System.Drawing.Point(155, 352);
             this.txtSetCMD13.Name = "txtSetCMD13";
             this.txtSetCMD13.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD13.TabIndex = 47;
-            this.txtSetCMD13.AccessibleName = "112";
             this.txtSetCMD13.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD14
             // 
+            this.txtSetCMD14.AccessibleName = "113";
             this.txtSetCMD14.Location = new System.Drawing.Point(155, 379);
             this.txtSetCMD14.Name = "txtSetCMD14";
             this.txtSetCMD14.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD14.TabIndex = 48;
-            this.txtSetCMD14.AccessibleName = "113";
             this.txtSetCMD14.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD15
             // 
+            this.txtSetCMD15.AccessibleName = "114";
             this.txtSetCMD15.Location = new System.Drawing.Point(155, 406);
             this.txtSetCMD15.Name = "txtSetCMD15";
             this.txtSetCMD15.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD15.TabIndex = 49;
-            this.txtSetCMD15.AccessibleName = "114";
             this.txtSetCMD15.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtSetCMD16
             // 
+            this.txtSetCMD16.AccessibleName = "115";
             this.txtSetCMD16.Location = new System.Drawing.Point(155, 433);
             this.txtSetCMD16.Name = "txtSetCMD16";
             this.txtSetCMD16.Size = new System.Drawing.Size(160, 20);
             this.txtSetCMD16.TabIndex = 50;
-            this.txtSetCMD16.AccessibleName = "115";
             this.txtSetCMD16.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // label4
@@ -2299,146 +2299,146 @@ namespace VelriVex
             // 
             // txtResetCMD1
             // 
+            this.txtResetCMD1.AccessibleName = "200";
             this.txtResetCMD1.Location = new System.Drawing.Point(321, 28);
             this.txtResetCMD1.Name = "txtResetCMD1";
             this.txtResetCMD1.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD1.TabIndex = 52;
-            this.txtResetCMD1.AccessibleName = "200";
             this.txtResetCMD1.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD2
             // 
+            this.txtResetCMD2.AccessibleName = "201";
             this.txtResetCMD2.Location = new System.Drawing.Point(321, 55);
             this.txtResetCMD2.Name = "txtResetCMD2";
             this.txtResetCMD2.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD2.TabIndex = 53;
-            this.txtResetCMD2.AccessibleName = "201";
             this.txtResetCMD2.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD3
             // 
+            this.txtResetCMD3.AccessibleName = "202";
             this.txtResetCMD3.Location = new System.Drawing.Point(321, 82);
             this.txtResetCMD3.Name = "txtResetCMD3";
             this.txtResetCMD3.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD3.TabIndex = 54;
-            this.txtResetCMD3.AccessibleName = "202";
             this.txtResetCMD3.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD4
             // 
+            this.txtResetCMD4.AccessibleName = "203";
             this.txtResetCMD4.Location = new System.Drawing.Point(321, 109);
             this.txtResetCMD4.Name = "txtResetCMD4";
             this.txtResetCMD4.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD4.TabIndex = 55;
-            this.txtResetCMD4.AccessibleName = "203";
             this.txtResetCMD4.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD5
             // 
+            this.txtResetCMD5.AccessibleName = "204";
             this.txtResetCMD5.Location = new System.Drawing.Point(321, 136);
             this.txtResetCMD5.Name = "txtResetCMD5";
             this.txtResetCMD5.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD5.TabIndex = 56;
-            this.txtResetCMD5.AccessibleName = "204";
             this.txtResetCMD5.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD6
             // 
+            this.txtResetCMD6.AccessibleName = "205";
             this.txtResetCMD6.Location = new System.Drawing.Point(321, 163);
             this.txtResetCMD6.Name = "txtResetCMD6";
             this.txtResetCMD6.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD6.TabIndex = 57;
-            this.txtResetCMD6.AccessibleName = "205";
             this.txtResetCMD6.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD7
             // 
+            this.txtResetCMD7.AccessibleName = "206";
             this.txtResetCMD7.Location = new System.Drawing.Point(321, 190);
             this.txtResetCMD7.Name = "txtResetCMD7";
             this.txtResetCMD7.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD7.TabIndex = 58;
-            this.txtResetCMD7.AccessibleName = "206";
             this.txtResetCMD7.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD8
             // 
+            this.txtResetCMD8.AccessibleName = "207";
             this.txtResetCMD8.Location = new System.Drawing.Point(321, 217);
             this.txtResetCMD8.Name = "txtResetCMD8";
             this.txtResetCMD8.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD8.TabIndex = 59;
-            this.txtResetCMD8.AccessibleName = "207";
             this.txtResetCMD8.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD9
             // 
+            this.txtResetCMD9.AccessibleName = "208";
             this.txtResetCMD9.Location = new System.Drawing.Point(321, 244);
             this.txtResetCMD9.Name = "txtResetCMD9";
             this.txtResetCMD9.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD9.TabIndex = 60;
-            this.txtResetCMD9.AccessibleName = "208";
             this.txtResetCMD9.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD10
             // 
+            this.txtResetCMD10.AccessibleName = "209";
             this.txtResetCMD10.Location = new System.Drawing.Point(321, 271);
             this.txtResetCMD10.Name = "txtResetCMD10";
             this.txtResetCMD10.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD10.TabIndex = 61;
-            this.txtResetCMD10.AccessibleName = "209";
             this.txtResetCMD10.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD11
             // 
+            this.txtResetCMD11.AccessibleName = "210";
             this.txtResetCMD11.Location = new System.Drawing.Point(321, 298);
             this.txtResetCMD11.Name = "txtResetCMD11";
             this.txtResetCMD11.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD11.TabIndex = 62;
-            this.txtResetCMD11.AccessibleName = "210";
             this.txtResetCMD11.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD12
             // 
+            this.txtResetCMD12.AccessibleName = "211";
             this.txtResetCMD12.Location = new System.Drawing.Point(321, 325);
             this.txtResetCMD12.Name = "txtResetCMD12";
             this.txtResetCMD12.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD12.TabIndex = 63;
-            this.txtResetCMD12.AccessibleName = "211";
             this.txtResetCMD12.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD13
             // 
+            this.txtResetCMD13.AccessibleName = "212";
             this.txtResetCMD13.Location = new System.Drawing.Point(321, 352);
             this.txtResetCMD13.Name = "txtResetCMD13";
             this.txtResetCMD13.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD13.TabIndex = 64;
-            this.txtResetCMD13.AccessibleName = "212";
             this.txtResetCMD13.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD14
             // 
+            this.txtResetCMD14.AccessibleName = "213";
             this.txtResetCMD14.Location = new System.Drawing.Point(321, 379);
             this.txtResetCMD14.Name = "txtResetCMD14";
             this.txtResetCMD14.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD14.TabIndex = 65;
-            this.txtResetCMD14.AccessibleName = "213";
             this.txtResetCMD14.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD15
             // 
+            this.txtResetCMD15.AccessibleName = "214";
             this.txtResetCMD15.Location = new System.Drawing.Point(321, 406);
             this.txtResetCMD15.Name = "txtResetCMD15";
             this.txtResetCMD15.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD15.TabIndex = 66;
-            this.txtResetCMD15.AccessibleName = "214";
             this.txtResetCMD15.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtResetCMD16
             // 
+            this.txtResetCMD16.AccessibleName = "215";
             this.txtResetCMD16.Location = new System.Drawing.Point(321, 433);
             this.txtResetCMD16.Name = "txtResetCMD16";
             this.txtResetCMD16.Size = new System.Drawing.Size(160, 20);
             this.txtResetCMD16.TabIndex = 67;
-            this.txtResetCMD16.AccessibleName = "215";
             this.txtResetCMD16.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // label5
@@ -2573,179 +2573,179 @@ namespace VelriVex
             // 
             // cmbRelayDefault1
             // 
+            this.cmbRelayDefault1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRelayDefault1.FormattingEnabled = true;
+            this.cmbRelayDefault1.Items.AddRange(new object[] {"Off", "On", "Last state"});
             this.cmbRelayDefault1.Location = new System.Drawing.Point(548, 28);
             this.cmbRelayDefault1.Name = "cmbRelayDefault1";
+            this.cmbRelayDefault1.SelectedIndex = 0;
             this.cmbRelayDefault1.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault1.TabIndex = 86;
-            this.cmbRelayDefault1.Items.AddRange(new object[] {"Off", "On", "Last state"});
-            this.cmbRelayDefault1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRelayDefault1.SelectedIndex = 0;
             // 
             // cmbRelayDefault2
             // 
+            this.cmbRelayDefault2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRelayDefault2.FormattingEnabled = true;
+            this.cmbRelayDefault2.Items.AddRange(new object[] {"Off", "On", "Last state"});
             this.cmbRelayDefault2.Location = new System.Drawing.Point(548, 55);
             this.cmbRelayDefault2.Name = "cmbRelayDefault2";
+            this.cmbRelayDefault2.SelectedIndex = 0;
             this.cmbRelayDefault2.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault2.TabIndex = 87;
-            this.cmbRelayDefault2.Items.AddRange(new object[] {"Off", "On", "Last state"});
-            this.cmbRelayDefault2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRelayDefault2.SelectedIndex = 0;
             // 
             // cmbRelayDefault3
             // 
+            this.cmbRelayDefault3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRelayDefault3.FormattingEnabled = true;
+            this.cmbRelayDefault3.Items.AddRange(new object[] {"Off", "On", "Last state"});
             this.cmbRelayDefault3.Location = new System.Drawing.Point(548, 82);
             this.cmbRelayDefault3.Name = "cmbRelayDefault3";
+            this.cmbRelayDefault3.SelectedIndex = 0;
             this.cmbRelayDefault3.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault3.TabIndex = 88;
-            this.cmbRelayDefault3.Items.AddRange(new object[] {"Off", "On", "Last state"});
-            this.cmbRelayDefault3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRelayDefault3.SelectedIndex = 0;
             // 
             // cmbRelayDefault4
             // 
+            this.cmbRelayDefault4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRelayDefault4.FormattingEnabled = true;
+            this.cmbRelayDefault4.Items.AddRange(new object[] {"Off", "On", "Last state"});
             this.cmbRelayDefault4.Location = new System.Drawing.Point(548, 109);
             this.cmbRelayDefault4.Name = "cmbRelayDefault4";
+            this.cmbRelayDefault4.SelectedIndex = 0;
             this.cmbRelayDefault4.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault4.TabIndex = 89;
-            this.cmbRelayDefault4.Items.AddRange(new object[] {"Off", "On", "Last state"});
-            this.cmbRelayDefault4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRelayDefault4.SelectedIndex = 0;
             // 
             // cmbRelayDefault5
             // 
+            this.cmbRelayDefault5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRelayDefault5.FormattingEnabled = true;
+            this.cmbRelayDefault5.Items.AddRange(new object[] {"Off", "On", "Last state"});
             this.cmbRelayDefault5.Location = new System.Drawing.Point(548, 136);
             this.cmbRelayDefault5.Name = "cmbRelayDefault5";
+            this.cmbRelayDefault5.SelectedIndex = 0;
             this.cmbRelayDefault5.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault5.TabIndex = 90;
-            this.cmbRelayDefault5.Items.AddRange(new object[] {"Off", "On", "Last state"});
-            this.cmbRelayDefault5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRelayDefault5.SelectedIndex = 0;
             // 
             // cmbRelayDefault6
             // 
+            this.cmbRelayDefault6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRelayDefault6.FormattingEnabled = true;
+            this.cmbRelayDefault6.Items.AddRange(new object[] {"Off", "On", "Last state"});
             this.cmbRelayDefault6.Location = new System.Drawing.Point(548, 163);
             this.cmbRelayDefault6.Name = "cmbRelayDefault6";
+            this.cmbRelayDefault6.SelectedIndex = 0;
             this.cmbRelayDefault6.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault6.TabIndex = 91;
-            this.cmbRelayDefault6.Items.AddRange(new object[] {"Off", "On", "Last state"});
-            this.cmbRelayDefault6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRelayDefault6.SelectedIndex = 0;
             // 
             // cmbRelayDefault7
             // 
+            this.cmbRelayDefault7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRelayDefault7.FormattingEnabled = true;
+            this.cmbRelayDefault7.Items.AddRange(new object[] {"Off", "On", "Last state"});
             this.cmbRelayDefault7.Location = new System.Drawing.Point(548, 190);
             this.cmbRelayDefault7.Name = "cmbRelayDefault7";
+            this.cmbRelayDefault7.SelectedIndex = 0;
             this.cmbRelayDefault7.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault7.TabIndex = 92;
-            this.cmbRelayDefault7.Items.AddRange(new object[] {"Off", "On", "Last state"});
-            this.cmbRelayDefault7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRelayDefault7.SelectedIndex = 0;
             // 
             // cmbRelayDefault8
             // 
+            this.cmbRelayDefault8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRelayDefault8.FormattingEnabled = true;
+            this.cmbRelayDefault8.Items.AddRange(new object[] {"Off", "On", "Last state"});
             this.cmbRelayDefault8.Location = new System.Drawing.Point(548, 217);
             this.cmbRelayDefault8.Name = "cmbRelayDefault8";
+            this.cmbRelayDefault8.SelectedIndex = 0;
             this.cmbRelayDefault8.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault8.TabIndex = 93;
-            this.cmbRelayDefault8.Items.AddRange(new object[] {"Off", "On", "Last state"});
-            this.cmbRelayDefault8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRelayDefault8.SelectedIndex = 0;
             // 
             // cmbRelayDefault9
             // 
+            this.cmbRelayDefault9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRelayDefault9.FormattingEnabled = true;
+            this.cmbRelayDefault9.Items.AddRange(new object[] {"Off", "On", "Last state"});
             this.cmbRelayDefault9.Location = new System.Drawing.Point(548, 244);
             this.cmbRelayDefault9.Name = "cmbRelayDefault9";
+            this.cmbRelayDefault9.SelectedIndex = 0;
             this.cmbRelayDefault9.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault9.TabIndex = 94;
-            this.cmbRelayDefault9.Items.AddRange(new object[] {"Off", "On", "Last state"});
-            this.cmbRelayDefault9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRelayDefault9.SelectedIndex = 0;
             // 
             // cmbRelayDefault10
             // 
+            this.cmbRelayDefault10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRelayDefault10.FormattingEnabled = true;
+            this.cmbRelayDefault10.Items.AddRange(new object[] {"Off", "On", "Last state"});
             this.cmbRelayDefault10.Location = new System.Drawing.Point(548, 271);
             this.cmbRelayDefault10.Name = "cmbRelayDefault10";
+            this.cmbRelayDefault10.SelectedIndex = 0;
             this.cmbRelayDefault10.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault10.TabIndex = 95;
-            this.cmbRelayDefault10.Items.AddRange(new object[] {"Off", "On", "Last state"});
-            this.cmbRelayDefault10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRelayDefault10.SelectedIndex = 0;
             // 
             // cmbRelayDefault11
             // 
+            this.cmbRelayDefault11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRelayDefault11.FormattingEnabled = true;
+            this.cmbRelayDefault11.Items.AddRange(new object[] {"Off", "On", "Last state"});
             this.cmbRelayDefault11.Location = new System.Drawing.Point(548, 298);
             this.cmbRelayDefault11.Name = "cmbRelayDefault11";
+            this.cmbRelayDefault11.SelectedIndex = 0;
             this.cmbRelayDefault11.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault11.TabIndex = 96;
-            this.cmbRelayDefault11.Items.AddRange(new object[] {"Off", "On", "Last state"});
-            this.cmbRelayDefault11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRelayDefault11.SelectedIndex = 0;
             // 
             // cmbRelayDefault12
             // 
+            this.cmbRelayDefault12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRelayDefault12.FormattingEnabled = true;
+            this.cmbRelayDefault12.Items.AddRange(new object[] {"Off", "On", "Last state"});
             this.cmbRelayDefault12.Location = new System.Drawing.Point(548, 325);
             this.cmbRelayDefault12.Name = "cmbRelayDefault12";
+            this.cmbRelayDefault12.SelectedIndex = 0;
             this.cmbRelayDefault12.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault12.TabIndex = 97;
-            this.cmbRelayDefault12.Items.AddRange(new object[] {"Off", "On", "Last state"});
-            this.cmbRelayDefault12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRelayDefault12.SelectedIndex = 0;
             // 
             // cmbRelayDefault13
             // 
+            this.cmbRelayDefault13.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRelayDefault13.FormattingEnabled = true;
+            this.cmbRelayDefault13.Items.AddRange(new object[] {"Off", "On", "Last state"});
             this.cmbRelayDefault13.Location = new System.Drawing.Point(548, 352);
             this.cmbRelayDefault13.Name = "cmbRelayDefault13";
+            this.cmbRelayDefault13.SelectedIndex = 0;
             this.cmbRelayDefault13.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault13.TabIndex = 98;
-            this.cmbRelayDefault13.Items.AddRange(new object[] {"Off", "On", "Last state"});
-            this.cmbRelayDefault13.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRelayDefault13.SelectedIndex = 0;
             // 
             // cmbRelayDefault14
             // 
+            this.cmbRelayDefault14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRelayDefault14.FormattingEnabled = true;
+            this.cmbRelayDefault14.Items.AddRange(new object[] {"Off", "On", "Last state"});
             this.cmbRelayDefault14.Location = new System.Drawing.Point(548, 379);
             this.cmbRelayDefault14.Name = "cmbRelayDefault14";
+            this.cmbRelayDefault14.SelectedIndex = 0;
             this.cmbRelayDefault14.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault14.TabIndex = 99;
-            this.cmbRelayDefault14.Items.AddRange(new object[] {"Off", "On", "Last state"});
-            this.cmbRelayDefault14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRelayDefault14.SelectedIndex = 0;
             // 
             // cmbRelayDefault15
             // 
+            this.cmbRelayDefault15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRelayDefault15.FormattingEnabled = true;
+            this.cmbRelayDefault15.Items.AddRange(new object[] {"Off", "On", "Last state"});
             this.cmbRelayDefault15.Location = new System.Drawing.Point(548, 406);
             this.cmbRelayDefault15.Name = "cmbRelayDefault15";
+            this.cmbRelayDefault15.SelectedIndex = 0;
             this.cmbRelayDefault15.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault15.TabIndex = 100;
-            this.cmbRelayDefault15.Items.AddRange(new object[] {"Off", "On", "Last state"});
-            this.cmbRelayDefault15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRelayDefault15.SelectedIndex = 0;
             // 
             // cmbRelayDefault16
             // 
+            this.cmbRelayDefault16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRelayDefault16.FormattingEnabled = true;
+            this.cmbRelayDefault16.Items.AddRange(new object[] {"Off", "On", "Last state"});
             this.cmbRelayDefault16.Location = new System.Drawing.Point(548, 433);
             this.cmbRelayDefault16.Name = "cmbRelayDefault16";
+            this.cmbRelayDefault16.SelectedIndex = 0;
             this.cmbRelayDefault16.Size = new System.Drawing.Size(100, 21);
             this.cmbRelayDefault16.TabIndex = 101;
-            this.cmbRelayDefault16.Items.AddRange(new object[] {"Off", "On", "Last state"});
-            this.cmbRelayDefault16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRelayDefault16.SelectedIndex = 0;
             // 
             // label7
             // 
@@ -3495,83 +3495,83 @@ namespace VelriVex
             // 
             // btnDigitalStatus1
             // 
+            this.btnDigitalStatus1.BackColor = System.Drawing.Color.LightGreen;
             this.btnDigitalStatus1.Location = new System.Drawing.Point(94, 28);
             this.btnDigitalStatus1.Name = "btnDigitalStatus1";
             this.btnDigitalStatus1.Size = new System.Drawing.Size(45, 23);
             this.btnDigitalStatus1.TabIndex = 10;
             this.btnDigitalStatus1.Text = "0";
             this.btnDigitalStatus1.UseVisualStyleBackColor = true;
-            this.btnDigitalStatus1.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnDigitalStatus2
             // 
+            this.btnDigitalStatus2.BackColor = System.Drawing.Color.LightGreen;
             this.btnDigitalStatus2.Location = new System.Drawing.Point(94, 55);
             this.btnDigitalStatus2.Name = "btnDigitalStatus2";
             this.btnDigitalStatus2.Size = new System.Drawing.Size(45, 23);
             this.btnDigitalStatus2.TabIndex = 11;
             this.btnDigitalStatus2.Text = "0";
             this.btnDigitalStatus2.UseVisualStyleBackColor = true;
-            this.btnDigitalStatus2.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnDigitalStatus3
             // 
+            this.btnDigitalStatus3.BackColor = System.Drawing.Color.LightGreen;
             this.btnDigitalStatus3.Location = new System.Drawing.Point(94, 82);
             this.btnDigitalStatus3.Name = "btnDigitalStatus3";
             this.btnDigitalStatus3.Size = new System.Drawing.Size(45, 23);
             this.btnDigitalStatus3.TabIndex = 12;
             this.btnDigitalStatus3.Text = "0";
             this.btnDigitalStatus3.UseVisualStyleBackColor = true;
-            this.btnDigitalStatus3.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnDigitalStatus4
             // 
+            this.btnDigitalStatus4.BackColor = System.Drawing.Color.LightGreen;
             this.btnDigitalStatus4.Location = new System.Drawing.Point(94, 109);
             this.btnDigitalStatus4.Name = "btnDigitalStatus4";
             this.btnDigitalStatus4.Size = new System.Drawing.Size(45, 23);
             this.btnDigitalStatus4.TabIndex = 13;
             this.btnDigitalStatus4.Text = "0";
             this.btnDigitalStatus4.UseVisualStyleBackColor = true;
-            this.btnDigitalStatus4.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnDigitalStatus5
             // 
+            this.btnDigitalStatus5.BackColor = System.Drawing.Color.LightGreen;
             this.btnDigitalStatus5.Location = new System.Drawing.Point(94, 136);
             this.btnDigitalStatus5.Name = "btnDigitalStatus5";
             this.btnDigitalStatus5.Size = new System.Drawing.Size(45, 23);
             this.btnDigitalStatus5.TabIndex = 14;
             this.btnDigitalStatus5.Text = "0";
             this.btnDigitalStatus5.UseVisualStyleBackColor = true;
-            this.btnDigitalStatus5.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnDigitalStatus6
             // 
+            this.btnDigitalStatus6.BackColor = System.Drawing.Color.LightGreen;
             this.btnDigitalStatus6.Location = new System.Drawing.Point(94, 163);
             this.btnDigitalStatus6.Name = "btnDigitalStatus6";
             this.btnDigitalStatus6.Size = new System.Drawing.Size(45, 23);
             this.btnDigitalStatus6.TabIndex = 15;
             this.btnDigitalStatus6.Text = "0";
             this.btnDigitalStatus6.UseVisualStyleBackColor = true;
-            this.btnDigitalStatus6.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnDigitalStatus7
             // 
+            this.btnDigitalStatus7.BackColor = System.Drawing.Color.LightGreen;
             this.btnDigitalStatus7.Location = new System.Drawing.Point(94, 190);
             this.btnDigitalStatus7.Name = "btnDigitalStatus7";
             this.btnDigitalStatus7.Size = new System.Drawing.Size(45, 23);
             this.btnDigitalStatus7.TabIndex = 16;
             this.btnDigitalStatus7.Text = "0";
             this.btnDigitalStatus7.UseVisualStyleBackColor = true;
-            this.btnDigitalStatus7.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnDigitalStatus8
             // 
+            this.btnDigitalStatus8.BackColor = System.Drawing.Color.LightGreen;
             this.btnDigitalStatus8.Location = new System.Drawing.Point(94, 217);
             this.btnDigitalStatus8.Name = "btnDigitalStatus8";
             this.btnDigitalStatus8.Size = new System.Drawing.Size(45, 23);
             this.btnDigitalStatus8.TabIndex = 17;
             this.btnDigitalStatus8.Text = "0";
             this.btnDigitalStatus8.UseVisualStyleBackColor = true;
-            this.btnDigitalStatus8.BackColor = System.Drawing.Color.LightGreen;
             // 
             // label13
             // 
@@ -3990,43 +3990,43 @@ namespace VelriVex
             // 
             // btnAnalogStatus1
             // 
+            this.btnAnalogStatus1.BackColor = System.Drawing.Color.LightGreen;
             this.btnAnalogStatus1.Location = new System.Drawing.Point(94, 28);
             this.btnAnalogStatus1.Name = "btnAnalogStatus1";
             this.btnAnalogStatus1.Size = new System.Drawing.Size(60, 23);
             this.btnAnalogStatus1.TabIndex = 6;
             this.btnAnalogStatus1.Text = "0";
             this.btnAnalogStatus1.UseVisualStyleBackColor = true;
-            this.btnAnalogStatus1.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnAnalogStatus2
             // 
+            this.btnAnalogStatus2.BackColor = System.Drawing.Color.LightGreen;
             this.btnAnalogStatus2.Location = new System.Drawing.Point(94, 55);
             this.btnAnalogStatus2.Name = "btnAnalogStatus2";
             this.btnAnalogStatus2.Size = new System.Drawing.Size(60, 23);
             this.btnAnalogStatus2.TabIndex = 7;
             this.btnAnalogStatus2.Text = "0";
             this.btnAnalogStatus2.UseVisualStyleBackColor = true;
-            this.btnAnalogStatus2.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnAnalogStatus3
             // 
+            this.btnAnalogStatus3.BackColor = System.Drawing.Color.LightGreen;
             this.btnAnalogStatus3.Location = new System.Drawing.Point(94, 82);
             this.btnAnalogStatus3.Name = "btnAnalogStatus3";
             this.btnAnalogStatus3.Size = new System.Drawing.Size(60, 23);
             this.btnAnalogStatus3.TabIndex = 8;
             this.btnAnalogStatus3.Text = "0";
             this.btnAnalogStatus3.UseVisualStyleBackColor = true;
-            this.btnAnalogStatus3.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnAnalogStatus4
             // 
+            this.btnAnalogStatus4.BackColor = System.Drawing.Color.LightGreen;
             this.btnAnalogStatus4.Location = new System.Drawing.Point(94, 109);
             this.btnAnalogStatus4.Name = "btnAnalogStatus4";
             this.btnAnalogStatus4.Size = new System.Drawing.Size(60, 23);
             this.btnAnalogStatus4.TabIndex = 9;
             this.btnAnalogStatus4.Text = "0";
             this.btnAnalogStatus4.UseVisualStyleBackColor = true;
-            this.btnAnalogStatus4.BackColor = System.Drawing.Color.LightGreen;
             // 
             // label19
             // 
@@ -4351,43 +4351,43 @@ namespace VelriVex
             // 
             // btnAnalogStatus5
             // 
+            this.btnAnalogStatus5.BackColor = System.Drawing.Color.LightGreen;
             this.btnAnalogStatus5.Location = new System.Drawing.Point(94, 4);
             this.btnAnalogStatus5.Name = "btnAnalogStatus5";
             this.btnAnalogStatus5.Size = new System.Drawing.Size(60, 23);
             this.btnAnalogStatus5.TabIndex = 4;
             this.btnAnalogStatus5.Text = "0";
             this.btnAnalogStatus5.UseVisualStyleBackColor = true;
-            this.btnAnalogStatus5.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnAnalogStatus6
             // 
+            this.btnAnalogStatus6.BackColor = System.Drawing.Color.LightGreen;
             this.btnAnalogStatus6.Location = new System.Drawing.Point(94, 31);
             this.btnAnalogStatus6.Name = "btnAnalogStatus6";
             this.btnAnalogStatus6.Size = new System.Drawing.Size(60, 23);
             this.btnAnalogStatus6.TabIndex = 5;
             this.btnAnalogStatus6.Text = "0";
             this.btnAnalogStatus6.UseVisualStyleBackColor = true;
-            this.btnAnalogStatus6.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnAnalogStatus7
             // 
+            this.btnAnalogStatus7.BackColor = System.Drawing.Color.LightGreen;
             this.btnAnalogStatus7.Location = new System.Drawing.Point(94, 58);
             this.btnAnalogStatus7.Name = "btnAnalogStatus7";
             this.btnAnalogStatus7.Size = new System.Drawing.Size(60, 23);
             this.btnAnalogStatus7.TabIndex = 6;
             this.btnAnalogStatus7.Text = "0";
             this.btnAnalogStatus7.UseVisualStyleBackColor = true;
-            this.btnAnalogStatus7.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnAnalogStatus8
             // 
+            this.btnAnalogStatus8.BackColor = System.Drawing.Color.LightGreen;
             this.btnAnalogStatus8.Location = new System.Drawing.Point(94, 85);
             this.btnAnalogStatus8.Name = "btnAnalogStatus8";
             this.btnAnalogStatus8.Size = new System.Drawing.Size(60, 23);
             this.btnAnalogStatus8.TabIndex = 7;
             this.btnAnalogStatus8.Text = "0";
             this.btnAnalogStatus8.UseVisualStyleBackColor = true;
-            this.btnAnalogStatus8.BackColor = System.Drawing.Color.LightGreen;
             // 
             // txtADelay5
             // 
@@ -4588,14 +4588,14 @@ namespace VelriVex
             // 
             // cmbAnalogFormat
             // 
+            this.cmbAnalogFormat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbAnalogFormat.FormattingEnabled = true;
+            this.cmbAnalogFormat.Items.AddRange(new object[] {"0 - 3.3 V", "0 - 6.6 V", "0 - 36.3 V", "0 - 36.6 V", "Format 4", "Format 5"});
             this.cmbAnalogFormat.Location = new System.Drawing.Point(208, 260);
             this.cmbAnalogFormat.Name = "cmbAnalogFormat";
+            this.cmbAnalogFormat.SelectedIndex = 0;
             this.cmbAnalogFormat.Size = new System.Drawing.Size(200, 21);
             this.cmbAnalogFormat.TabIndex = 42;
-            this.cmbAnalogFormat.Items.AddRange(new object[] {"0 - 3.3 V", "0 - 6.6 V", "0 - 36.3 V", "0 - 36.6 V", "Format 4", "Format 5"});
-            this.cmbAnalogFormat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbAnalogFormat.SelectedIndex = 0;
             this.cmbAnalogFormat.SelectedIndexChanged += new System.EventHandler(this.cmbAnalogFormat_SelectedIndexChanged);
             // 
             // label122
@@ -4611,10 +4611,10 @@ namespace VelriVex
             // 
             this.txtAnalogFormat.Location = new System.Drawing.Point(628, 260);
             this.txtAnalogFormat.Name = "txtAnalogFormat";
+            this.txtAnalogFormat.ReadOnly = true;
             this.txtAnalogFormat.Size = new System.Drawing.Size(200, 20);
             this.txtAnalogFormat.TabIndex = 44;
             this.txtAnalogFormat.Text = "Analog Format = ";
-            this.txtAnalogFormat.ReadOnly = true;
             // 
             // chbAnalogOldFormat
             // 
@@ -4705,21 +4705,21 @@ namespace VelriVex
             // 
             // btnAnalogStatus9
             // 
+            this.btnAnalogStatus9.BackColor = System.Drawing.Color.LightGreen;
             this.btnAnalogStatus9.Location = new System.Drawing.Point(94, 28);
             this.btnAnalogStatus9.Name = "btnAnalogStatus9";
             this.btnAnalogStatus9.Size = new System.Drawing.Size(60, 23);
             this.btnAnalogStatus9.TabIndex = 4;
             this.btnAnalogStatus9.UseVisualStyleBackColor = true;
-            this.btnAnalogStatus9.BackColor = System.Drawing.Color.LightGreen;
             // 
             // btnAnalogStatus10
             // 
+            this.btnAnalogStatus10.BackColor = System.Drawing.Color.LightGreen;
             this.btnAnalogStatus10.Location = new System.Drawing.Point(94, 55);
             this.btnAnalogStatus10.Name = "btnAnalogStatus10";
             this.btnAnalogStatus10.Size = new System.Drawing.Size(60, 23);
             this.btnAnalogStatus10.TabIndex = 5;
             this.btnAnalogStatus10.UseVisualStyleBackColor = true;
-            this.btnAnalogStatus10.BackColor = System.Drawing.Color.LightGreen;
             // 
             // label27
             // 
@@ -5619,12 +5619,12 @@ namespace VelriVex
             // 
             // cmbCountryCode
             // 
+            this.cmbCountryCode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.cmbCountryCode.FormattingEnabled = true;
             this.cmbCountryCode.Location = new System.Drawing.Point(208, 309);
             this.cmbCountryCode.Name = "cmbCountryCode";
             this.cmbCountryCode.Size = new System.Drawing.Size(200, 21);
             this.cmbCountryCode.TabIndex = 67;
-            this.cmbCountryCode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // tabPageVoice
             // 
@@ -5677,12 +5677,12 @@ namespace VelriVex
             // 
             // cmbVoice12
             // 
+            this.cmbVoice12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice12.FormattingEnabled = true;
             this.cmbVoice12.Location = new System.Drawing.Point(124, 379);
             this.cmbVoice12.Name = "cmbVoice12";
             this.cmbVoice12.Size = new System.Drawing.Size(200, 21);
             this.cmbVoice12.TabIndex = 3;
-            this.cmbVoice12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice12.SelectedIndexChanged += new System.EventHandler(this.cmbVoice12_SelectedIndexChanged);
             // 
             // label41
@@ -5912,133 +5912,133 @@ namespace VelriVex
             // 
             // cmbVoice0
             // 
+            this.cmbVoice0.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice0.FormattingEnabled = true;
             this.cmbVoice0.Location = new System.Drawing.Point(124, 4);
             this.cmbVoice0.Name = "cmbVoice0";
             this.cmbVoice0.Size = new System.Drawing.Size(200, 21);
             this.cmbVoice0.TabIndex = 13;
-            this.cmbVoice0.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice0.SelectedIndexChanged += new System.EventHandler(this.cmbVoice0_SelectedIndexChanged);
             // 
             // cmbVoice1
             // 
+            this.cmbVoice1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice1.FormattingEnabled = true;
             this.cmbVoice1.Location = new System.Drawing.Point(124, 31);
             this.cmbVoice1.Name = "cmbVoice1";
             this.cmbVoice1.Size = new System.Drawing.Size(200, 21);
             this.cmbVoice1.TabIndex = 14;
-            this.cmbVoice1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice1.SelectedIndexChanged += new System.EventHandler(this.cmbVoice1_SelectedIndexChanged);
             // 
             // cmbVoice2
             // 
+            this.cmbVoice2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice2.FormattingEnabled = true;
             this.cmbVoice2.Location = new System.Drawing.Point(124, 58);
             this.cmbVoice2.Name = "cmbVoice2";
             this.cmbVoice2.Size = new System.Drawing.Size(200, 21);
             this.cmbVoice2.TabIndex = 15;
-            this.cmbVoice2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice2.SelectedIndexChanged += new System.EventHandler(this.cmbVoice2_SelectedIndexChanged);
             // 
             // cmbVoice3
             // 
+            this.cmbVoice3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice3.FormattingEnabled = true;
             this.cmbVoice3.Location = new System.Drawing.Point(124, 85);
             this.cmbVoice3.Name = "cmbVoice3";
             this.cmbVoice3.Size = new System.Drawing.Size(200, 21);
             this.cmbVoice3.TabIndex = 16;
-            this.cmbVoice3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice3.SelectedIndexChanged += new System.EventHandler(this.cmbVoice3_SelectedIndexChanged);
             // 
             // cmbVoice4
             // 
+            this.cmbVoice4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice4.FormattingEnabled = true;
             this.cmbVoice4.Location = new System.Drawing.Point(124, 112);
             this.cmbVoice4.Name = "cmbVoice4";
             this.cmbVoice4.Size = new System.Drawing.Size(200, 21);
             this.cmbVoice4.TabIndex = 17;
-            this.cmbVoice4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice4.SelectedIndexChanged += new System.EventHandler(this.cmbVoice4_SelectedIndexChanged);
             // 
             // cmbVoice5
             // 
+            this.cmbVoice5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice5.FormattingEnabled = true;
             this.cmbVoice5.Location = new System.Drawing.Point(124, 139);
             this.cmbVoice5.Name = "cmbVoice5";
             this.cmbVoice5.Size = new System.Drawing.Size(200, 21);
             this.cmbVoice5.TabIndex = 18;
-            this.cmbVoice5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice5.SelectedIndexChanged += new System.EventHandler(this.cmbVoice5_SelectedIndexChanged);
             // 
             // cmbVoice6
             // 
+            this.cmbVoice6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice6.FormattingEnabled = true;
             this.cmbVoice6.Location = new System.Drawing.Point(124, 166);
             this.cmbVoice6.Name = "cmbVoice6";
             this.cmbVoice6.Size = new System.Drawing.Size(200, 21);
             this.cmbVoice6.TabIndex = 19;
-            this.cmbVoice6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice6.SelectedIndexChanged += new System.EventHandler(this.cmbVoice6_SelectedIndexChanged);
             // 
             // cmbVoice7
             // 
+            this.cmbVoice7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice7.FormattingEnabled = true;
             this.cmbVoice7.Location = new System.Drawing.Point(124, 193);
             this.cmbVoice7.Name = "cmbVoice7";
             this.cmbVoice7.Size = new System.Drawing.Size(200, 21);
             this.cmbVoice7.TabIndex = 20;
-            this.cmbVoice7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice7.SelectedIndexChanged += new System.EventHandler(this.cmbVoice7_SelectedIndexChanged);
             // 
             // cmbVoice8
             // 
+            this.cmbVoice8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice8.FormattingEnabled = true;
             this.cmbVoice8.Location = new System.Drawing.Point(124, 220);
             this.cmbVoice8.Name = "cmbVoice8";
             this.cmbVoice8.Size = new System.Drawing.Size(200, 21);
             this.cmbVoice8.TabIndex = 21;
-            this.cmbVoice8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice8.SelectedIndexChanged += new System.EventHandler(this.cmbVoice8_SelectedIndexChanged);
             // 
             // cmbVoice9
             // 
+            this.cmbVoice9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice9.FormattingEnabled = true;
             this.cmbVoice9.Location = new System.Drawing.Point(124, 247);
             this.cmbVoice9.Name = "cmbVoice9";
             this.cmbVoice9.Size = new System.Drawing.Size(200, 21);
             this.cmbVoice9.TabIndex = 22;
-            this.cmbVoice9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice9.SelectedIndexChanged += new System.EventHandler(this.cmbVoice9_SelectedIndexChanged);
             // 
             // cmbVoice10
             // 
+            this.cmbVoice10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice10.FormattingEnabled = true;
             this.cmbVoice10.Location = new System.Drawing.Point(124, 274);
             this.cmbVoice10.Name = "cmbVoice10";
             this.cmbVoice10.Size = new System.Drawing.Size(200, 21);
             this.cmbVoice10.TabIndex = 23;
-            this.cmbVoice10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice10.SelectedIndexChanged += new System.EventHandler(this.cmbVoice10_SelectedIndexChanged);
             // 
             // cmbVoice11
             // 
+            this.cmbVoice11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice11.FormattingEnabled = true;
             this.cmbVoice11.Location = new System.Drawing.Point(124, 301);
             this.cmbVoice11.Name = "cmbVoice11";
             this.cmbVoice11.Size = new System.Drawing.Size(200, 21);
             this.cmbVoice11.TabIndex = 24;
-            this.cmbVoice11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoice11.SelectedIndexChanged += new System.EventHandler(this.cmbVoice11_SelectedIndexChanged);
             // 
             // cmbVoiceEstablished
             // 
+            this.cmbVoiceEstablished.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoiceEstablished.FormattingEnabled = true;
+            this.cmbVoiceEstablished.Items.AddRange(new object[] {"Send relays status", "Send inputs status", "Send analogs status", "Send power status", "Send signal status", "Send general report", "Send SMS to all operators", "Send SMS to one operator", "Call operator", "Call number", "Set group of relays", "Reset group of relays", "Toggle group of relays", "Set Relay 1 command", "Set Relay 2 command", "Set Relay 3 command", "Set Relay 4 command", "Set Relay 5 command", "Set Relay 6 command", "Set Relay 7 command", "Set Relay 8 command", "Set Relay 9 command", "Set Relay 10 command", "Set Relay 11 command", "Set Relay 12 command", "Reset Relay 1 command", "Reset Relay 2 command", "Reset Relay 3 command", "Reset Relay 4 command", "Reset Relay 5 command", "Reset Relay 6 command", "Reset Relay 7 command", "Reset Relay 8 command", "Reset Relay 9 command", "Reset Relay 10 command", "Reset Relay 11 command", "Reset Relay 12 command"});
             this.cmbVoiceEstablished.Location = new System.Drawing.Point(124, 328);
             this.cmbVoiceEstablished.Name = "cmbVoiceEstablished";
             this.cmbVoiceEstablished.Size = new System.Drawing.Size(200, 21);
             this.cmbVoiceEstablished.TabIndex = 25;
-            this.cmbVoiceEstablished.Items.AddRange(new object[] {"Send relays status", "Send inputs status", "Send analogs status", "Send power status", "Send signal status", "Send general report", "Send SMS to all operators", "Send SMS to one operator", "Call operator", "Call number", "Set group of relays", "Reset group of relays", "Toggle group of relays", "Set Relay 1 command", "Set Relay 2 command", "Set Relay 3 command", "Set Relay 4 command", "Set Relay 5 command", "Set Relay 6 command", "Set Relay 7 command", "Set Relay 8 command", "Set Relay 9 command", "Set Relay 10 command", "Set Relay 11 command", "Set Relay 12 command", "Reset Relay 1 command", "Reset Relay 2 command", "Reset Relay 3 command", "Reset Relay 4 command", "Reset Relay 5 command", "Reset Relay 6 command", "Reset Relay 7 command", "Reset Relay 8 command", "Reset Relay 9 command", "Reset Relay 10 command", "Reset Relay 11 command", "Reset Relay 12 command"});
-            this.cmbVoiceEstablished.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoiceEstablished.SelectedIndexChanged += new System.EventHandler(this.cmbVoiceEstablished_SelectedIndexChanged);
             // 
             // txtVoice0
@@ -6859,159 +6859,159 @@ namespace VelriVex
             // 
             // cmbRemote1
             // 
+            this.cmbRemote1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote1.FormattingEnabled = true;
             this.cmbRemote1.Location = new System.Drawing.Point(301, 28);
             this.cmbRemote1.Name = "cmbRemote1";
             this.cmbRemote1.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote1.TabIndex = 52;
-            this.cmbRemote1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote1.SelectedIndexChanged += new System.EventHandler(this.cmbRemote1_SelectedIndexChanged);
             // 
             // cmbRemote2
             // 
+            this.cmbRemote2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote2.FormattingEnabled = true;
             this.cmbRemote2.Location = new System.Drawing.Point(301, 55);
             this.cmbRemote2.Name = "cmbRemote2";
             this.cmbRemote2.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote2.TabIndex = 53;
-            this.cmbRemote2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote2.SelectedIndexChanged += new System.EventHandler(this.cmbRemote2_SelectedIndexChanged);
             // 
             // cmbRemote3
             // 
+            this.cmbRemote3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote3.FormattingEnabled = true;
             this.cmbRemote3.Location = new System.Drawing.Point(301, 82);
             this.cmbRemote3.Name = "cmbRemote3";
             this.cmbRemote3.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote3.TabIndex = 54;
-            this.cmbRemote3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote3.SelectedIndexChanged += new System.EventHandler(this.cmbRemote3_SelectedIndexChanged);
             // 
             // cmbRemote4
             // 
+            this.cmbRemote4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote4.FormattingEnabled = true;
             this.cmbRemote4.Location = new System.Drawing.Point(301, 109);
             this.cmbRemote4.Name = "cmbRemote4";
             this.cmbRemote4.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote4.TabIndex = 55;
-            this.cmbRemote4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote4.SelectedIndexChanged += new System.EventHandler(this.cmbRemote4_SelectedIndexChanged);
             // 
             // cmbRemote5
             // 
+            this.cmbRemote5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote5.FormattingEnabled = true;
             this.cmbRemote5.Location = new System.Drawing.Point(301, 136);
             this.cmbRemote5.Name = "cmbRemote5";
             this.cmbRemote5.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote5.TabIndex = 56;
-            this.cmbRemote5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote5.SelectedIndexChanged += new System.EventHandler(this.cmbRemote5_SelectedIndexChanged);
             // 
             // cmbRemote6
             // 
+            this.cmbRemote6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote6.FormattingEnabled = true;
             this.cmbRemote6.Location = new System.Drawing.Point(301, 163);
             this.cmbRemote6.Name = "cmbRemote6";
             this.cmbRemote6.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote6.TabIndex = 57;
-            this.cmbRemote6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote6.SelectedIndexChanged += new System.EventHandler(this.cmbRemote6_SelectedIndexChanged);
             // 
             // cmbRemote7
             // 
+            this.cmbRemote7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote7.FormattingEnabled = true;
             this.cmbRemote7.Location = new System.Drawing.Point(301, 190);
             this.cmbRemote7.Name = "cmbRemote7";
             this.cmbRemote7.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote7.TabIndex = 58;
-            this.cmbRemote7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote7.SelectedIndexChanged += new System.EventHandler(this.cmbRemote7_SelectedIndexChanged);
             // 
             // cmbRemote8
             // 
+            this.cmbRemote8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote8.FormattingEnabled = true;
             this.cmbRemote8.Location = new System.Drawing.Point(301, 217);
             this.cmbRemote8.Name = "cmbRemote8";
             this.cmbRemote8.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote8.TabIndex = 59;
-            this.cmbRemote8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote8.SelectedIndexChanged += new System.EventHandler(this.cmbRemote8_SelectedIndexChanged);
             // 
             // cmbRemote9
             // 
+            this.cmbRemote9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote9.FormattingEnabled = true;
             this.cmbRemote9.Location = new System.Drawing.Point(301, 244);
             this.cmbRemote9.Name = "cmbRemote9";
             this.cmbRemote9.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote9.TabIndex = 60;
-            this.cmbRemote9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote9.SelectedIndexChanged += new System.EventHandler(this.cmbRemote9_SelectedIndexChanged);
             // 
             // cmbRemote10
             // 
+            this.cmbRemote10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote10.FormattingEnabled = true;
             this.cmbRemote10.Location = new System.Drawing.Point(301, 271);
             this.cmbRemote10.Name = "cmbRemote10";
             this.cmbRemote10.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote10.TabIndex = 61;
-            this.cmbRemote10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote10.SelectedIndexChanged += new System.EventHandler(this.cmbRemote10_SelectedIndexChanged);
             // 
             // cmbRemote11
             // 
+            this.cmbRemote11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote11.FormattingEnabled = true;
             this.cmbRemote11.Location = new System.Drawing.Point(301, 298);
             this.cmbRemote11.Name = "cmbRemote11";
             this.cmbRemote11.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote11.TabIndex = 62;
-            this.cmbRemote11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote11.SelectedIndexChanged += new System.EventHandler(this.cmbRemote11_SelectedIndexChanged);
             // 
             // cmbRemote12
             // 
+            this.cmbRemote12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote12.FormattingEnabled = true;
             this.cmbRemote12.Location = new System.Drawing.Point(301, 325);
             this.cmbRemote12.Name = "cmbRemote12";
             this.cmbRemote12.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote12.TabIndex = 63;
-            this.cmbRemote12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote12.SelectedIndexChanged += new System.EventHandler(this.cmbRemote12_SelectedIndexChanged);
             // 
             // cmbRemote13
             // 
+            this.cmbRemote13.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote13.FormattingEnabled = true;
             this.cmbRemote13.Location = new System.Drawing.Point(301, 352);
             this.cmbRemote13.Name = "cmbRemote13";
             this.cmbRemote13.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote13.TabIndex = 64;
-            this.cmbRemote13.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // cmbRemote14
             // 
+            this.cmbRemote14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote14.FormattingEnabled = true;
             this.cmbRemote14.Location = new System.Drawing.Point(301, 379);
             this.cmbRemote14.Name = "cmbRemote14";
             this.cmbRemote14.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote14.TabIndex = 65;
-            this.cmbRemote14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // cmbRemote15
             // 
+            this.cmbRemote15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote15.FormattingEnabled = true;
             this.cmbRemote15.Location = new System.Drawing.Point(301, 406);
             this.cmbRemote15.Name = "cmbRemote15";
             this.cmbRemote15.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote15.TabIndex = 66;
-            this.cmbRemote15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // cmbRemote16
             // 
+            this.cmbRemote16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRemote16.FormattingEnabled = true;
             this.cmbRemote16.Location = new System.Drawing.Point(301, 433);
             this.cmbRemote16.Name = "cmbRemote16";
             this.cmbRemote16.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote16.TabIndex = 67;
-            this.cmbRemote16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
             // label47
             // 
@@ -8161,111 +8161,111 @@ namespace VelriVex
             // 
             // txtSensorName1
             // 
+            this.txtSensorName1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName1.FormattingEnabled = true;
             this.txtSensorName1.Location = new System.Drawing.Point(135, 28);
             this.txtSensorName1.Name = "txtSensorName1";
             this.txtSensorName1.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName1.TabIndex = 27;
-            this.txtSensorName1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName2
             // 
+            this.txtSensorName2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName2.FormattingEnabled = true;
             this.txtSensorName2.Location = new System.Drawing.Point(135, 55);
             this.txtSensorName2.Name = "txtSensorName2";
             this.txtSensorName2.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName2.TabIndex = 28;
-            this.txtSensorName2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName3
             // 
+            this.txtSensorName3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName3.FormattingEnabled = true;
             this.txtSensorName3.Location = new System.Drawing.Point(135, 82);
             this.txtSensorName3.Name = "txtSensorName3";
             this.txtSensorName3.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName3.TabIndex = 29;
-            this.txtSensorName3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName4
             // 
+            this.txtSensorName4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName4.FormattingEnabled = true;
             this.txtSensorName4.Location = new System.Drawing.Point(135, 109);
             this.txtSensorName4.Name = "txtSensorName4";
             this.txtSensorName4.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName4.TabIndex = 30;
-            this.txtSensorName4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName5
             // 
+            this.txtSensorName5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName5.FormattingEnabled = true;
             this.txtSensorName5.Location = new System.Drawing.Point(135, 136);
             this.txtSensorName5.Name = "txtSensorName5";
             this.txtSensorName5.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName5.TabIndex = 31;
-            this.txtSensorName5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName6
             // 
+            this.txtSensorName6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName6.FormattingEnabled = true;
             this.txtSensorName6.Location = new System.Drawing.Point(135, 163);
             this.txtSensorName6.Name = "txtSensorName6";
             this.txtSensorName6.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName6.TabIndex = 32;
-            this.txtSensorName6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName7
             // 
+            this.txtSensorName7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName7.FormattingEnabled = true;
             this.txtSensorName7.Location = new System.Drawing.Point(135, 190);
             this.txtSensorName7.Name = "txtSensorName7";
             this.txtSensorName7.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName7.TabIndex = 33;
-            this.txtSensorName7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName8
             // 
+            this.txtSensorName8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName8.FormattingEnabled = true;
             this.txtSensorName8.Location = new System.Drawing.Point(135, 217);
             this.txtSensorName8.Name = "txtSensorName8";
             this.txtSensorName8.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName8.TabIndex = 34;
-            this.txtSensorName8.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName9
             // 
+            this.txtSensorName9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName9.FormattingEnabled = true;
             this.txtSensorName9.Location = new System.Drawing.Point(135, 244);
             this.txtSensorName9.Name = "txtSensorName9";
             this.txtSensorName9.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName9.TabIndex = 35;
-            this.txtSensorName9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName10
             // 
+            this.txtSensorName10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName10.FormattingEnabled = true;
             this.txtSensorName10.Location = new System.Drawing.Point(135, 271);
             this.txtSensorName10.Name = "txtSensorName10";
             this.txtSensorName10.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName10.TabIndex = 36;
-            this.txtSensorName10.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName11
             // 
+            this.txtSensorName11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName11.FormattingEnabled = true;
             this.txtSensorName11.Location = new System.Drawing.Point(135, 298);
             this.txtSensorName11.Name = "txtSensorName11";
             this.txtSensorName11.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName11.TabIndex = 37;
-            this.txtSensorName11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName12
             // 
+            this.txtSensorName12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName12.FormattingEnabled = true;
             this.txtSensorName12.Location = new System.Drawing.Point(135, 325);
             this.txtSensorName12.Name = "txtSensorName12";
             this.txtSensorName12.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName12.TabIndex = 38;
-            this.txtSensorName12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // label52
             // 
@@ -9007,39 +9007,39 @@ namespace VelriVex
             // 
             // txtSensorName13
             // 
+            this.txtSensorName13.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName13.FormattingEnabled = true;
             this.txtSensorName13.Location = new System.Drawing.Point(135, 4);
             this.txtSensorName13.Name = "txtSensorName13";
             this.txtSensorName13.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName13.TabIndex = 8;
-            this.txtSensorName13.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName14
             // 
+            this.txtSensorName14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName14.FormattingEnabled = true;
             this.txtSensorName14.Location = new System.Drawing.Point(135, 31);
             this.txtSensorName14.Name = "txtSensorName14";
             this.txtSensorName14.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName14.TabIndex = 9;
-            this.txtSensorName14.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName15
             // 
+            this.txtSensorName15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName15.FormattingEnabled = true;
             this.txtSensorName15.Location = new System.Drawing.Point(135, 58);
             this.txtSensorName15.Name = "txtSensorName15";
             this.txtSensorName15.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName15.TabIndex = 10;
-            this.txtSensorName15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName16
             // 
+            this.txtSensorName16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName16.FormattingEnabled = true;
             this.txtSensorName16.Location = new System.Drawing.Point(135, 85);
             this.txtSensorName16.Name = "txtSensorName16";
             this.txtSensorName16.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName16.TabIndex = 11;
-            this.txtSensorName16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorMin13
             // 
@@ -9462,75 +9462,75 @@ namespace VelriVex
             // 
             // txtSensorName17
             // 
+            this.txtSensorName17.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName17.FormattingEnabled = true;
             this.txtSensorName17.Location = new System.Drawing.Point(135, 4);
             this.txtSensorName17.Name = "txtSensorName17";
             this.txtSensorName17.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName17.TabIndex = 16;
-            this.txtSensorName17.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName18
             // 
+            this.txtSensorName18.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName18.FormattingEnabled = true;
             this.txtSensorName18.Location = new System.Drawing.Point(135, 31);
             this.txtSensorName18.Name = "txtSensorName18";
             this.txtSensorName18.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName18.TabIndex = 17;
-            this.txtSensorName18.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName19
             // 
+            this.txtSensorName19.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName19.FormattingEnabled = true;
             this.txtSensorName19.Location = new System.Drawing.Point(135, 58);
             this.txtSensorName19.Name = "txtSensorName19";
             this.txtSensorName19.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName19.TabIndex = 18;
-            this.txtSensorName19.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName20
             // 
+            this.txtSensorName20.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName20.FormattingEnabled = true;
             this.txtSensorName20.Location = new System.Drawing.Point(135, 85);
             this.txtSensorName20.Name = "txtSensorName20";
             this.txtSensorName20.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName20.TabIndex = 19;
-            this.txtSensorName20.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName21
             // 
+            this.txtSensorName21.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName21.FormattingEnabled = true;
             this.txtSensorName21.Location = new System.Drawing.Point(135, 112);
             this.txtSensorName21.Name = "txtSensorName21";
             this.txtSensorName21.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName21.TabIndex = 20;
-            this.txtSensorName21.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName22
             // 
+            this.txtSensorName22.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName22.FormattingEnabled = true;
             this.txtSensorName22.Location = new System.Drawing.Point(135, 139);
             this.txtSensorName22.Name = "txtSensorName22";
             this.txtSensorName22.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName22.TabIndex = 21;
-            this.txtSensorName22.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName23
             // 
+            this.txtSensorName23.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName23.FormattingEnabled = true;
             this.txtSensorName23.Location = new System.Drawing.Point(135, 166);
             this.txtSensorName23.Name = "txtSensorName23";
             this.txtSensorName23.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName23.TabIndex = 22;
-            this.txtSensorName23.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorName24
             // 
+            this.txtSensorName24.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.txtSensorName24.FormattingEnabled = true;
             this.txtSensorName24.Location = new System.Drawing.Point(135, 193);
             this.txtSensorName24.Name = "txtSensorName24";
             this.txtSensorName24.Size = new System.Drawing.Size(95, 21);
             this.txtSensorName24.TabIndex = 23;
-            this.txtSensorName24.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             // 
             // txtSensorMin17
             // 
@@ -10989,162 +10989,162 @@ namespace VelriVex
             // 
             // txtMemoryON1
             // 
+            this.txtMemoryON1.AccessibleName = "28000";
             this.txtMemoryON1.Location = new System.Drawing.Point(165, 28);
+            this.txtMemoryON1.MaxLength = 31;
             this.txtMemoryON1.Name = "txtMemoryON1";
             this.txtMemoryON1.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON1.TabIndex = 35;
-            this.txtMemoryON1.AccessibleName = "28000";
-            this.txtMemoryON1.MaxLength = 31;
             this.txtMemoryON1.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON2
             // 
+            this.txtMemoryON2.AccessibleName = "28001";
             this.txtMemoryON2.Location = new System.Drawing.Point(165, 55);
+            this.txtMemoryON2.MaxLength = 31;
             this.txtMemoryON2.Name = "txtMemoryON2";
             this.txtMemoryON2.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON2.TabIndex = 36;
-            this.txtMemoryON2.AccessibleName = "28001";
-            this.txtMemoryON2.MaxLength = 31;
             this.txtMemoryON2.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON3
             // 
+            this.txtMemoryON3.AccessibleName = "28002";
             this.txtMemoryON3.Location = new System.Drawing.Point(165, 82);
+            this.txtMemoryON3.MaxLength = 31;
             this.txtMemoryON3.Name = "txtMemoryON3";
             this.txtMemoryON3.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON3.TabIndex = 37;
-            this.txtMemoryON3.AccessibleName = "28002";
-            this.txtMemoryON3.MaxLength = 31;
             this.txtMemoryON3.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON4
             // 
+            this.txtMemoryON4.AccessibleName = "28003";
             this.txtMemoryON4.Location = new System.Drawing.Point(165, 109);
+            this.txtMemoryON4.MaxLength = 31;
             this.txtMemoryON4.Name = "txtMemoryON4";
             this.txtMemoryON4.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON4.TabIndex = 38;
-            this.txtMemoryON4.AccessibleName = "28003";
-            this.txtMemoryON4.MaxLength = 31;
             this.txtMemoryON4.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON5
             // 
+            this.txtMemoryON5.AccessibleName = "28004";
             this.txtMemoryON5.Location = new System.Drawing.Point(165, 136);
+            this.txtMemoryON5.MaxLength = 31;
             this.txtMemoryON5.Name = "txtMemoryON5";
             this.txtMemoryON5.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON5.TabIndex = 39;
-            this.txtMemoryON5.AccessibleName = "28004";
-            this.txtMemoryON5.MaxLength = 31;
             this.txtMemoryON5.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON6
             // 
+            this.txtMemoryON6.AccessibleName = "28005";
             this.txtMemoryON6.Location = new System.Drawing.Point(165, 163);
+            this.txtMemoryON6.MaxLength = 31;
             this.txtMemoryON6.Name = "txtMemoryON6";
             this.txtMemoryON6.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON6.TabIndex = 40;
-            this.txtMemoryON6.AccessibleName = "28005";
-            this.txtMemoryON6.MaxLength = 31;
             this.txtMemoryON6.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON7
             // 
+            this.txtMemoryON7.AccessibleName = "28006";
             this.txtMemoryON7.Location = new System.Drawing.Point(165, 190);
+            this.txtMemoryON7.MaxLength = 31;
             this.txtMemoryON7.Name = "txtMemoryON7";
             this.txtMemoryON7.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON7.TabIndex = 41;
-            this.txtMemoryON7.AccessibleName = "28006";
-            this.txtMemoryON7.MaxLength = 31;
             this.txtMemoryON7.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON8
             // 
+            this.txtMemoryON8.AccessibleName = "28007";
             this.txtMemoryON8.Location = new System.Drawing.Point(165, 217);
+            this.txtMemoryON8.MaxLength = 31;
             this.txtMemoryON8.Name = "txtMemoryON8";
             this.txtMemoryON8.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON8.TabIndex = 42;
-            this.txtMemoryON8.AccessibleName = "28007";
-            this.txtMemoryON8.MaxLength = 31;
             this.txtMemoryON8.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON9
             // 
+            this.txtMemoryON9.AccessibleName = "28008";
             this.txtMemoryON9.Location = new System.Drawing.Point(165, 244);
+            this.txtMemoryON9.MaxLength = 31;
             this.txtMemoryON9.Name = "txtMemoryON9";
             this.txtMemoryON9.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON9.TabIndex = 43;
-            this.txtMemoryON9.AccessibleName = "28008";
-            this.txtMemoryON9.MaxLength = 31;
             this.txtMemoryON9.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON10
             // 
+            this.txtMemoryON10.AccessibleName = "28009";
             this.txtMemoryON10.Location = new System.Drawing.Point(165, 271);
+            this.txtMemoryON10.MaxLength = 31;
             this.txtMemoryON10.Name = "txtMemoryON10";
             this.txtMemoryON10.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON10.TabIndex = 44;
-            this.txtMemoryON10.AccessibleName = "28009";
-            this.txtMemoryON10.MaxLength = 31;
             this.txtMemoryON10.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON11
             // 
+            this.txtMemoryON11.AccessibleName = "28010";
             this.txtMemoryON11.Location = new System.Drawing.Point(165, 298);
+            this.txtMemoryON11.MaxLength = 31;
             this.txtMemoryON11.Name = "txtMemoryON11";
             this.txtMemoryON11.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON11.TabIndex = 45;
-            this.txtMemoryON11.AccessibleName = "28010";
-            this.txtMemoryON11.MaxLength = 31;
             this.txtMemoryON11.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON12
             // 
+            this.txtMemoryON12.AccessibleName = "28011";
             this.txtMemoryON12.Location = new System.Drawing.Point(165, 325);
+            this.txtMemoryON12.MaxLength = 31;
             this.txtMemoryON12.Name = "txtMemoryON12";
             this.txtMemoryON12.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON12.TabIndex = 46;
-            this.txtMemoryON12.AccessibleName = "28011";
-            this.txtMemoryON12.MaxLength = 31;
             this.txtMemoryON12.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON13
             // 
+            this.txtMemoryON13.AccessibleName = "28012";
             this.txtMemoryON13.Location = new System.Drawing.Point(165, 352);
+            this.txtMemoryON13.MaxLength = 31;
             this.txtMemoryON13.Name = "txtMemoryON13";
             this.txtMemoryON13.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON13.TabIndex = 47;
-            this.txtMemoryON13.AccessibleName = "28012";
-            this.txtMemoryON13.MaxLength = 31;
             this.txtMemoryON13.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON14
             // 
+            this.txtMemoryON14.AccessibleName = "28013";
             this.txtMemoryON14.Location = new System.Drawing.Point(165, 379);
+            this.txtMemoryON14.MaxLength = 31;
             this.txtMemoryON14.Name = "txtMemoryON14";
             this.txtMemoryON14.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON14.TabIndex = 48;
-            this.txtMemoryON14.AccessibleName = "28013";
-            this.txtMemoryON14.MaxLength = 31;
             this.txtMemoryON14.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON15
             // 
+            this.txtMemoryON15.AccessibleName = "28014";
             this.txtMemoryON15.Location = new System.Drawing.Point(165, 406);
+            this.txtMemoryON15.MaxLength = 31;
             this.txtMemoryON15.Name = "txtMemoryON15";
             this.txtMemoryON15.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON15.TabIndex = 49;
-            this.txtMemoryON15.AccessibleName = "28014";
-            this.txtMemoryON15.MaxLength = 31;
             this.txtMemoryON15.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // txtMemoryON16
             // 
+            this.txtMemoryON16.AccessibleName = "28015";
             this.txtMemoryON16.Location = new System.Drawing.Point(165, 433);
+            this.txtMemoryON16.MaxLength = 31;
             this.txtMemoryON16.Name = "txtMemoryON16";
             this.txtMemoryON16.Size = new System.Drawing.Size(260, 20);
             this.txtMemoryON16.TabIndex = 50;
-            this.txtMemoryON16.AccessibleName = "28015";
-            this.txtMemoryON16.MaxLength = 31;
             this.txtMemoryON16.TextChanged += new System.EventHandler(this.Validate_text_lenght4x);
             // 
             // label63
@@ -11158,162 +11158,162 @@ namespace VelriVex
             // 
             // txtMemoryOFF1
             // 
+            this.txtMemoryOFF1.AccessibleName = "28100";
             this.txtMemoryOFF1.Location = new System.Drawing.Point(431, 28);
+            this.txtMemoryOFF1.MaxLength = 31;
             this.txtMemoryOFF1.Name = "txtMemoryOFF1";
             this.txtMemoryOFF1.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF1.TabIndex = 52;
-            this.txtMemoryOFF1.AccessibleName = "28100";
-            this.txtMemoryOFF1.MaxLength = 31;
             this.txtMemoryOFF1.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF2
             // 
+            this.txtMemoryOFF2.AccessibleName = "28101";
             this.txtMemoryOFF2.Location = new System.Drawing.Point(431, 55);
+            this.txtMemoryOFF2.MaxLength = 31;
             this.txtMemoryOFF2.Name = "txtMemoryOFF2";
             this.txtMemoryOFF2.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF2.TabIndex = 53;
-            this.txtMemoryOFF2.AccessibleName = "28101";
-            this.txtMemoryOFF2.MaxLength = 31;
             this.txtMemoryOFF2.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF3
             // 
+            this.txtMemoryOFF3.AccessibleName = "28102";
             this.txtMemoryOFF3.Location = new System.Drawing.Point(431, 82);
+            this.txtMemoryOFF3.MaxLength = 31;
             this.txtMemoryOFF3.Name = "txtMemoryOFF3";
             this.txtMemoryOFF3.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF3.TabIndex = 54;
-            this.txtMemoryOFF3.AccessibleName = "28102";
-            this.txtMemoryOFF3.MaxLength = 31;
             this.txtMemoryOFF3.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF4
             // 
+            this.txtMemoryOFF4.AccessibleName = "28103";
             this.txtMemoryOFF4.Location = new System.Drawing.Point(431, 109);
+            this.txtMemoryOFF4.MaxLength = 31;
             this.txtMemoryOFF4.Name = "txtMemoryOFF4";
             this.txtMemoryOFF4.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF4.TabIndex = 55;
-            this.txtMemoryOFF4.AccessibleName = "28103";
-            this.txtMemoryOFF4.MaxLength = 31;
             this.txtMemoryOFF4.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF5
             // 
+            this.txtMemoryOFF5.AccessibleName = "28104";
             this.txtMemoryOFF5.Location = new System.Drawing.Point(431, 136);
+            this.txtMemoryOFF5.MaxLength = 31;
             this.txtMemoryOFF5.Name = "txtMemoryOFF5";
             this.txtMemoryOFF5.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF5.TabIndex = 56;
-            this.txtMemoryOFF5.AccessibleName = "28104";
-            this.txtMemoryOFF5.MaxLength = 31;
             this.txtMemoryOFF5.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF6
             // 
+            this.txtMemoryOFF6.AccessibleName = "28105";
             this.txtMemoryOFF6.Location = new System.Drawing.Point(431, 163);
+            this.txtMemoryOFF6.MaxLength = 31;
             this.txtMemoryOFF6.Name = "txtMemoryOFF6";
             this.txtMemoryOFF6.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF6.TabIndex = 57;
-            this.txtMemoryOFF6.AccessibleName = "28105";
-            this.txtMemoryOFF6.MaxLength = 31;
             this.txtMemoryOFF6.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF7
             // 
+            this.txtMemoryOFF7.AccessibleName = "28106";
             this.txtMemoryOFF7.Location = new System.Drawing.Point(431, 190);
+            this.txtMemoryOFF7.MaxLength = 31;
             this.txtMemoryOFF7.Name = "txtMemoryOFF7";
             this.txtMemoryOFF7.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF7.TabIndex = 58;
-            this.txtMemoryOFF7.AccessibleName = "28106";
-            this.txtMemoryOFF7.MaxLength = 31;
             this.txtMemoryOFF7.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF8
             // 
+            this.txtMemoryOFF8.AccessibleName = "28107";
             this.txtMemoryOFF8.Location = new System.Drawing.Point(431, 217);
+            this.txtMemoryOFF8.MaxLength = 31;
             this.txtMemoryOFF8.Name = "txtMemoryOFF8";
             this.txtMemoryOFF8.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF8.TabIndex = 59;
-            this.txtMemoryOFF8.AccessibleName = "28107";
-            this.txtMemoryOFF8.MaxLength = 31;
             this.txtMemoryOFF8.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF9
             // 
+            this.txtMemoryOFF9.AccessibleName = "28108";
             this.txtMemoryOFF9.Location = new System.Drawing.Point(431, 244);
+            this.txtMemoryOFF9.MaxLength = 31;
             this.txtMemoryOFF9.Name = "txtMemoryOFF9";
             this.txtMemoryOFF9.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF9.TabIndex = 60;
-            this.txtMemoryOFF9.AccessibleName = "28108";
-            this.txtMemoryOFF9.MaxLength = 31;
             this.txtMemoryOFF9.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF10
             // 
+            this.txtMemoryOFF10.AccessibleName = "28109";
             this.txtMemoryOFF10.Location = new System.Drawing.Point(431, 271);
+            this.txtMemoryOFF10.MaxLength = 31;
             this.txtMemoryOFF10.Name = "txtMemoryOFF10";
             this.txtMemoryOFF10.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF10.TabIndex = 61;
-            this.txtMemoryOFF10.AccessibleName = "28109";
-            this.txtMemoryOFF10.MaxLength = 31;
             this.txtMemoryOFF10.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF11
             // 
+            this.txtMemoryOFF11.AccessibleName = "28110";
             this.txtMemoryOFF11.Location = new System.Drawing.Point(431, 298);
+            this.txtMemoryOFF11.MaxLength = 31;
             this.txtMemoryOFF11.Name = "txtMemoryOFF11";
             this.txtMemoryOFF11.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF11.TabIndex = 62;
-            this.txtMemoryOFF11.AccessibleName = "28110";
-            this.txtMemoryOFF11.MaxLength = 31;
             this.txtMemoryOFF11.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF12
             // 
+            this.txtMemoryOFF12.AccessibleName = "28111";
             this.txtMemoryOFF12.Location = new System.Drawing.Point(431, 325);
+            this.txtMemoryOFF12.MaxLength = 31;
             this.txtMemoryOFF12.Name = "txtMemoryOFF12";
             this.txtMemoryOFF12.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF12.TabIndex = 63;
-            this.txtMemoryOFF12.AccessibleName = "28111";
-            this.txtMemoryOFF12.MaxLength = 31;
             this.txtMemoryOFF12.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF13
             // 
+            this.txtMemoryOFF13.AccessibleName = "28112";
             this.txtMemoryOFF13.Location = new System.Drawing.Point(431, 352);
+            this.txtMemoryOFF13.MaxLength = 31;
             this.txtMemoryOFF13.Name = "txtMemoryOFF13";
             this.txtMemoryOFF13.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF13.TabIndex = 64;
-            this.txtMemoryOFF13.AccessibleName = "28112";
-            this.txtMemoryOFF13.MaxLength = 31;
             this.txtMemoryOFF13.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF14
             // 
+            this.txtMemoryOFF14.AccessibleName = "28113";
             this.txtMemoryOFF14.Location = new System.Drawing.Point(431, 379);
+            this.txtMemoryOFF14.MaxLength = 31;
             this.txtMemoryOFF14.Name = "txtMemoryOFF14";
             this.txtMemoryOFF14.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF14.TabIndex = 65;
-            this.txtMemoryOFF14.AccessibleName = "28113";
-            this.txtMemoryOFF14.MaxLength = 31;
             this.txtMemoryOFF14.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF15
             // 
+            this.txtMemoryOFF15.AccessibleName = "28114";
             this.txtMemoryOFF15.Location = new System.Drawing.Point(431, 406);
+            this.txtMemoryOFF15.MaxLength = 31;
             this.txtMemoryOFF15.Name = "txtMemoryOFF15";
             this.txtMemoryOFF15.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF15.TabIndex = 66;
-            this.txtMemoryOFF15.AccessibleName = "28114";
-            this.txtMemoryOFF15.MaxLength = 31;
             this.txtMemoryOFF15.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // txtMemoryOFF16
             // 
+            this.txtMemoryOFF16.AccessibleName = "28115";
             this.txtMemoryOFF16.Location = new System.Drawing.Point(431, 433);
+            this.txtMemoryOFF16.MaxLength = 31;
             this.txtMemoryOFF16.Name = "txtMemoryOFF16";
             this.txtMemoryOFF16.Size = new System.Drawing.Size(200, 20);
             this.txtMemoryOFF16.TabIndex = 67;
-            this.txtMemoryOFF16.AccessibleName = "28115";
-            this.txtMemoryOFF16.MaxLength = 31;
             this.txtMemoryOFF16.TextChanged += new System.EventHandler(this.Validate_text_lenght2x);
             // 
             // label64
@@ -11327,131 +11327,131 @@ namespace VelriVex
             // 
             // txtMemoryDelay1
             // 
+            this.txtMemoryDelay1.AccessibleName = "28200";
             this.txtMemoryDelay1.Location = new System.Drawing.Point(637, 28);
             this.txtMemoryDelay1.Name = "txtMemoryDelay1";
             this.txtMemoryDelay1.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay1.TabIndex = 69;
-            this.txtMemoryDelay1.AccessibleName = "28200";
             // 
             // txtMemoryDelay2
             // 
+            this.txtMemoryDelay2.AccessibleName = "28201";
             this.txtMemoryDelay2.Location = new System.Drawing.Point(637, 55);
             this.txtMemoryDelay2.Name = "txtMemoryDelay2";
             this.txtMemoryDelay2.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay2.TabIndex = 70;
-            this.txtMemoryDelay2.AccessibleName = "28201";
             // 
             // txtMemoryDelay3
             // 
+            this.txtMemoryDelay3.AccessibleName = "28202";
             this.txtMemoryDelay3.Location = new System.Drawing.Point(637, 82);
             this.txtMemoryDelay3.Name = "txtMemoryDelay3";
             this.txtMemoryDelay3.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay3.TabIndex = 71;
-            this.txtMemoryDelay3.AccessibleName = "28202";
             // 
             // txtMemoryDelay4
             // 
+            this.txtMemoryDelay4.AccessibleName = "28203";
             this.txtMemoryDelay4.Location = new System.Drawing.Point(637, 109);
             this.txtMemoryDelay4.Name = "txtMemoryDelay4";
             this.txtMemoryDelay4.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay4.TabIndex = 72;
-            this.txtMemoryDelay4.AccessibleName = "28203";
             // 
             // txtMemoryDelay5
             // 
+            this.txtMemoryDelay5.AccessibleName = "28204";
             this.txtMemoryDelay5.Location = new System.Drawing.Point(637, 136);
             this.txtMemoryDelay5.Name = "txtMemoryDelay5";
             this.txtMemoryDelay5.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay5.TabIndex = 73;
-            this.txtMemoryDelay5.AccessibleName = "28204";
             // 
             // txtMemoryDelay6
             // 
+            this.txtMemoryDelay6.AccessibleName = "28205";
             this.txtMemoryDelay6.Location = new System.Drawing.Point(637, 163);
             this.txtMemoryDelay6.Name = "txtMemoryDelay6";
             this.txtMemoryDelay6.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay6.TabIndex = 74;
-            this.txtMemoryDelay6.AccessibleName = "28205";
             // 
             // txtMemoryDelay7
             // 
+            this.txtMemoryDelay7.AccessibleName = "28206";
             this.txtMemoryDelay7.Location = new System.Drawing.Point(637, 190);
             this.txtMemoryDelay7.Name = "txtMemoryDelay7";
             this.txtMemoryDelay7.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay7.TabIndex = 75;
-            this.txtMemoryDelay7.AccessibleName = "28206";
             // 
             // txtMemoryDelay8
             // 
+            this.txtMemoryDelay8.AccessibleName = "28207";
             this.txtMemoryDelay8.Location = new System.Drawing.Point(637, 217);
             this.txtMemoryDelay8.Name = "txtMemoryDelay8";
             this.txtMemoryDelay8.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay8.TabIndex = 76;
-            this.txtMemoryDelay8.AccessibleName = "28207";
             // 
             // txtMemoryDelay9
             // 
+            this.txtMemoryDelay9.AccessibleName = "28208";
             this.txtMemoryDelay9.Location = new System.Drawing.Point(637, 244);
             this.txtMemoryDelay9.Name = "txtMemoryDelay9";
             this.txtMemoryDelay9.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay9.TabIndex = 77;
-            this.txtMemoryDelay9.AccessibleName = "28208";
             // 
             // txtMemoryDelay10
             // 
+            this.txtMemoryDelay10.AccessibleName = "28209";
             this.txtMemoryDelay10.Location = new System.Drawing.Point(637, 271);
             this.txtMemoryDelay10.Name = "txtMemoryDelay10";
             this.txtMemoryDelay10.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay10.TabIndex = 78;
-            this.txtMemoryDelay10.AccessibleName = "28209";
             // 
             // txtMemoryDelay11
             // 
+            this.txtMemoryDelay11.AccessibleName = "28210";
             this.txtMemoryDelay11.Location = new System.Drawing.Point(637, 298);
             this.txtMemoryDelay11.Name = "txtMemoryDelay11";
             this.txtMemoryDelay11.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay11.TabIndex = 79;
-            this.txtMemoryDelay11.AccessibleName = "28210";
             // 
             // txtMemoryDelay12
             // 
+            this.txtMemoryDelay12.AccessibleName = "28211";
             this.txtMemoryDelay12.Location = new System.Drawing.Point(637, 325);
             this.txtMemoryDelay12.Name = "txtMemoryDelay12";
             this.txtMemoryDelay12.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay12.TabIndex = 80;
-            this.txtMemoryDelay12.AccessibleName = "28211";
             // 
             // txtMemoryDelay13
             // 
+            this.txtMemoryDelay13.AccessibleName = "28212";
             this.txtMemoryDelay13.Location = new System.Drawing.Point(637, 352);
             this.txtMemoryDelay13.Name = "txtMemoryDelay13";
             this.txtMemoryDelay13.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay13.TabIndex = 81;
-            this.txtMemoryDelay13.AccessibleName = "28212";
             // 
             // txtMemoryDelay14
             // 
+            this.txtMemoryDelay14.AccessibleName = "28213";
             this.txtMemoryDelay14.Location = new System.Drawing.Point(637, 379);
             this.txtMemoryDelay14.Name = "txtMemoryDelay14";
             this.txtMemoryDelay14.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay14.TabIndex = 82;
-            this.txtMemoryDelay14.AccessibleName = "28213";
             // 
             // txtMemoryDelay15
             // 
+            this.txtMemoryDelay15.AccessibleName = "28214";
             this.txtMemoryDelay15.Location = new System.Drawing.Point(637, 406);
             this.txtMemoryDelay15.Name = "txtMemoryDelay15";
             this.txtMemoryDelay15.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay15.TabIndex = 83;
-            this.txtMemoryDelay15.AccessibleName = "28214";
             // 
             // txtMemoryDelay16
             // 
+            this.txtMemoryDelay16.AccessibleName = "28215";
             this.txtMemoryDelay16.Location = new System.Drawing.Point(637, 433);
             this.txtMemoryDelay16.Name = "txtMemoryDelay16";
             this.txtMemoryDelay16.Size = new System.Drawing.Size(55, 20);
             this.txtMemoryDelay16.TabIndex = 84;
-            this.txtMemoryDelay16.AccessibleName = "28215";
             // 
             // label65
             // 
@@ -12048,111 +12048,111 @@ namespace VelriVex
             // 
             // dtpStartDate1
             // 
+            this.dtpStartDate1.CustomFormat = "yyyy/MM/dd";
+            this.dtpStartDate1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartDate1.Location = new System.Drawing.Point(160, 28);
             this.dtpStartDate1.Name = "dtpStartDate1";
             this.dtpStartDate1.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate1.TabIndex = 27;
-            this.dtpStartDate1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartDate1.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate2
             // 
+            this.dtpStartDate2.CustomFormat = "yyyy/MM/dd";
+            this.dtpStartDate2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartDate2.Location = new System.Drawing.Point(160, 55);
             this.dtpStartDate2.Name = "dtpStartDate2";
             this.dtpStartDate2.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate2.TabIndex = 28;
-            this.dtpStartDate2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartDate2.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate3
             // 
+            this.dtpStartDate3.CustomFormat = "yyyy/MM/dd";
+            this.dtpStartDate3.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartDate3.Location = new System.Drawing.Point(160, 82);
             this.dtpStartDate3.Name = "dtpStartDate3";
             this.dtpStartDate3.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate3.TabIndex = 29;
-            this.dtpStartDate3.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartDate3.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate4
             // 
+            this.dtpStartDate4.CustomFormat = "yyyy/MM/dd";
+            this.dtpStartDate4.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartDate4.Location = new System.Drawing.Point(160, 109);
             this.dtpStartDate4.Name = "dtpStartDate4";
             this.dtpStartDate4.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate4.TabIndex = 30;
-            this.dtpStartDate4.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartDate4.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate5
             // 
+            this.dtpStartDate5.CustomFormat = "yyyy/MM/dd";
+            this.dtpStartDate5.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartDate5.Location = new System.Drawing.Point(160, 136);
             this.dtpStartDate5.Name = "dtpStartDate5";
             this.dtpStartDate5.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate5.TabIndex = 31;
-            this.dtpStartDate5.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartDate5.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate6
             // 
+            this.dtpStartDate6.CustomFormat = "yyyy/MM/dd";
+            this.dtpStartDate6.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartDate6.Location = new System.Drawing.Point(160, 163);
             this.dtpStartDate6.Name = "dtpStartDate6";
             this.dtpStartDate6.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate6.TabIndex = 32;
-            this.dtpStartDate6.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartDate6.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate7
             // 
+            this.dtpStartDate7.CustomFormat = "yyyy/MM/dd";
+            this.dtpStartDate7.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartDate7.Location = new System.Drawing.Point(160, 190);
             this.dtpStartDate7.Name = "dtpStartDate7";
             this.dtpStartDate7.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate7.TabIndex = 33;
-            this.dtpStartDate7.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartDate7.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate8
             // 
+            this.dtpStartDate8.CustomFormat = "yyyy/MM/dd";
+            this.dtpStartDate8.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartDate8.Location = new System.Drawing.Point(160, 217);
             this.dtpStartDate8.Name = "dtpStartDate8";
             this.dtpStartDate8.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate8.TabIndex = 34;
-            this.dtpStartDate8.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartDate8.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate9
             // 
+            this.dtpStartDate9.CustomFormat = "yyyy/MM/dd";
+            this.dtpStartDate9.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartDate9.Location = new System.Drawing.Point(160, 244);
             this.dtpStartDate9.Name = "dtpStartDate9";
             this.dtpStartDate9.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate9.TabIndex = 35;
-            this.dtpStartDate9.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartDate9.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate10
             // 
+            this.dtpStartDate10.CustomFormat = "yyyy/MM/dd";
+            this.dtpStartDate10.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartDate10.Location = new System.Drawing.Point(160, 271);
             this.dtpStartDate10.Name = "dtpStartDate10";
             this.dtpStartDate10.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate10.TabIndex = 36;
-            this.dtpStartDate10.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartDate10.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate11
             // 
+            this.dtpStartDate11.CustomFormat = "yyyy/MM/dd";
+            this.dtpStartDate11.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartDate11.Location = new System.Drawing.Point(160, 298);
             this.dtpStartDate11.Name = "dtpStartDate11";
             this.dtpStartDate11.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate11.TabIndex = 37;
-            this.dtpStartDate11.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartDate11.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStartDate12
             // 
+            this.dtpStartDate12.CustomFormat = "yyyy/MM/dd";
+            this.dtpStartDate12.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartDate12.Location = new System.Drawing.Point(160, 325);
             this.dtpStartDate12.Name = "dtpStartDate12";
             this.dtpStartDate12.Size = new System.Drawing.Size(95, 20);
             this.dtpStartDate12.TabIndex = 38;
-            this.dtpStartDate12.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartDate12.CustomFormat = "yyyy/MM/dd";
             // 
             // label69
             // 
@@ -12165,123 +12165,123 @@ namespace VelriVex
             // 
             // dtpStartTime1
             // 
+            this.dtpStartTime1.CustomFormat = "HH:mm";
+            this.dtpStartTime1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartTime1.Location = new System.Drawing.Point(261, 28);
             this.dtpStartTime1.Name = "dtpStartTime1";
+            this.dtpStartTime1.ShowUpDown = true;
             this.dtpStartTime1.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime1.TabIndex = 40;
-            this.dtpStartTime1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartTime1.CustomFormat = "HH:mm";
-            this.dtpStartTime1.ShowUpDown = true;
             // 
             // dtpStartTime2
             // 
+            this.dtpStartTime2.CustomFormat = "HH:mm";
+            this.dtpStartTime2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartTime2.Location = new System.Drawing.Point(261, 55);
             this.dtpStartTime2.Name = "dtpStartTime2";
+            this.dtpStartTime2.ShowUpDown = true;
             this.dtpStartTime2.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime2.TabIndex = 41;
-            this.dtpStartTime2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartTime2.CustomFormat = "HH:mm";
-            this.dtpStartTime2.ShowUpDown = true;
             // 
             // dtpStartTime3
             // 
+            this.dtpStartTime3.CustomFormat = "HH:mm";
+            this.dtpStartTime3.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartTime3.Location = new System.Drawing.Point(261, 82);
             this.dtpStartTime3.Name = "dtpStartTime3";
+            this.dtpStartTime3.ShowUpDown = true;
             this.dtpStartTime3.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime3.TabIndex = 42;
-            this.dtpStartTime3.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartTime3.CustomFormat = "HH:mm";
-            this.dtpStartTime3.ShowUpDown = true;
             // 
             // dtpStartTime4
             // 
+            this.dtpStartTime4.CustomFormat = "HH:mm";
+            this.dtpStartTime4.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartTime4.Location = new System.Drawing.Point(261, 109);
             this.dtpStartTime4.Name = "dtpStartTime4";
+            this.dtpStartTime4.ShowUpDown = true;
             this.dtpStartTime4.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime4.TabIndex = 43;
-            this.dtpStartTime4.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartTime4.CustomFormat = "HH:mm";
-            this.dtpStartTime4.ShowUpDown = true;
             // 
             // dtpStartTime5
             // 
+            this.dtpStartTime5.CustomFormat = "HH:mm";
+            this.dtpStartTime5.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartTime5.Location = new System.Drawing.Point(261, 136);
             this.dtpStartTime5.Name = "dtpStartTime5";
+            this.dtpStartTime5.ShowUpDown = true;
             this.dtpStartTime5.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime5.TabIndex = 44;
-            this.dtpStartTime5.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartTime5.CustomFormat = "HH:mm";
-            this.dtpStartTime5.ShowUpDown = true;
             // 
             // dtpStartTime6
             // 
+            this.dtpStartTime6.CustomFormat = "HH:mm";
+            this.dtpStartTime6.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartTime6.Location = new System.Drawing.Point(261, 163);
             this.dtpStartTime6.Name = "dtpStartTime6";
+            this.dtpStartTime6.ShowUpDown = true;
             this.dtpStartTime6.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime6.TabIndex = 45;
-            this.dtpStartTime6.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartTime6.CustomFormat = "HH:mm";
-            this.dtpStartTime6.ShowUpDown = true;
             // 
             // dtpStartTime7
             // 
+            this.dtpStartTime7.CustomFormat = "HH:mm";
+            this.dtpStartTime7.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartTime7.Location = new System.Drawing.Point(261, 190);
             this.dtpStartTime7.Name = "dtpStartTime7";
+            this.dtpStartTime7.ShowUpDown = true;
             this.dtpStartTime7.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime7.TabIndex = 46;
-            this.dtpStartTime7.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartTime7.CustomFormat = "HH:mm";
-            this.dtpStartTime7.ShowUpDown = true;
             // 
             // dtpStartTime8
             // 
+            this.dtpStartTime8.CustomFormat = "HH:mm";
+            this.dtpStartTime8.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartTime8.Location = new System.Drawing.Point(261, 217);
             this.dtpStartTime8.Name = "dtpStartTime8";
+            this.dtpStartTime8.ShowUpDown = true;
             this.dtpStartTime8.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime8.TabIndex = 47;
-            this.dtpStartTime8.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartTime8.CustomFormat = "HH:mm";
-            this.dtpStartTime8.ShowUpDown = true;
             // 
             // dtpStartTime9
             // 
+            this.dtpStartTime9.CustomFormat = "HH:mm";
+            this.dtpStartTime9.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartTime9.Location = new System.Drawing.Point(261, 244);
             this.dtpStartTime9.Name = "dtpStartTime9";
+            this.dtpStartTime9.ShowUpDown = true;
             this.dtpStartTime9.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime9.TabIndex = 48;
-            this.dtpStartTime9.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartTime9.CustomFormat = "HH:mm";
-            this.dtpStartTime9.ShowUpDown = true;
             // 
             // dtpStartTime10
             // 
+            this.dtpStartTime10.CustomFormat = "HH:mm";
+            this.dtpStartTime10.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartTime10.Location = new System.Drawing.Point(261, 271);
             this.dtpStartTime10.Name = "dtpStartTime10";
+            this.dtpStartTime10.ShowUpDown = true;
             this.dtpStartTime10.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime10.TabIndex = 49;
-            this.dtpStartTime10.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartTime10.CustomFormat = "HH:mm";
-            this.dtpStartTime10.ShowUpDown = true;
             // 
             // dtpStartTime11
             // 
+            this.dtpStartTime11.CustomFormat = "HH:mm";
+            this.dtpStartTime11.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartTime11.Location = new System.Drawing.Point(261, 298);
             this.dtpStartTime11.Name = "dtpStartTime11";
+            this.dtpStartTime11.ShowUpDown = true;
             this.dtpStartTime11.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime11.TabIndex = 50;
-            this.dtpStartTime11.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartTime11.CustomFormat = "HH:mm";
-            this.dtpStartTime11.ShowUpDown = true;
             // 
             // dtpStartTime12
             // 
+            this.dtpStartTime12.CustomFormat = "HH:mm";
+            this.dtpStartTime12.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStartTime12.Location = new System.Drawing.Point(261, 325);
             this.dtpStartTime12.Name = "dtpStartTime12";
+            this.dtpStartTime12.ShowUpDown = true;
             this.dtpStartTime12.Size = new System.Drawing.Size(80, 20);
             this.dtpStartTime12.TabIndex = 51;
-            this.dtpStartTime12.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStartTime12.CustomFormat = "HH:mm";
-            this.dtpStartTime12.ShowUpDown = true;
             // 
             // label70
             // 
@@ -12294,111 +12294,111 @@ namespace VelriVex
             // 
             // dtpStopDate1
             // 
+            this.dtpStopDate1.CustomFormat = "yyyy/MM/dd";
+            this.dtpStopDate1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopDate1.Location = new System.Drawing.Point(347, 28);
             this.dtpStopDate1.Name = "dtpStopDate1";
             this.dtpStopDate1.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate1.TabIndex = 53;
-            this.dtpStopDate1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopDate1.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate2
             // 
+            this.dtpStopDate2.CustomFormat = "yyyy/MM/dd";
+            this.dtpStopDate2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopDate2.Location = new System.Drawing.Point(347, 55);
             this.dtpStopDate2.Name = "dtpStopDate2";
             this.dtpStopDate2.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate2.TabIndex = 54;
-            this.dtpStopDate2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopDate2.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate3
             // 
+            this.dtpStopDate3.CustomFormat = "yyyy/MM/dd";
+            this.dtpStopDate3.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopDate3.Location = new System.Drawing.Point(347, 82);
             this.dtpStopDate3.Name = "dtpStopDate3";
             this.dtpStopDate3.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate3.TabIndex = 55;
-            this.dtpStopDate3.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopDate3.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate4
             // 
+            this.dtpStopDate4.CustomFormat = "yyyy/MM/dd";
+            this.dtpStopDate4.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopDate4.Location = new System.Drawing.Point(347, 109);
             this.dtpStopDate4.Name = "dtpStopDate4";
             this.dtpStopDate4.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate4.TabIndex = 56;
-            this.dtpStopDate4.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopDate4.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate5
             // 
+            this.dtpStopDate5.CustomFormat = "yyyy/MM/dd";
+            this.dtpStopDate5.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopDate5.Location = new System.Drawing.Point(347, 136);
             this.dtpStopDate5.Name = "dtpStopDate5";
             this.dtpStopDate5.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate5.TabIndex = 57;
-            this.dtpStopDate5.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopDate5.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate6
             // 
+            this.dtpStopDate6.CustomFormat = "yyyy/MM/dd";
+            this.dtpStopDate6.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopDate6.Location = new System.Drawing.Point(347, 163);
             this.dtpStopDate6.Name = "dtpStopDate6";
             this.dtpStopDate6.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate6.TabIndex = 58;
-            this.dtpStopDate6.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopDate6.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate7
             // 
+            this.dtpStopDate7.CustomFormat = "yyyy/MM/dd";
+            this.dtpStopDate7.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopDate7.Location = new System.Drawing.Point(347, 190);
             this.dtpStopDate7.Name = "dtpStopDate7";
             this.dtpStopDate7.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate7.TabIndex = 59;
-            this.dtpStopDate7.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopDate7.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate8
             // 
+            this.dtpStopDate8.CustomFormat = "yyyy/MM/dd";
+            this.dtpStopDate8.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopDate8.Location = new System.Drawing.Point(347, 217);
             this.dtpStopDate8.Name = "dtpStopDate8";
             this.dtpStopDate8.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate8.TabIndex = 60;
-            this.dtpStopDate8.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopDate8.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate9
             // 
+            this.dtpStopDate9.CustomFormat = "yyyy/MM/dd";
+            this.dtpStopDate9.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopDate9.Location = new System.Drawing.Point(347, 244);
             this.dtpStopDate9.Name = "dtpStopDate9";
             this.dtpStopDate9.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate9.TabIndex = 61;
-            this.dtpStopDate9.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopDate9.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate10
             // 
+            this.dtpStopDate10.CustomFormat = "yyyy/MM/dd";
+            this.dtpStopDate10.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopDate10.Location = new System.Drawing.Point(347, 271);
             this.dtpStopDate10.Name = "dtpStopDate10";
             this.dtpStopDate10.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate10.TabIndex = 62;
-            this.dtpStopDate10.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopDate10.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate11
             // 
+            this.dtpStopDate11.CustomFormat = "yyyy/MM/dd";
+            this.dtpStopDate11.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopDate11.Location = new System.Drawing.Point(347, 298);
             this.dtpStopDate11.Name = "dtpStopDate11";
             this.dtpStopDate11.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate11.TabIndex = 63;
-            this.dtpStopDate11.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopDate11.CustomFormat = "yyyy/MM/dd";
             // 
             // dtpStopDate12
             // 
+            this.dtpStopDate12.CustomFormat = "yyyy/MM/dd";
+            this.dtpStopDate12.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopDate12.Location = new System.Drawing.Point(347, 325);
             this.dtpStopDate12.Name = "dtpStopDate12";
             this.dtpStopDate12.Size = new System.Drawing.Size(95, 20);
             this.dtpStopDate12.TabIndex = 64;
-            this.dtpStopDate12.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopDate12.CustomFormat = "yyyy/MM/dd";
             // 
             // label71
             // 
@@ -12411,123 +12411,123 @@ namespace VelriVex
             // 
             // dtpStopTime1
             // 
+            this.dtpStopTime1.CustomFormat = "HH:mm";
+            this.dtpStopTime1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopTime1.Location = new System.Drawing.Point(448, 28);
             this.dtpStopTime1.Name = "dtpStopTime1";
+            this.dtpStopTime1.ShowUpDown = true;
             this.dtpStopTime1.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime1.TabIndex = 66;
-            this.dtpStopTime1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopTime1.CustomFormat = "HH:mm";
-            this.dtpStopTime1.ShowUpDown = true;
             // 
             // dtpStopTime2
             // 
+            this.dtpStopTime2.CustomFormat = "HH:mm";
+            this.dtpStopTime2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopTime2.Location = new System.Drawing.Point(448, 55);
             this.dtpStopTime2.Name = "dtpStopTime2";
+            this.dtpStopTime2.ShowUpDown = true;
             this.dtpStopTime2.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime2.TabIndex = 67;
-            this.dtpStopTime2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopTime2.CustomFormat = "HH:mm";
-            this.dtpStopTime2.ShowUpDown = true;
             // 
             // dtpStopTime3
             // 
+            this.dtpStopTime3.CustomFormat = "HH:mm";
+            this.dtpStopTime3.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopTime3.Location = new System.Drawing.Point(448, 82);
             this.dtpStopTime3.Name = "dtpStopTime3";
+            this.dtpStopTime3.ShowUpDown = true;
             this.dtpStopTime3.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime3.TabIndex = 68;
-            this.dtpStopTime3.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopTime3.CustomFormat = "HH:mm";
-            this.dtpStopTime3.ShowUpDown = true;
             // 
             // dtpStopTime4
             // 
+            this.dtpStopTime4.CustomFormat = "HH:mm";
+            this.dtpStopTime4.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopTime4.Location = new System.Drawing.Point(448, 109);
             this.dtpStopTime4.Name = "dtpStopTime4";
+            this.dtpStopTime4.ShowUpDown = true;
             this.dtpStopTime4.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime4.TabIndex = 69;
-            this.dtpStopTime4.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopTime4.CustomFormat = "HH:mm";
-            this.dtpStopTime4.ShowUpDown = true;
             // 
             // dtpStopTime5
             // 
+            this.dtpStopTime5.CustomFormat = "HH:mm";
+            this.dtpStopTime5.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopTime5.Location = new System.Drawing.Point(448, 136);
             this.dtpStopTime5.Name = "dtpStopTime5";
+            this.dtpStopTime5.ShowUpDown = true;
             this.dtpStopTime5.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime5.TabIndex = 70;
-            this.dtpStopTime5.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopTime5.CustomFormat = "HH:mm";
-            this.dtpStopTime5.ShowUpDown = true;
             // 
             // dtpStopTime6
             // 
+            this.dtpStopTime6.CustomFormat = "HH:mm";
+            this.dtpStopTime6.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopTime6.Location = new System.Drawing.Point(448, 163);
             this.dtpStopTime6.Name = "dtpStopTime6";
+            this.dtpStopTime6.ShowUpDown = true;
             this.dtpStopTime6.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime6.TabIndex = 71;
-            this.dtpStopTime6.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopTime6.CustomFormat = "HH:mm";
-            this.dtpStopTime6.ShowUpDown = true;
             // 
             // dtpStopTime7
             // 
+            this.dtpStopTime7.CustomFormat = "HH:mm";
+            this.dtpStopTime7.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopTime7.Location = new System.Drawing.Point(448, 190);
             this.dtpStopTime7.Name = "dtpStopTime7";
+            this.dtpStopTime7.ShowUpDown = true;
             this.dtpStopTime7.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime7.TabIndex = 72;
-            this.dtpStopTime7.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopTime7.CustomFormat = "HH:mm";
-            this.dtpStopTime7.ShowUpDown = true;
             // 
             // dtpStopTime8
             // 
+            this.dtpStopTime8.CustomFormat = "HH:mm";
+            this.dtpStopTime8.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopTime8.Location = new System.Drawing.Point(448, 217);
             this.dtpStopTime8.Name = "dtpStopTime8";
+            this.dtpStopTime8.ShowUpDown = true;
             this.dtpStopTime8.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime8.TabIndex = 73;
-            this.dtpStopTime8.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopTime8.CustomFormat = "HH:mm";
-            this.dtpStopTime8.ShowUpDown = true;
             // 
             // dtpStopTime9
             // 
+            this.dtpStopTime9.CustomFormat = "HH:mm";
+            this.dtpStopTime9.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopTime9.Location = new System.Drawing.Point(448, 244);
             this.dtpStopTime9.Name = "dtpStopTime9";
+            this.dtpStopTime9.ShowUpDown = true;
             this.dtpStopTime9.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime9.TabIndex = 74;
-            this.dtpStopTime9.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopTime9.CustomFormat = "HH:mm";
-            this.dtpStopTime9.ShowUpDown = true;
             // 
             // dtpStopTime10
             // 
+            this.dtpStopTime10.CustomFormat = "HH:mm";
+            this.dtpStopTime10.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopTime10.Location = new System.Drawing.Point(448, 271);
             this.dtpStopTime10.Name = "dtpStopTime10";
+            this.dtpStopTime10.ShowUpDown = true;
             this.dtpStopTime10.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime10.TabIndex = 75;
-            this.dtpStopTime10.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopTime10.CustomFormat = "HH:mm";
-            this.dtpStopTime10.ShowUpDown = true;
             // 
             // dtpStopTime11
             // 
+            this.dtpStopTime11.CustomFormat = "HH:mm";
+            this.dtpStopTime11.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopTime11.Location = new System.Drawing.Point(448, 298);
             this.dtpStopTime11.Name = "dtpStopTime11";
+            this.dtpStopTime11.ShowUpDown = true;
             this.dtpStopTime11.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime11.TabIndex = 76;
-            this.dtpStopTime11.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopTime11.CustomFormat = "HH:mm";
-            this.dtpStopTime11.ShowUpDown = true;
             // 
             // dtpStopTime12
             // 
+            this.dtpStopTime12.CustomFormat = "HH:mm";
+            this.dtpStopTime12.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpStopTime12.Location = new System.Drawing.Point(448, 325);
             this.dtpStopTime12.Name = "dtpStopTime12";
+            this.dtpStopTime12.ShowUpDown = true;
             this.dtpStopTime12.Size = new System.Drawing.Size(80, 20);
             this.dtpStopTime12.TabIndex = 77;
-            this.dtpStopTime12.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtpStopTime12.CustomFormat = "HH:mm";
-            this.dtpStopTime12.ShowUpDown = true;
             // 
             // label72
             // 
@@ -13310,9 +13310,9 @@ namespace VelriVex
             // 
             this.txtMAC.Location = new System.Drawing.Point(120, 22);
             this.txtMAC.Name = "txtMAC";
+            this.txtMAC.ReadOnly = true;
             this.txtMAC.Size = new System.Drawing.Size(150, 20);
             this.txtMAC.TabIndex = 1;
-            this.txtMAC.ReadOnly = true;
             // 
             // chbDHCP
             // 
@@ -13433,9 +13433,9 @@ namespace VelriVex
             // 
             this.txtHTTPName.Location = new System.Drawing.Point(120, 130);
             this.txtHTTPName.Name = "txtHTTPName";
+            this.txtHTTPName.ReadOnly = true;
             this.txtHTTPName.Size = new System.Drawing.Size(150, 20);
             this.txtHTTPName.TabIndex = 16;
-            this.txtHTTPName.ReadOnly = true;
             // 
             // label86
             // 
@@ -13482,9 +13482,9 @@ namespace VelriVex
             // 
             this.txtTelnetName.Location = new System.Drawing.Point(400, 157);
             this.txtTelnetName.Name = "txtTelnetName";
+            this.txtTelnetName.ReadOnly = true;
             this.txtTelnetName.Size = new System.Drawing.Size(150, 20);
             this.txtTelnetName.TabIndex = 22;
-            this.txtTelnetName.ReadOnly = true;
             // 
             // label89
             // 
@@ -13578,14 +13578,14 @@ namespace VelriVex
             // 
             // cmbWIFIMode
             // 
+            this.cmbWIFIMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbWIFIMode.FormattingEnabled = true;
+            this.cmbWIFIMode.Items.AddRange(new object[] {"Off", "Station", "Access point", "Station + AP"});
             this.cmbWIFIMode.Location = new System.Drawing.Point(120, 22);
             this.cmbWIFIMode.Name = "cmbWIFIMode";
+            this.cmbWIFIMode.SelectedIndex = 0;
             this.cmbWIFIMode.Size = new System.Drawing.Size(150, 21);
             this.cmbWIFIMode.TabIndex = 1;
-            this.cmbWIFIMode.Items.AddRange(new object[] {"Off", "Station", "Access point", "Station + AP"});
-            this.cmbWIFIMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbWIFIMode.SelectedIndex = 0;
             this.cmbWIFIMode.SelectedIndexChanged += new System.EventHandler(this.cmbWIFIMode_SelectedIndexChanged);
             // 
             // label94
@@ -13601,9 +13601,9 @@ namespace VelriVex
             // 
             this.txtWiFiPort.Location = new System.Drawing.Point(400, 22);
             this.txtWiFiPort.Name = "txtWiFiPort";
+            this.txtWiFiPort.ReadOnly = true;
             this.txtWiFiPort.Size = new System.Drawing.Size(150, 20);
             this.txtWiFiPort.TabIndex = 3;
-            this.txtWiFiPort.ReadOnly = true;
             // 
             // chbIPChangeReport
             // 
@@ -13628,9 +13628,9 @@ namespace VelriVex
             // 
             this.txtPublicIP.Location = new System.Drawing.Point(400, 49);
             this.txtPublicIP.Name = "txtPublicIP";
+            this.txtPublicIP.ReadOnly = true;
             this.txtPublicIP.Size = new System.Drawing.Size(150, 20);
             this.txtPublicIP.TabIndex = 6;
-            this.txtPublicIP.ReadOnly = true;
             // 
             // gpbStation
             // 
@@ -13643,12 +13643,12 @@ namespace VelriVex
             this.gpbStation.Controls.Add(this.txtWiFiStaticIP);
             this.gpbStation.Controls.Add(this.label99);
             this.gpbStation.Controls.Add(this.txtWiFiCurSTAIP);
+            this.gpbStation.Enabled = false;
             this.gpbStation.Location = new System.Drawing.Point(10, 80);
             this.gpbStation.Name = "gpbStation";
             this.gpbStation.Size = new System.Drawing.Size(260, 160);
             this.gpbStation.TabIndex = 7;
             this.gpbStation.Text = "Station";
-            this.gpbStation.Enabled = false;
             // 
             // label96
             // 
@@ -13724,9 +13724,9 @@ namespace VelriVex
             // 
             this.txtWiFiCurSTAIP.Location = new System.Drawing.Point(100, 130);
             this.txtWiFiCurSTAIP.Name = "txtWiFiCurSTAIP";
+            this.txtWiFiCurSTAIP.ReadOnly = true;
             this.txtWiFiCurSTAIP.Size = new System.Drawing.Size(150, 20);
             this.txtWiFiCurSTAIP.TabIndex = 8;
-            this.txtWiFiCurSTAIP.ReadOnly = true;
             // 
             // gpbAP
             // 
@@ -13738,12 +13738,12 @@ namespace VelriVex
             this.gpbAP.Controls.Add(this.txtWiFiAPIP);
             this.gpbAP.Controls.Add(this.label103);
             this.gpbAP.Controls.Add(this.txtWiFiCurAPIP);
+            this.gpbAP.Enabled = false;
             this.gpbAP.Location = new System.Drawing.Point(290, 80);
             this.gpbAP.Name = "gpbAP";
             this.gpbAP.Size = new System.Drawing.Size(260, 133);
             this.gpbAP.TabIndex = 8;
             this.gpbAP.Text = "Access Point";
-            this.gpbAP.Enabled = false;
             // 
             // label100
             // 
@@ -13808,9 +13808,9 @@ namespace VelriVex
             // 
             this.txtWiFiCurAPIP.Location = new System.Drawing.Point(100, 103);
             this.txtWiFiCurAPIP.Name = "txtWiFiCurAPIP";
+            this.txtWiFiCurAPIP.ReadOnly = true;
             this.txtWiFiCurAPIP.Size = new System.Drawing.Size(150, 20);
             this.txtWiFiCurAPIP.TabIndex = 7;
-            this.txtWiFiCurAPIP.ReadOnly = true;
             // 
             // label104
             // 
@@ -14099,9 +14099,9 @@ namespace VelriVex
             // 
             this.txtCloudUserName.Location = new System.Drawing.Point(628, 203);
             this.txtCloudUserName.Name = "txtCloudUserName";
+            this.txtCloudUserName.ReadOnly = true;
             this.txtCloudUserName.Size = new System.Drawing.Size(200, 20);
             this.txtCloudUserName.TabIndex = 18;
-            this.txtCloudUserName.ReadOnly = true;
             // 
             // label127
             // 
@@ -14116,9 +14116,9 @@ namespace VelriVex
             // 
             this.txtCloudPassword.Location = new System.Drawing.Point(208, 230);
             this.txtCloudPassword.Name = "txtCloudPassword";
+            this.txtCloudPassword.ReadOnly = true;
             this.txtCloudPassword.Size = new System.Drawing.Size(200, 20);
             this.txtCloudPassword.TabIndex = 20;
-            this.txtCloudPassword.ReadOnly = true;
             // 
             // tabPageGUI
             // 
@@ -14368,11 +14368,11 @@ namespace VelriVex
             // 
             this.txtTerminal.Location = new System.Drawing.Point(8, 8);
             this.txtTerminal.Multiline = true;
-            this.txtTerminal.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtTerminal.Name = "txtTerminal";
+            this.txtTerminal.ReadOnly = true;
+            this.txtTerminal.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtTerminal.Size = new System.Drawing.Size(760, 380);
             this.txtTerminal.TabIndex = 0;
-            this.txtTerminal.ReadOnly = true;
             // 
             // btnClear
             // 
@@ -14386,13 +14386,13 @@ namespace VelriVex
             // 
             // btnSend
             // 
+            this.btnSend.Enabled = false;
             this.btnSend.Location = new System.Drawing.Point(790, 400);
             this.btnSend.Name = "btnSend";
             this.btnSend.Size = new System.Drawing.Size(90, 23);
             this.btnSend.TabIndex = 2;
             this.btnSend.Text = "Send";
             this.btnSend.UseVisualStyleBackColor = true;
-            this.btnSend.Enabled = false;
             this.btnSend.Click += new System.EventHandler(this.btnSend_Click);
             // 
             // label109
@@ -14424,12 +14424,12 @@ namespace VelriVex
             // 
             // cmbTerminalCMD
             // 
+            this.cmbTerminalCMD.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbTerminalCMD.FormattingEnabled = true;
             this.cmbTerminalCMD.Location = new System.Drawing.Point(518, 400);
             this.cmbTerminalCMD.Name = "cmbTerminalCMD";
             this.cmbTerminalCMD.Size = new System.Drawing.Size(250, 21);
             this.cmbTerminalCMD.TabIndex = 6;
-            this.cmbTerminalCMD.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbTerminalCMD.SelectedIndexChanged += new System.EventHandler(this.cmbTerminalCMD_SelectedIndexChanged);
             // 
             // label111
@@ -14511,11 +14511,11 @@ namespace VelriVex
             // nudARI
             // 
             this.nudARI.Location = new System.Drawing.Point(208, 8);
+            this.nudARI.Maximum = 65535M;
+            this.nudARI.Minimum = 0M;
             this.nudARI.Name = "nudARI";
             this.nudARI.Size = new System.Drawing.Size(200, 20);
             this.nudARI.TabIndex = 1;
-            this.nudARI.Minimum = 0M;
-            this.nudARI.Maximum = 65535M;
             // 
             // label113
             // 
@@ -14529,11 +14529,11 @@ namespace VelriVex
             // nudNCI
             // 
             this.nudNCI.Location = new System.Drawing.Point(688, 8);
+            this.nudNCI.Maximum = 65535M;
+            this.nudNCI.Minimum = 0M;
             this.nudNCI.Name = "nudNCI";
             this.nudNCI.Size = new System.Drawing.Size(200, 20);
             this.nudNCI.TabIndex = 3;
-            this.nudNCI.Minimum = 0M;
-            this.nudNCI.Maximum = 65535M;
             // 
             // chbCCR
             // 
@@ -14767,16 +14767,16 @@ namespace VelriVex
             this.statusStrip1.ContextMenuStrip = this.contextMenuStrip1;
             this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.tsl1,
-            this.tsl2,
-            this.tsl3,
-            this.tsl4,
-            this.tsl5,
-            this.tsl6,
-            this.tsl7,
-            this.tsl8,
-            this.tsl9,
-            this.tsl10,
-            this.toolStripProgressBar1});
+                this.tsl2,
+                this.tsl3,
+                this.tsl4,
+                this.tsl5,
+                this.tsl6,
+                this.tsl7,
+                this.tsl8,
+                this.tsl9,
+                this.tsl10,
+                this.toolStripProgressBar1});
             this.statusStrip1.Location = new System.Drawing.Point(0, 778);
             this.statusStrip1.Name = "statusStrip1";
             this.statusStrip1.Size = new System.Drawing.Size(1200, 22);
@@ -14787,11 +14787,11 @@ namespace VelriVex
             // 
             this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.newProjectToolStripMenuItem,
-            this.openProjectToolStripMenuItem1,
-            this.saveProjectToolStripMenuItem1,
-            this.saveAsProjectToolStripMenuItem,
-            this.saveProjectToolStripMenuItem,
-            this.exitToolStripMenuItem});
+                this.openProjectToolStripMenuItem1,
+                this.saveProjectToolStripMenuItem1,
+                this.saveAsProjectToolStripMenuItem,
+                this.saveProjectToolStripMenuItem,
+                this.exitToolStripMenuItem});
             this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
             this.fileToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.fileToolStripMenuItem.Text = "&File";
@@ -14842,7 +14842,7 @@ namespace VelriVex
             // 
             this.editToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.copyToolStripMenuItem,
-            this.pasteToolStripMenuItem});
+                this.pasteToolStripMenuItem});
             this.editToolStripMenuItem.Name = "editToolStripMenuItem";
             this.editToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.editToolStripMenuItem.Text = "&Edit";
@@ -14865,10 +14865,10 @@ namespace VelriVex
             // 
             this.deviceToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.importFromDeviceToolStripMenuItem,
-            this.exportToDeviceToolStripMenuItem,
-            this.defaultToolStripMenuItem,
-            this.toolStripMenuItem1,
-            this.quitToolStripMenuItem});
+                this.exportToDeviceToolStripMenuItem,
+                this.defaultToolStripMenuItem,
+                this.toolStripMenuItem1,
+                this.quitToolStripMenuItem});
             this.deviceToolStripMenuItem.Name = "deviceToolStripMenuItem";
             this.deviceToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.deviceToolStripMenuItem.Text = "&Device";
@@ -14912,11 +14912,11 @@ namespace VelriVex
             // 
             this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.helpToolStripMenuItem2,
-            this.aboutToolStripMenuItem,
-            this.websitePageToolStripMenuItem,
-            this.aboutToolStripMenuItem2,
-            this.aboutToolStripMenuItem1,
-            this.helpToolStripMenuItem1});
+                this.aboutToolStripMenuItem,
+                this.websitePageToolStripMenuItem,
+                this.aboutToolStripMenuItem2,
+                this.aboutToolStripMenuItem1,
+                this.helpToolStripMenuItem1});
             this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
             this.helpToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.helpToolStripMenuItem.Text = "&Help";
@@ -14967,8 +14967,8 @@ namespace VelriVex
             // 
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.toolStripMenuItemIO,
-            this.toolStripMenuItemSensors,
-            this.toolStripMenuItemDisable});
+                this.toolStripMenuItemSensors,
+                this.toolStripMenuItemDisable});
             this.contextMenuStrip1.Name = "contextMenuStrip1";
             this.contextMenuStrip1.Size = new System.Drawing.Size(181, 70);
             // 
@@ -15055,9 +15055,9 @@ namespace VelriVex
             // 
             // toolStripProgressBar1
             // 
+            this.toolStripProgressBar1.Maximum = 10;
             this.toolStripProgressBar1.Name = "toolStripProgressBar1";
             this.toolStripProgressBar1.Size = new System.Drawing.Size(100, 16);
-            this.toolStripProgressBar1.Maximum = 10;
             // 
             // nameErrorProvider
             // 
@@ -15065,16 +15065,16 @@ namespace VelriVex
             // 
             // openFileDialog1
             // 
+            this.openFileDialog1.DefaultExt = "dgt";
             this.openFileDialog1.FileName = "openFileDialog1";
             this.openFileDialog1.Filter = "SMS Controller Project|*.dgt";
-            this.openFileDialog1.DefaultExt = "dgt";
             this.openFileDialog1.Title = "Open Project File";
             // 
             // saveFileDialog1
             // 
-            this.saveFileDialog1.Filter = "SMS Controller Project|*.dgt";
-            this.saveFileDialog1.DefaultExt = "dgt";
             this.saveFileDialog1.AddExtension = true;
+            this.saveFileDialog1.DefaultExt = "dgt";
+            this.saveFileDialog1.Filter = "SMS Controller Project|*.dgt";
             this.saveFileDialog1.Title = "Save Project File";
             // 
             // serialPort1
@@ -15083,14 +15083,14 @@ namespace VelriVex
             // 
             // timerSend
             // 
-            this.timerSend.Interval = 1000;
             this.timerSend.Enabled = false;
+            this.timerSend.Interval = 1000;
             this.timerSend.Tick += new System.EventHandler(this.timerSend_Tick);
             // 
             // timerTerminal
             // 
-            this.timerTerminal.Interval = 100;
             this.timerTerminal.Enabled = false;
+            this.timerTerminal.Interval = 100;
             this.timerTerminal.Tick += new System.EventHandler(this.ReadTerminal);
             // 
             // automaticUpdater1
