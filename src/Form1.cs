@@ -384,8 +384,6 @@ namespace VelriVex
                 // available. With nothing pending the method returns an empty string. Like the
                 // serial branch, it takes everything that has arrived, one datagram after another,
                 // so a reply that nobody read does not stand in for the next one.
-                if (client.Available == 0)
-                    return "";
                 List<byte> received = new List<byte>();
                 while (client.Available > 0)
                     received.AddRange(client.Receive(ref UDPEndPoint));

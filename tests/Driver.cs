@@ -22,9 +22,10 @@ namespace VelriVex.Tests
         public static object Call(object owner, string method, params object[] args) => owner.GetType().GetMethod(method, Any).Invoke(owner, args);
 
         /// <summary>Raises an event of a control through its protected On... method, so the designer's wiring is used.</summary>
-        public static void Raise(object control, string onMethod = "OnClick")
+        public static void Raise(object control, string onMethod = "OnClick", EventArgs args = null)
         {
-            control.GetType().GetMethod(onMethod, Any, null, new[] { typeof(EventArgs) }, null).Invoke(control, new object[] { EventArgs.Empty });
+            args = args ?? EventArgs.Empty;
+            control.GetType().GetMethod(onMethod, Any, null, new[] { args.GetType() }, null).Invoke(control, new object[] { args });
         }
 
         public static void Click(Form form, string control) => Raise(Get<object>(form, control));

@@ -222,9 +222,9 @@ namespace VelriVex.Tests
                 var show = Get<Button>(f, "btnShowPass1");
                 var super = Get<TextBox>(f, "txtSuperPass");
                 var args = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
-                show.GetType().GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(show, new object[] { args });
+                Raise(show, "OnMouseDown", args);
                 Assert.False(super.UseSystemPasswordChar);
-                show.GetType().GetMethod("OnMouseUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(show, new object[] { args });
+                Raise(show, "OnMouseUp", args);
                 Assert.True(super.UseSystemPasswordChar);
             }
         }
