@@ -473,97 +473,10 @@ namespace VelriVex
             // Example: with 4 relays, 13 to 16 map to set 1 to 4 and 17 to 20 map to reset 1 to 4.
             if (index > 12 )    // more than 12 are variable in the high end
             {
-                // A Relay_Count other than 2, 4, 8 or 12 matches no branch, so the text box keeps
-                // its previous text for any index above 12.
-                if (Relay_Count == 2)
-                {
-                    switch (index)
-                    {
-                        case 13: txtvoice.Text = txtSetCMD1.Text; break;
-                        case 14: txtvoice.Text = txtSetCMD2.Text; break;
-                        case 15: txtvoice.Text = txtResetCMD1.Text; break;
-                        case 16: txtvoice.Text = txtResetCMD2.Text; break;
-                        default: break;
-                    }
-                }
-                else
-                {
-                    if (Relay_Count == 4)
-                    {
-                        switch (index)
-                        {
-                            case 13: txtvoice.Text = txtSetCMD1.Text; break;
-                            case 14: txtvoice.Text = txtSetCMD2.Text; break;
-                            case 15: txtvoice.Text = txtSetCMD3.Text; break;
-                            case 16: txtvoice.Text = txtSetCMD4.Text; break;
-                            case 17: txtvoice.Text = txtResetCMD1.Text; break;
-                            case 18: txtvoice.Text = txtResetCMD2.Text; break;
-                            case 19: txtvoice.Text = txtResetCMD3.Text; break;
-                            case 20: txtvoice.Text = txtResetCMD4.Text; break;
-                            default: break;
-                        }
-                    }
-                    else
-                    {
-                        if (Relay_Count == 8)
-                        {
-                            switch (index)
-                            {
-                                case 13: txtvoice.Text = txtSetCMD1.Text; break;
-                                case 14: txtvoice.Text = txtSetCMD2.Text; break;
-                                case 15: txtvoice.Text = txtSetCMD3.Text; break;
-                                case 16: txtvoice.Text = txtSetCMD4.Text; break;
-                                case 17: txtvoice.Text = txtSetCMD5.Text; break;
-                                case 18: txtvoice.Text = txtSetCMD6.Text; break;
-                                case 19: txtvoice.Text = txtSetCMD7.Text; break;
-                                case 20: txtvoice.Text = txtSetCMD8.Text; break;
-                                case 21: txtvoice.Text = txtResetCMD1.Text; break;
-                                case 22: txtvoice.Text = txtResetCMD2.Text; break;
-                                case 23: txtvoice.Text = txtResetCMD3.Text; break;
-                                case 24: txtvoice.Text = txtResetCMD4.Text; break;
-                                case 25: txtvoice.Text = txtResetCMD5.Text; break;
-                                case 26: txtvoice.Text = txtResetCMD6.Text; break;
-                                case 27: txtvoice.Text = txtResetCMD7.Text; break;
-                                case 28: txtvoice.Text = txtResetCMD8.Text; break;
-                                default: break;
-                            }
-                        }
-                        else
-                        {
-                            if (Relay_Count == 12)
-                            {
-                                switch (index)
-                                {
-                                    case 13: txtvoice.Text = txtSetCMD1.Text; break;
-                                    case 14: txtvoice.Text = txtSetCMD2.Text; break;
-                                    case 15: txtvoice.Text = txtSetCMD3.Text; break;
-                                    case 16: txtvoice.Text = txtSetCMD4.Text; break;
-                                    case 17: txtvoice.Text = txtSetCMD5.Text; break;
-                                    case 18: txtvoice.Text = txtSetCMD6.Text; break;
-                                    case 19: txtvoice.Text = txtSetCMD7.Text; break;
-                                    case 20: txtvoice.Text = txtSetCMD8.Text; break;
-                                    case 21: txtvoice.Text = txtSetCMD9.Text; break;
-                                    case 22: txtvoice.Text = txtSetCMD10.Text; break;
-                                    case 23: txtvoice.Text = txtSetCMD11.Text; break;
-                                    case 24: txtvoice.Text = txtSetCMD12.Text; break;
-                                    case 25: txtvoice.Text = txtResetCMD1.Text; break;
-                                    case 26: txtvoice.Text = txtResetCMD2.Text; break;
-                                    case 27: txtvoice.Text = txtResetCMD3.Text; break;
-                                    case 28: txtvoice.Text = txtResetCMD4.Text; break;
-                                    case 29: txtvoice.Text = txtResetCMD5.Text; break;
-                                    case 30: txtvoice.Text = txtResetCMD6.Text; break;
-                                    case 31: txtvoice.Text = txtResetCMD7.Text; break;
-                                    case 32: txtvoice.Text = txtResetCMD8.Text; break;
-                                    case 33: txtvoice.Text = txtResetCMD9.Text; break;
-                                    case 34: txtvoice.Text = txtResetCMD10.Text; break;
-                                    case 35: txtvoice.Text = txtResetCMD11.Text; break;
-                                    case 36: txtvoice.Text = txtResetCMD12.Text; break;
-                                    default: break;
-                                }
-                            }
-                        }
-                    }
-                }
+                if (index < 13 + Relay_Count)
+                    txtvoice.Text = txtRelayON_Array[index - 13].Text;
+                else if (index < 13 + 2 * Relay_Count)
+                    txtvoice.Text = txtRelayOFF_Array[index - 13 - Relay_Count].Text;
             }
             else
             switch (index)
@@ -854,6 +767,26 @@ namespace VelriVex
         private void cmbRemote12_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetCommand(cmbRemote12.SelectedIndex, ref txtRemoteAction12);
+        }
+
+        private void cmbRemote13_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SetCommand(cmbRemote13.SelectedIndex, ref txtRemoteAction13);
+        }
+
+        private void cmbRemote14_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SetCommand(cmbRemote14.SelectedIndex, ref txtRemoteAction14);
+        }
+
+        private void cmbRemote15_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SetCommand(cmbRemote15.SelectedIndex, ref txtRemoteAction15);
+        }
+
+        private void cmbRemote16_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            SetCommand(cmbRemote16.SelectedIndex, ref txtRemoteAction16);
         }
         #endregion
 

@@ -963,5 +963,16 @@ namespace VelriVex
             }
         }
 
+        private void btnInterlock_Click(object sender, EventArgs e)
+        {
+            int i = Array.IndexOf(RelayInterlock_Array, sender);
+            var F = new SMS_Controller_v3.Interconnect(Interlock[i]);
+            if (F.ShowDialog(this) == DialogResult.OK)
+            {
+                Interlock[i] = F.FilterNumber;
+                RelayInterlock_Array[i].Text = int2Relays(F.FilterNumber);
+            }
+        }
+
     }
 }

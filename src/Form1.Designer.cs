@@ -2794,6 +2794,7 @@ namespace VelriVex
             this.btnInterlock4.TabIndex = 106;
             this.btnInterlock4.Text = "Edit";
             this.btnInterlock4.UseVisualStyleBackColor = true;
+            this.btnInterlock4.Click += new System.EventHandler(this.btnInterlock_Click);
             // 
             // btnInterlock5
             // 
@@ -2803,6 +2804,7 @@ namespace VelriVex
             this.btnInterlock5.TabIndex = 107;
             this.btnInterlock5.Text = "Edit";
             this.btnInterlock5.UseVisualStyleBackColor = true;
+            this.btnInterlock5.Click += new System.EventHandler(this.btnInterlock_Click);
             // 
             // btnInterlock6
             // 
@@ -2812,6 +2814,7 @@ namespace VelriVex
             this.btnInterlock6.TabIndex = 108;
             this.btnInterlock6.Text = "Edit";
             this.btnInterlock6.UseVisualStyleBackColor = true;
+            this.btnInterlock6.Click += new System.EventHandler(this.btnInterlock_Click);
             // 
             // btnInterlock7
             // 
@@ -2821,6 +2824,7 @@ namespace VelriVex
             this.btnInterlock7.TabIndex = 109;
             this.btnInterlock7.Text = "Edit";
             this.btnInterlock7.UseVisualStyleBackColor = true;
+            this.btnInterlock7.Click += new System.EventHandler(this.btnInterlock_Click);
             // 
             // btnInterlock8
             // 
@@ -2830,6 +2834,7 @@ namespace VelriVex
             this.btnInterlock8.TabIndex = 110;
             this.btnInterlock8.Text = "Edit";
             this.btnInterlock8.UseVisualStyleBackColor = true;
+            this.btnInterlock8.Click += new System.EventHandler(this.btnInterlock_Click);
             // 
             // btnInterlock9
             // 
@@ -2839,6 +2844,7 @@ namespace VelriVex
             this.btnInterlock9.TabIndex = 111;
             this.btnInterlock9.Text = "Edit";
             this.btnInterlock9.UseVisualStyleBackColor = true;
+            this.btnInterlock9.Click += new System.EventHandler(this.btnInterlock_Click);
             // 
             // btnInterlock10
             // 
@@ -2848,6 +2854,7 @@ namespace VelriVex
             this.btnInterlock10.TabIndex = 112;
             this.btnInterlock10.Text = "Edit";
             this.btnInterlock10.UseVisualStyleBackColor = true;
+            this.btnInterlock10.Click += new System.EventHandler(this.btnInterlock_Click);
             // 
             // btnInterlock11
             // 
@@ -2857,6 +2864,7 @@ namespace VelriVex
             this.btnInterlock11.TabIndex = 113;
             this.btnInterlock11.Text = "Edit";
             this.btnInterlock11.UseVisualStyleBackColor = true;
+            this.btnInterlock11.Click += new System.EventHandler(this.btnInterlock_Click);
             // 
             // btnInterlock12
             // 
@@ -2866,6 +2874,7 @@ namespace VelriVex
             this.btnInterlock12.TabIndex = 114;
             this.btnInterlock12.Text = "Edit";
             this.btnInterlock12.UseVisualStyleBackColor = true;
+            this.btnInterlock12.Click += new System.EventHandler(this.btnInterlock_Click);
             // 
             // btnInterlock13
             // 
@@ -2875,6 +2884,7 @@ namespace VelriVex
             this.btnInterlock13.TabIndex = 115;
             this.btnInterlock13.Text = "Edit";
             this.btnInterlock13.UseVisualStyleBackColor = true;
+            this.btnInterlock13.Click += new System.EventHandler(this.btnInterlock_Click);
             // 
             // btnInterlock14
             // 
@@ -2884,6 +2894,7 @@ namespace VelriVex
             this.btnInterlock14.TabIndex = 116;
             this.btnInterlock14.Text = "Edit";
             this.btnInterlock14.UseVisualStyleBackColor = true;
+            this.btnInterlock14.Click += new System.EventHandler(this.btnInterlock_Click);
             // 
             // btnInterlock15
             // 
@@ -2893,6 +2904,7 @@ namespace VelriVex
             this.btnInterlock15.TabIndex = 117;
             this.btnInterlock15.Text = "Edit";
             this.btnInterlock15.UseVisualStyleBackColor = true;
+            this.btnInterlock15.Click += new System.EventHandler(this.btnInterlock_Click);
             // 
             // btnInterlock16
             // 
@@ -2902,6 +2914,7 @@ namespace VelriVex
             this.btnInterlock16.TabIndex = 118;
             this.btnInterlock16.Text = "Edit";
             this.btnInterlock16.UseVisualStyleBackColor = true;
+            this.btnInterlock16.Click += new System.EventHandler(this.btnInterlock_Click);
             // 
             // label8
             // 
@@ -6034,7 +6047,6 @@ namespace VelriVex
             // 
             this.cmbVoiceEstablished.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbVoiceEstablished.FormattingEnabled = true;
-            this.cmbVoiceEstablished.Items.AddRange(new object[] {"Send relays status", "Send inputs status", "Send analogs status", "Send power status", "Send signal status", "Send general report", "Send SMS to all operators", "Send SMS to one operator", "Call operator", "Call number", "Set group of relays", "Reset group of relays", "Toggle group of relays", "Set Relay 1 command", "Set Relay 2 command", "Set Relay 3 command", "Set Relay 4 command", "Set Relay 5 command", "Set Relay 6 command", "Set Relay 7 command", "Set Relay 8 command", "Set Relay 9 command", "Set Relay 10 command", "Set Relay 11 command", "Set Relay 12 command", "Reset Relay 1 command", "Reset Relay 2 command", "Reset Relay 3 command", "Reset Relay 4 command", "Reset Relay 5 command", "Reset Relay 6 command", "Reset Relay 7 command", "Reset Relay 8 command", "Reset Relay 9 command", "Reset Relay 10 command", "Reset Relay 11 command", "Reset Relay 12 command"});
             this.cmbVoiceEstablished.Location = new System.Drawing.Point(124, 328);
             this.cmbVoiceEstablished.Name = "cmbVoiceEstablished";
             this.cmbVoiceEstablished.Size = new System.Drawing.Size(200, 21);
@@ -6985,6 +6997,7 @@ namespace VelriVex
             this.cmbRemote13.Name = "cmbRemote13";
             this.cmbRemote13.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote13.TabIndex = 64;
+            this.cmbRemote13.SelectedIndexChanged += new System.EventHandler(this.cmbRemote13_SelectedIndexChanged);
             // 
             // cmbRemote14
             // 
@@ -6994,6 +7007,7 @@ namespace VelriVex
             this.cmbRemote14.Name = "cmbRemote14";
             this.cmbRemote14.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote14.TabIndex = 65;
+            this.cmbRemote14.SelectedIndexChanged += new System.EventHandler(this.cmbRemote14_SelectedIndexChanged);
             // 
             // cmbRemote15
             // 
@@ -7003,6 +7017,7 @@ namespace VelriVex
             this.cmbRemote15.Name = "cmbRemote15";
             this.cmbRemote15.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote15.TabIndex = 66;
+            this.cmbRemote15.SelectedIndexChanged += new System.EventHandler(this.cmbRemote15_SelectedIndexChanged);
             // 
             // cmbRemote16
             // 
@@ -7012,6 +7027,7 @@ namespace VelriVex
             this.cmbRemote16.Name = "cmbRemote16";
             this.cmbRemote16.Size = new System.Drawing.Size(180, 21);
             this.cmbRemote16.TabIndex = 67;
+            this.cmbRemote16.SelectedIndexChanged += new System.EventHandler(this.cmbRemote16_SelectedIndexChanged);
             // 
             // label47
             // 

@@ -1497,6 +1497,19 @@ namespace VelriVex
                         chbVoice12.Checked = false;
                     }
                 }
+                else if (strline.StartsWith("CT+Voice13="))  //Voice established
+                {
+                    if (strline.Length > 11)
+                    {
+                        txtVoiceEstablished.Text = strline.Substring("CT+Voice13=".Length);
+                        chbVoiceEstablished.Checked = true;
+                    }
+                    else
+                    {
+                        txtVoiceEstablished.Text = "";
+                        chbVoiceEstablished.Checked = false;
+                    }
+                }
                 else if (strline.StartsWith("//Voice0_Note="))  //Voice0_Note
                 {
                     // Voice notes 0 to 12 match the voice keys 0 to 12 above.
@@ -1552,8 +1565,8 @@ namespace VelriVex
                 }
                 else if (strline.StartsWith("//Voice13_Note="))  //VoiceEstablished_Note
                 {
-                    // The file key Voice13 feeds the VoiceEstablished_Note box. No CT+Voice13
-                    // command key is handled in this method.
+                    // The file key Voice13 feeds the VoiceEstablished_Note box, as CT+Voice13
+                    // feeds txtVoiceEstablished.
                     VoiceEstablished_Note.Text = decode_note(strline.Substring("//Voice13_Note=".Length));
                 }
                 else if (strline.StartsWith("CT+Remote.EN=0x"))  //Remote EN
@@ -3326,8 +3339,8 @@ namespace VelriVex
                 {
                     // Convert.ToInt32 reads the value as a decimal integer, not hex like the
                     // enable masks. Non-numeric text throws FormatException, which is not caught.
-                    // The value is only stored in WeekFilter; no control on the screen is updated
-                    // here.
+                    // The value is stored in WeekFilter; the week and month captions are set from
+                    // the masks after the loop.
                     WeekFilter[0] = Convert.ToInt32(strline.Substring("CT+Schedule1.WeekFilter=".Length));
                 }
                 else if (strline.StartsWith("CT+Schedule2.WeekFilter="))  //WeekFilter
@@ -3379,7 +3392,7 @@ namespace VelriVex
                 else if (strline.StartsWith("CT+Schedule1.MonthFilter="))  //MonthFilter
                 {
                     // Like WeekFilter, this is read as decimal into MonthFilter[n-1] and shown on
-                    // no control here. Non-numeric text stops the load.
+                    // no control here (the captions follow after the loop). Non-numeric text stops the load.
                     MonthFilter[0] = Convert.ToInt32(strline.Substring("CT+Schedule1.MonthFilter=".Length));
                 }
                 else if (strline.StartsWith("CT+Schedule2.MonthFilter="))  //MonthFilter
@@ -3942,6 +3955,13 @@ namespace VelriVex
                 // int2Relays turns the stored number into display text. Interlock and
                 // RelayInterlock_Array must both hold at least 16 entries for indices 0 to 15.
                 RelayInterlock_Array[i].Text = int2Relays(Interlock[i]);
+            }
+            Button[] Week_Array = { btnWeek1, btnWeek2, btnWeek3, btnWeek4, btnWeek5, btnWeek6, btnWeek7, btnWeek8, btnWeek9, btnWeek10, btnWeek11, btnWeek12 };
+            Button[] Month_Array = { btnMonth1, btnMonth2, btnMonth3, btnMonth4, btnMonth5, btnMonth6, btnMonth7, btnMonth8, btnMonth9, btnMonth10, btnMonth11, btnMonth12 };
+            for (var i = 0; i < 12; i++)
+            {
+                Week_Array[i].Text = int2WeekDays(WeekFilter[i]);
+                Month_Array[i].Text = int2Months(MonthFilter[i]);
             }
         }
     }

@@ -180,6 +180,8 @@ namespace VelriVex
             cmbVoice10.Items.AddRange(Actions);
             cmbVoice11.Items.Clear();
             cmbVoice11.Items.AddRange(Actions);
+            cmbVoiceEstablished.Items.Clear();
+            cmbVoiceEstablished.Items.AddRange(Actions);
 
 
 

@@ -28,6 +28,7 @@ namespace VelriVex.Tests
                 Get<int[]>(a, "Interlock")[15] = 0x8001;
                 Get<Label>(a, "Relay1_Note").Text = lines;
                 Get<Label>(a, "Sensor24_Note").Text = persian;
+                Get<TextBox>(a, "txtVoiceEstablished").Text = "relays=?";
                 WithDialogs(() => Click(a, "saveAsProjectToolStripMenuItem"), d => AnswerFile(d, path));
                 Assert.Equal(path, Get<string>(a, "FileLocation"));
             }
@@ -38,6 +39,8 @@ namespace VelriVex.Tests
                 Assert.Equal(persian, Get<Label>(b, "Sensor24_Note").Text);
                 Assert.Equal("127.0.0.2", Get<TextBox>(b, "txtWiFiAPIP").Text);
                 Assert.Equal(0x8001, Get<int[]>(b, "Interlock")[15]);
+                Assert.Equal("relays=?", Get<TextBox>(b, "txtVoiceEstablished").Text);
+                Assert.True(Get<CheckBox>(b, "chbVoiceEstablished").Checked);
                 b.SaveProject(again);
             }
             Assert.Equal(File.ReadAllText(path), File.ReadAllText(again));
@@ -116,11 +119,11 @@ namespace VelriVex.Tests
             string path = TempFile(".dgt");
             using (var f = NewForm())
             {
-                WithDialogs(() => Click(f, "btnInterlock2"), d => { Get<CheckBox>(d, "chbRelay2").Checked = true; Get<CheckBox>(d, "chbRelay16").Checked = true; Press(d, "btnOK"); });
+                WithDialogs(() => Click(f, "btnInterlock5"), d => { Get<CheckBox>(d, "chbRelay2").Checked = true; Get<CheckBox>(d, "chbRelay16").Checked = true; Press(d, "btnOK"); });
                 WithDialogs(() => Click(f, "btnWeek3"), d => { Get<CheckBox>(d, "chbMon").Checked = true; Press(d, "btnOK"); });
                 WithDialogs(() => Click(f, "btnMonth12"), d => { All<CheckBox>(d).First().Checked = true; Press(d, "btnOK"); });
-                Assert.Equal(0x8002, Get<int[]>(f, "Interlock")[1]);
-                Assert.Equal("2,16", Get<Button>(f, "btnInterlock2").Text.TrimEnd(','));
+                Assert.Equal(0x8002, Get<int[]>(f, "Interlock")[4]);
+                Assert.Equal("2,16", Get<Button>(f, "btnInterlock5").Text.TrimEnd(','));
                 Assert.NotEqual(0, Get<int[]>(f, "WeekFilter")[2]);
                 Assert.NotEqual("Edit", Get<Button>(f, "btnWeek3").Text);
                 Assert.NotEqual(0, Get<int[]>(f, "MonthFilter")[11]);
@@ -131,7 +134,9 @@ namespace VelriVex.Tests
                     Assert.Equal(Get<int[]>(f, "Interlock"), Get<int[]>(g, "Interlock"));
                     Assert.Equal(Get<int[]>(f, "WeekFilter"), Get<int[]>(g, "WeekFilter"));
                     Assert.Equal(Get<int[]>(f, "MonthFilter"), Get<int[]>(g, "MonthFilter"));
-                    Assert.Equal("2,16", Get<Button>(g, "btnInterlock2").Text.TrimEnd(','));
+                    Assert.Equal("2,16", Get<Button>(g, "btnInterlock5").Text.TrimEnd(','));
+                    Assert.Equal(Get<Button>(f, "btnWeek3").Text, Get<Button>(g, "btnWeek3").Text);
+                    Assert.Equal(Get<Button>(f, "btnMonth12").Text, Get<Button>(g, "btnMonth12").Text);
                 }
             }
         }
@@ -141,19 +146,24 @@ namespace VelriVex.Tests
         {
             using (var f = NewForm())
             {
-                Set(f, "Relay_Count", 4);
+                Set(f, "Relay_Count", 6);
                 Call(f, "UpdateActionList", 0);
-                Assert.Equal(13 + 8, Get<ComboBox>(f, "cmbVoice0").Items.Count);
-                Assert.Equal(13 + 8, Get<ComboBox>(f, "cmbRemote16").Items.Count);
+                Assert.Equal(13 + 12, Get<ComboBox>(f, "cmbVoice0").Items.Count);
+                Assert.Equal(13 + 12, Get<ComboBox>(f, "cmbVoiceEstablished").Items.Count);
                 Get<TextBox>(f, "txtSetCMD2").Text = "on two";
                 Get<TextBox>(f, "txtResetCMD1").Text = "off one";
-                Get<ComboBox>(f, "cmbRemote1").SelectedIndex = 14;
-                Assert.Equal("on two", Get<TextBox>(f, "txtRemoteAction1").Text);
-                Get<ComboBox>(f, "cmbVoice3").SelectedIndex = 17;
+                Get<ComboBox>(f, "cmbRemote13").SelectedIndex = 14;
+                Assert.Equal("on two", Get<TextBox>(f, "txtRemoteAction13").Text);
+                Get<ComboBox>(f, "cmbVoice3").SelectedIndex = 19;
                 Assert.Equal("off one", Get<TextBox>(f, "txtVoice3").Text);
                 Assert.True(Get<CheckBox>(f, "chbVoice3").Checked);
                 Get<ComboBox>(f, "cmbTerminalCMD").SelectedIndex = 5;
                 Assert.Equal("REPORT", Get<TextBox>(f, "txtTerminalSend").Text);
+                Set(f, "Relay_Count", 16);
+                Call(f, "UpdateActionList", 0);
+                Get<TextBox>(f, "txtResetCMD16").Text = "off sixteen";
+                Get<ComboBox>(f, "cmbVoiceEstablished").SelectedIndex = 13 + 31;
+                Assert.Equal("off sixteen", Get<TextBox>(f, "txtVoiceEstablished").Text);
             }
         }
 
