@@ -255,9 +255,8 @@ namespace VelriVex
                         WritePort("CT+Relaydefault" + (i + 1) + "?");
                         Thread.Sleep(MS_delay);
                         ReportedData = ReadPort();
-                        // A per-relay reply outside '0'..'2' falls back to index 0. An empty reply
-                        // throws here, because ReportedData[0] is read unguarded.
-                        RelayDefault_Array[i].SelectedIndex = (ReportedData[0] >= '0') && (ReportedData[0] <= '2') ? ReportedData[0] - '0' : 0;
+                        // A per-relay reply outside '0'..'2', or an empty one, falls back to index 0.
+                        RelayDefault_Array[i].SelectedIndex = (ReportedData.Length > 0) && (ReportedData[0] >= '0') && (ReportedData[0] <= '2') ? ReportedData[0] - '0' : 0;
                     }
                     for (Int32 i = 0; i < Relay_Count; i++)
                     {
@@ -566,15 +565,14 @@ namespace VelriVex
                     }
                 }
                 prbProgress.Value = 20;
-                // If the reply does not parse, AnalogFormat is set to 1 and then overwritten by
-                // tempAF, which TryParse has left at 0. The net effect is that format 0 is used.
-                // Values above 5 are clamped to 1 before the combo index is set.
+                // A reply that does not parse gives format 1. Values above 5 are clamped to 1
+                // before the combo index is set.
                 WritePort("CT+AnalogFormat?");
                 Thread.Sleep(MS_delay);
                 ReportedData = ReadPort();
                 Int32 tempAF = 0;
                 if (!(Int32.TryParse(ReportedData, out tempAF)))
-                    AnalogFormat = 1;
+                    tempAF = 1;
                 if (tempAF > 5)
                     tempAF = 1;
                 AnalogFormat = tempAF;
@@ -917,9 +915,7 @@ namespace VelriVex
                     ReportedData = ReadPort();
                     txtHighLevel10.Text = String2Voltage(Fix_String(ReportedData), 12);
                 }
-                // The progress bar jumps to 50 here and then drops back to 30 after the status
-                // reads. The values are not monotonic.
-                prbProgress.Value = 50;
+                prbProgress.Value = 27;
                 if (Analog_Count > 0)
                 {
                     WritePort("CT+AnalogStatus1?");
@@ -1039,10 +1035,9 @@ namespace VelriVex
                     WritePort("CT+Number1?");
                     Thread.Sleep(MS_delay * 2);
                     ReportedData = ReadPort();
-                    // Only Number1 is guarded against an empty reply. Numbers 2-10 assume a comma
-                    // is present: IndexOf returns -1 when it is missing, and Substring then
-                    // throws.
-                    if (ReportedData.Length > 0)
+                    // A reply with no comma (empty, or an error) leaves that number's row as it
+                    // is.
+                    if (ReportedData.Contains(","))
                     {
                         // The substring length comes from the raw reply, while the string being
                         // cut is the result of Fix_String. The two must agree on where the comma
@@ -1065,158 +1060,185 @@ namespace VelriVex
                     WritePort("CT+Number2?");
                     Thread.Sleep(MS_delay);
                     ReportedData = ReadPort();
-                    txtPhoneNumber2.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
-                    Char byte2 = ReportedData[ReportedData.IndexOf(',') + 1];
-                    if (((byte2 - '0') & 0x01) > 0)
-                        chbPNcommand2.Checked = true;
-                    else
-                        chbPNcommand2.Checked = false;
-                    if (((byte2 - '0') & 0x02) > 0)
-                        chbPNreport2.Checked = true;
-                    else
-                        chbPNreport2.Checked = false;
-                    if (((byte2 - '0') & 0x04) > 0)
-                        chbPNadmin2.Checked = true;
-                    else
-                        chbPNadmin2.Checked = false;
+                    if (ReportedData.Contains(","))
+                    {
+                        txtPhoneNumber2.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
+                        Char byte2 = ReportedData[ReportedData.IndexOf(',') + 1];
+                        if (((byte2 - '0') & 0x01) > 0)
+                            chbPNcommand2.Checked = true;
+                        else
+                            chbPNcommand2.Checked = false;
+                        if (((byte2 - '0') & 0x02) > 0)
+                            chbPNreport2.Checked = true;
+                        else
+                            chbPNreport2.Checked = false;
+                        if (((byte2 - '0') & 0x04) > 0)
+                            chbPNadmin2.Checked = true;
+                        else
+                            chbPNadmin2.Checked = false;
+                    }
                     WritePort("CT+Number3?");
                     Thread.Sleep(MS_delay);
                     ReportedData = ReadPort();
-                    txtPhoneNumber3.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
-                    Char byte3 = ReportedData[ReportedData.IndexOf(',') + 1];
-                    if (((byte3 - '0') & 0x01) > 0)
-                        chbPNcommand3.Checked = true;
-                    else
-                        chbPNcommand3.Checked = false;
-                    if (((byte3 - '0') & 0x02) > 0)
-                        chbPNreport3.Checked = true;
-                    else
-                        chbPNreport3.Checked = false;
-                    if (((byte3 - '0') & 0x04) > 0)
-                        chbPNadmin3.Checked = true;
-                    else
-                        chbPNadmin3.Checked = false;
+                    if (ReportedData.Contains(","))
+                    {
+                        txtPhoneNumber3.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
+                        Char byte3 = ReportedData[ReportedData.IndexOf(',') + 1];
+                        if (((byte3 - '0') & 0x01) > 0)
+                            chbPNcommand3.Checked = true;
+                        else
+                            chbPNcommand3.Checked = false;
+                        if (((byte3 - '0') & 0x02) > 0)
+                            chbPNreport3.Checked = true;
+                        else
+                            chbPNreport3.Checked = false;
+                        if (((byte3 - '0') & 0x04) > 0)
+                            chbPNadmin3.Checked = true;
+                        else
+                            chbPNadmin3.Checked = false;
+                    }
                     WritePort("CT+Number4?");
                     Thread.Sleep(MS_delay);
                     ReportedData = ReadPort();
-                    txtPhoneNumber4.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
-                    Char byte4 = ReportedData[ReportedData.IndexOf(',') + 1];
-                    if (((byte4 - '0') & 0x01) > 0)
-                        chbPNcommand4.Checked = true;
-                    else
-                        chbPNcommand4.Checked = false;
-                    if (((byte4 - '0') & 0x02) > 0)
-                        chbPNreport4.Checked = true;
-                    else
-                        chbPNreport4.Checked = false;
-                    if (((byte4 - '0') & 0x04) > 0)
-                        chbPNadmin4.Checked = true;
-                    else
-                        chbPNadmin4.Checked = false;
+                    if (ReportedData.Contains(","))
+                    {
+                        txtPhoneNumber4.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
+                        Char byte4 = ReportedData[ReportedData.IndexOf(',') + 1];
+                        if (((byte4 - '0') & 0x01) > 0)
+                            chbPNcommand4.Checked = true;
+                        else
+                            chbPNcommand4.Checked = false;
+                        if (((byte4 - '0') & 0x02) > 0)
+                            chbPNreport4.Checked = true;
+                        else
+                            chbPNreport4.Checked = false;
+                        if (((byte4 - '0') & 0x04) > 0)
+                            chbPNadmin4.Checked = true;
+                        else
+                            chbPNadmin4.Checked = false;
+                    }
                     WritePort("CT+Number5?");
                     Thread.Sleep(MS_delay);
                     ReportedData = ReadPort();
-                    txtPhoneNumber5.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
-                    Char byte5 = ReportedData[ReportedData.IndexOf(',') + 1];
-                    if (((byte5 - '0') & 0x01) > 0)
-                        chbPNcommand5.Checked = true;
-                    else
-                        chbPNcommand5.Checked = false;
-                    if (((byte5 - '0') & 0x02) > 0)
-                        chbPNreport5.Checked = true;
-                    else
-                        chbPNreport5.Checked = false;
-                    if (((byte5 - '0') & 0x04) > 0)
-                        chbPNadmin5.Checked = true;
-                    else
-                        chbPNadmin5.Checked = false;
+                    if (ReportedData.Contains(","))
+                    {
+                        txtPhoneNumber5.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
+                        Char byte5 = ReportedData[ReportedData.IndexOf(',') + 1];
+                        if (((byte5 - '0') & 0x01) > 0)
+                            chbPNcommand5.Checked = true;
+                        else
+                            chbPNcommand5.Checked = false;
+                        if (((byte5 - '0') & 0x02) > 0)
+                            chbPNreport5.Checked = true;
+                        else
+                            chbPNreport5.Checked = false;
+                        if (((byte5 - '0') & 0x04) > 0)
+                            chbPNadmin5.Checked = true;
+                        else
+                            chbPNadmin5.Checked = false;
+                    }
                     WritePort("CT+Number6?");
                     Thread.Sleep(MS_delay);
                     ReportedData = ReadPort();
-                    txtPhoneNumber6.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
-                    Char byte6 = ReportedData[ReportedData.IndexOf(',') + 1];
-                    if (((byte6 - '0') & 0x01) > 0)
-                        chbPNcommand6.Checked = true;
-                    else
-                        chbPNcommand6.Checked = false;
-                    if (((byte6 - '0') & 0x02) > 0)
-                        chbPNreport6.Checked = true;
-                    else
-                        chbPNreport6.Checked = false;
-                    if (((byte6 - '0') & 0x04) > 0)
-                        chbPNadmin6.Checked = true;
-                    else
-                        chbPNadmin6.Checked = false;
+                    if (ReportedData.Contains(","))
+                    {
+                        txtPhoneNumber6.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
+                        Char byte6 = ReportedData[ReportedData.IndexOf(',') + 1];
+                        if (((byte6 - '0') & 0x01) > 0)
+                            chbPNcommand6.Checked = true;
+                        else
+                            chbPNcommand6.Checked = false;
+                        if (((byte6 - '0') & 0x02) > 0)
+                            chbPNreport6.Checked = true;
+                        else
+                            chbPNreport6.Checked = false;
+                        if (((byte6 - '0') & 0x04) > 0)
+                            chbPNadmin6.Checked = true;
+                        else
+                            chbPNadmin6.Checked = false;
+                    }
                     WritePort("CT+Number7?");
                     Thread.Sleep(MS_delay);
                     ReportedData = ReadPort();
-                    txtPhoneNumber7.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
-                    Char byte7 = ReportedData[ReportedData.IndexOf(',') + 1];
-                    if (((byte7 - '0') & 0x01) > 0)
-                        chbPNcommand7.Checked = true;
-                    else
-                        chbPNcommand7.Checked = false;
-                    if (((byte7 - '0') & 0x02) > 0)
-                        chbPNreport7.Checked = true;
-                    else
-                        chbPNreport7.Checked = false;
-                    if (((byte7 - '0') & 0x04) > 0)
-                        chbPNadmin7.Checked = true;
-                    else
-                        chbPNadmin7.Checked = false;
+                    if (ReportedData.Contains(","))
+                    {
+                        txtPhoneNumber7.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
+                        Char byte7 = ReportedData[ReportedData.IndexOf(',') + 1];
+                        if (((byte7 - '0') & 0x01) > 0)
+                            chbPNcommand7.Checked = true;
+                        else
+                            chbPNcommand7.Checked = false;
+                        if (((byte7 - '0') & 0x02) > 0)
+                            chbPNreport7.Checked = true;
+                        else
+                            chbPNreport7.Checked = false;
+                        if (((byte7 - '0') & 0x04) > 0)
+                            chbPNadmin7.Checked = true;
+                        else
+                            chbPNadmin7.Checked = false;
+                    }
                     WritePort("CT+Number8?");
                     Thread.Sleep(MS_delay);
                     ReportedData = ReadPort();
-                    txtPhoneNumber8.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
-                    Char byte8 = ReportedData[ReportedData.IndexOf(',') + 1];
-                    if (((byte8 - '0') & 0x01) > 0)
-                        chbPNcommand8.Checked = true;
-                    else
-                        chbPNcommand8.Checked = false;
-                    if (((byte8 - '0') & 0x02) > 0)
-                        chbPNreport8.Checked = true;
-                    else
-                        chbPNreport8.Checked = false;
-                    if (((byte8 - '0') & 0x04) > 0)
-                        chbPNadmin8.Checked = true;
-                    else
-                        chbPNadmin8.Checked = false;
+                    if (ReportedData.Contains(","))
+                    {
+                        txtPhoneNumber8.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
+                        Char byte8 = ReportedData[ReportedData.IndexOf(',') + 1];
+                        if (((byte8 - '0') & 0x01) > 0)
+                            chbPNcommand8.Checked = true;
+                        else
+                            chbPNcommand8.Checked = false;
+                        if (((byte8 - '0') & 0x02) > 0)
+                            chbPNreport8.Checked = true;
+                        else
+                            chbPNreport8.Checked = false;
+                        if (((byte8 - '0') & 0x04) > 0)
+                            chbPNadmin8.Checked = true;
+                        else
+                            chbPNadmin8.Checked = false;
+                    }
 
                     // Numbers 9 and 10 wait twice as long as numbers 2-8.
                     WritePort("CT+Number9?");
                     Thread.Sleep(MS_delay * 2);
                     ReportedData = ReadPort();
-                    txtPhoneNumber9.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
-                    Char byte9 = ReportedData[ReportedData.IndexOf(',') + 1];
-                    if (((byte9 - '0') & 0x01) > 0)
-                        chbPNcommand9.Checked = true;
-                    else
-                        chbPNcommand9.Checked = false;
-                    if (((byte9 - '0') & 0x02) > 0)
-                        chbPNreport9.Checked = true;
-                    else
-                        chbPNreport9.Checked = false;
-                    if (((byte9 - '0') & 0x04) > 0)
-                        chbPNadmin9.Checked = true;
-                    else
-                        chbPNadmin9.Checked = false;
+                    if (ReportedData.Contains(","))
+                    {
+                        txtPhoneNumber9.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
+                        Char byte9 = ReportedData[ReportedData.IndexOf(',') + 1];
+                        if (((byte9 - '0') & 0x01) > 0)
+                            chbPNcommand9.Checked = true;
+                        else
+                            chbPNcommand9.Checked = false;
+                        if (((byte9 - '0') & 0x02) > 0)
+                            chbPNreport9.Checked = true;
+                        else
+                            chbPNreport9.Checked = false;
+                        if (((byte9 - '0') & 0x04) > 0)
+                            chbPNadmin9.Checked = true;
+                        else
+                            chbPNadmin9.Checked = false;
+                    }
                     WritePort("CT+Number10?");
                     Thread.Sleep(MS_delay * 2);
                     ReportedData = ReadPort();
-                    txtPhoneNumber10.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
-                    Char byte10 = ReportedData[ReportedData.IndexOf(',') + 1];
-                    if (((byte10 - '0') & 0x01) > 0)
-                        chbPNcommand10.Checked = true;
-                    else
-                        chbPNcommand10.Checked = false;
-                    if (((byte10 - '0') & 0x02) > 0)
-                        chbPNreport10.Checked = true;
-                    else
-                        chbPNreport10.Checked = false;
-                    if (((byte10 - '0') & 0x04) > 0)
-                        chbPNadmin10.Checked = true;
-                    else
-                        chbPNadmin10.Checked = false;
+                    if (ReportedData.Contains(","))
+                    {
+                        txtPhoneNumber10.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
+                        Char byte10 = ReportedData[ReportedData.IndexOf(',') + 1];
+                        if (((byte10 - '0') & 0x01) > 0)
+                            chbPNcommand10.Checked = true;
+                        else
+                            chbPNcommand10.Checked = false;
+                        if (((byte10 - '0') & 0x02) > 0)
+                            chbPNreport10.Checked = true;
+                        else
+                            chbPNreport10.Checked = false;
+                        if (((byte10 - '0') & 0x04) > 0)
+                            chbPNadmin10.Checked = true;
+                        else
+                            chbPNadmin10.Checked = false;
+                    }
 
 
 
@@ -3093,16 +3115,16 @@ namespace VelriVex
                 }
                 prbProgress.Value = 75;
 
-                // Schedule 1's status works as a probe: only a reply starting with "1" or "0"
+                // Schedule 1's status works as a probe: only a reply starting with "1", "3" or "0"
                 // enables the schedule tab and reads the rest. For each schedule, "1" or "3" marks
-                // it checked. A "3" from schedule 1 would fail the probe.
+                // it checked.
                 WritePort("CT+Schedule1.Status?");
                 Thread.Sleep(MS_delay * 2);
                 ReportedData = ReadPort();
-                if ((ReportedData.StartsWith("1")) || (ReportedData.StartsWith("0")))
+                if ((ReportedData.StartsWith("1")) || (ReportedData.StartsWith("3")) || (ReportedData.StartsWith("0")))
                 {
                     tabPageSchedule.Enabled = true;
-                    if ((ReportedData.StartsWith("1")) || (ReportedData.StartsWith("0")))
+                    if ((ReportedData.StartsWith("1")) || (ReportedData.StartsWith("3")) || (ReportedData.StartsWith("0")))
                     {
                         if ((ReportedData.StartsWith("1")) || (ReportedData.StartsWith("3")))
                             chbSchStaus1.Checked = true;
@@ -3946,10 +3968,10 @@ namespace VelriVex
                 Thread.Sleep(MS_delay);
                 ReportedData = ReadPort();
 
-                // A MAC reply longer than 4 characters is taken as proof of Ethernet. The
-                // Interfaces and TCP/IP tabs are added if missing, and the Ethernet settings are
-                // then read.
-                if (ReportedData.Length > 4)
+                // A MAC reply longer than 4 characters, other than the "Error" reply, is taken as
+                // proof of Ethernet. The Interfaces and TCP/IP tabs are added if missing, and the
+                // Ethernet settings are then read.
+                if (ReportedData.Length > 4 && !ReportedData.StartsWith("Error"))
                 {
                     if (!tabControl1.TabPages.Contains(tabPageInterfaces))
                     {
@@ -4117,6 +4139,7 @@ namespace VelriVex
                 // enabled, the TCP/IP tab is disabled.
                 if (gpbWiFiModem.Enabled || gpbEthernet.Enabled)
                 {
+                    tabPageTCPIP.Enabled = true;
 
                     WritePort("CT+Url1?");
                     Thread.Sleep(MS_delay);

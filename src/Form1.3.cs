@@ -600,6 +600,8 @@ namespace VelriVex
             // The dialog is modal and uses the same port name and baud rate as the main
             // connection.
             DialogResult status =  bx.ShowDialog();
+            string code = bx.RemoteCode;
+            bx.Dispose();
             // The port is reopened only if this method closed it. Echo is then switched off, and
             // bytes left over from learning are discarded.
             if (retstate > 0)
@@ -613,8 +615,8 @@ namespace VelriVex
             }
             // null means the dialog was cancelled or returned an empty code. The learn handlers
             // leave the text box unchanged in that case.
-            if (status == DialogResult.OK && bx.RemoteCode.Length > 0)
-                return (bx.RemoteCode) ;
+            if (status == DialogResult.OK && code.Length > 0)
+                return (code) ;
             else
                 return (null);
         }

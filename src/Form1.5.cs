@@ -789,61 +789,61 @@ namespace VelriVex {
                     if (chbSchEN12.Checked) SChEN += 2048;
                     writer.WriteLine("Schedule.EN=0x" + SChEN.ToString("X3"));
 
-                    // "HH" gives 24-hour time, for example 14:05. The ':' in a custom format is
-                    // replaced by the current culture's time separator.
-                    writer.WriteLine("CT+Schedule1.StartTime=" + dtpStartTime1.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule2.StartTime=" + dtpStartTime2.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule3.StartTime=" + dtpStartTime3.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule4.StartTime=" + dtpStartTime4.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule5.StartTime=" + dtpStartTime5.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule6.StartTime=" + dtpStartTime6.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule7.StartTime=" + dtpStartTime7.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule8.StartTime=" + dtpStartTime8.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule9.StartTime=" + dtpStartTime9.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule10.StartTime=" + dtpStartTime10.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule11.StartTime=" + dtpStartTime11.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule12.StartTime=" + dtpStartTime12.Value.ToString("HH:mm"));
+                    // "HH" gives 24-hour time, for example 14:05. With InvariantCulture the ':' stays
+                    // as it is, so LoadProject reads it back on any machine.
+                    writer.WriteLine("CT+Schedule1.StartTime=" + dtpStartTime1.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule2.StartTime=" + dtpStartTime2.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule3.StartTime=" + dtpStartTime3.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule4.StartTime=" + dtpStartTime4.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule5.StartTime=" + dtpStartTime5.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule6.StartTime=" + dtpStartTime6.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule7.StartTime=" + dtpStartTime7.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule8.StartTime=" + dtpStartTime8.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule9.StartTime=" + dtpStartTime9.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule10.StartTime=" + dtpStartTime10.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule11.StartTime=" + dtpStartTime11.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule12.StartTime=" + dtpStartTime12.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
 
-                    writer.WriteLine("CT+Schedule1.StopTime=" + dtpStopTime1.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule2.StopTime=" + dtpStopTime2.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule3.StopTime=" + dtpStopTime3.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule4.StopTime=" + dtpStopTime4.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule5.StopTime=" + dtpStopTime5.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule6.StopTime=" + dtpStopTime6.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule7.StopTime=" + dtpStopTime7.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule8.StopTime=" + dtpStopTime8.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule9.StopTime=" + dtpStopTime9.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule10.StopTime=" + dtpStopTime10.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule11.StopTime=" + dtpStopTime11.Value.ToString("HH:mm"));
-                    writer.WriteLine("CT+Schedule12.StopTime=" + dtpStopTime12.Value.ToString("HH:mm"));
+                    writer.WriteLine("CT+Schedule1.StopTime=" + dtpStopTime1.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule2.StopTime=" + dtpStopTime2.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule3.StopTime=" + dtpStopTime3.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule4.StopTime=" + dtpStopTime4.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule5.StopTime=" + dtpStopTime5.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule6.StopTime=" + dtpStopTime6.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule7.StopTime=" + dtpStopTime7.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule8.StopTime=" + dtpStopTime8.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule9.StopTime=" + dtpStopTime9.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule10.StopTime=" + dtpStopTime10.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule11.StopTime=" + dtpStopTime11.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule12.StopTime=" + dtpStopTime12.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
 
-                    // The '/' in a custom format is replaced by the current culture's date
-                    // separator, so the saved text depends on the machine's regional settings.
-                    writer.WriteLine("CT+Schedule1.StartDate=" + dtpStartDate1.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule2.StartDate=" + dtpStartDate2.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule3.StartDate=" + dtpStartDate3.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule4.StartDate=" + dtpStartDate4.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule5.StartDate=" + dtpStartDate5.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule6.StartDate=" + dtpStartDate6.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule7.StartDate=" + dtpStartDate7.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule8.StartDate=" + dtpStartDate8.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule9.StartDate=" + dtpStartDate9.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule10.StartDate=" + dtpStartDate10.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule11.StartDate=" + dtpStartDate11.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule12.StartDate=" + dtpStartDate12.Value.ToString("yyyy/MM/dd"));
+                    // With InvariantCulture the '/' stays as it is, so the saved text does not depend
+                    // on the machine's regional settings.
+                    writer.WriteLine("CT+Schedule1.StartDate=" + dtpStartDate1.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule2.StartDate=" + dtpStartDate2.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule3.StartDate=" + dtpStartDate3.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule4.StartDate=" + dtpStartDate4.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule5.StartDate=" + dtpStartDate5.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule6.StartDate=" + dtpStartDate6.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule7.StartDate=" + dtpStartDate7.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule8.StartDate=" + dtpStartDate8.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule9.StartDate=" + dtpStartDate9.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule10.StartDate=" + dtpStartDate10.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule11.StartDate=" + dtpStartDate11.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule12.StartDate=" + dtpStartDate12.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
 
-                    writer.WriteLine("CT+Schedule1.StopDate=" + dtpStopDate1.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule2.StopDate=" + dtpStopDate2.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule3.StopDate=" + dtpStopDate3.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule4.StopDate=" + dtpStopDate4.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule5.StopDate=" + dtpStopDate5.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule6.StopDate=" + dtpStopDate6.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule7.StopDate=" + dtpStopDate7.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule8.StopDate=" + dtpStopDate8.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule9.StopDate=" + dtpStopDate9.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule10.StopDate=" + dtpStopDate10.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule11.StopDate=" + dtpStopDate11.Value.ToString("yyyy/MM/dd"));
-                    writer.WriteLine("CT+Schedule12.StopDate=" + dtpStopDate12.Value.ToString("yyyy/MM/dd"));
+                    writer.WriteLine("CT+Schedule1.StopDate=" + dtpStopDate1.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule2.StopDate=" + dtpStopDate2.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule3.StopDate=" + dtpStopDate3.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule4.StopDate=" + dtpStopDate4.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule5.StopDate=" + dtpStopDate5.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule6.StopDate=" + dtpStopDate6.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule7.StopDate=" + dtpStopDate7.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule8.StopDate=" + dtpStopDate8.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule9.StopDate=" + dtpStopDate9.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule10.StopDate=" + dtpStopDate10.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule11.StopDate=" + dtpStopDate11.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
+                    writer.WriteLine("CT+Schedule12.StopDate=" + dtpStopDate12.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
 
                     writer.WriteLine("CT+Schedule1.Repeat=" + txtTimeRepeat1.Text);
                     writer.WriteLine("CT+Schedule2.Repeat=" + txtTimeRepeat2.Text);

@@ -185,13 +185,16 @@ namespace VelriVex
 
         /// <summary>
         /// The period is entered in tenths of a second: 5 gives a 500 ms tick. Text that is not a
-        /// number is ignored and the last valid interval stays.
+        /// positive number is ignored and the last valid interval stays.
         /// </summary>
         private void txtRefreshPeriodTextChanged(object sender, EventArgs e)
         {
             try
             {
                 int refreshRate = int.Parse(txtRefreshPeriod.Text);
+                // A timer interval must be positive, so 0 or less is ignored too.
+                if (refreshRate <= 0)
+                    return;
                 // The interval is stored even when no timer exists yet, so a timer created later
                 // starts with it.
                 RefreshtimerInterval = refreshRate * 100;
@@ -516,11 +519,10 @@ namespace VelriVex
                         // the code point 0x0642.
                         for (int i = 0; i < data.Length; i++)
                         {
-                            if (data[i] == 6)
+                            // A 6 in the last position of the buffer has no low byte and is
+                            // kept as a plain byte, so the rest of the chunk is still shown.
+                            if (data[i] == 6 && i + 1 < data.Length)
                             {
-                                // This reads data[i + 1], so a 6 in the last position of the
-                                // buffer reads past the end. That exception lands in the outer
-                                // catch and the whole chunk is dropped.
                                 ndata.Add(data[i + 1]);
                                 ndata.Add(data[i++]);
                                 ndata.Add(0);

@@ -448,12 +448,11 @@ namespace VelriVex
                 WritePort("CT+AnalogFormat?");
                 Thread.Sleep(wait_time);
                 rStr = ReadPort();
-                // On a parse failure, TryParse leaves tmpValue at 0, and line 416 then overwrites
-                // the 1 set here, so the format ends up as 0. Values above 5 are forced to 1. The
-                // resulting value is also used as the combo box index, so that box needs at least
-                // six entries.
+                // A reply that does not parse gives format 1, and values above 5 are forced to 1.
+                // The resulting value is also used as the combo box index, so that box needs at
+                // least six entries.
                 if (!int.TryParse(rStr, out tmpValue))
-                    AnalogFormat = 1;
+                    tmpValue = 1;
 
                 if (tmpValue > 5)
                     tmpValue = 1;
@@ -1132,7 +1131,7 @@ namespace VelriVex
                     {
                         if (cmbCountryCode.Text.Equals(""))
                             WritePort("CT+CountryCode=");
-                        else if (cmbCountryCode.Text.StartsWith("("))
+                        else if (cmbCountryCode.Text.StartsWith("(") && cmbCountryCode.Text.Contains(")"))
                             WritePort("CT+CountryCode=" + cmbCountryCode.Text.Substring(1, cmbCountryCode.Text.IndexOf(")") - 1));
                         else
                             WritePort("CT+CountryCode=" + cmbCountryCode.Text);
@@ -2043,7 +2042,7 @@ namespace VelriVex
                         Thread.Sleep(wait_time);
                         rStr = ReadPort();
                         if (rStr.StartsWith("OK") == false)
-                            return 2405;
+                            return 2505;
                         if (Validate_Strings(txtSensorDelay6.Text))
                         {
                             WritePort("CT+SensorTable6.Delay=" + txtSensorDelay6.Text);
@@ -2075,7 +2074,7 @@ namespace VelriVex
                         Thread.Sleep(wait_time);
                         rStr = ReadPort();
                         if (rStr.StartsWith("OK") == false)
-                            return 2409;
+                            return 2509;
                         if (Validate_Strings(txtSensorDelay10.Text))
                         {
                             WritePort("CT+SensorTable10.Delay=" + txtSensorDelay10.Text);
@@ -2091,7 +2090,7 @@ namespace VelriVex
                         Thread.Sleep(wait_time);
                         rStr = ReadPort();
                         if (rStr.StartsWith("OK") == false)
-                            return 2512;
+                            return 2511;
                         if (Validate_Strings(txtSensorDelay12.Text))
                         {
                             WritePort("CT+SensorTable12.Delay=" + txtSensorDelay12.Text);
@@ -2099,7 +2098,7 @@ namespace VelriVex
                         Thread.Sleep(wait_time);
                         rStr = ReadPort();
                         if (rStr.StartsWith("OK") == false)
-                            return 2511;
+                            return 2512;
                         if (Validate_Strings(txtSensorDelay13.Text))
                         {
                             WritePort("CT+SensorTable13.Delay=" + txtSensorDelay13.Text);
@@ -2194,7 +2193,7 @@ namespace VelriVex
                                 Thread.Sleep(wait_time);
                                 rStr = ReadPort();
                                 if (rStr.StartsWith("OK") == false)
-                                    return 2421;
+                                    return 2521;
                                 if (Validate_Strings(txtSensorDelay22.Text))
                                 {
                                     WritePort("CT+SensorTable22.Delay=" + txtSensorDelay22.Text);
@@ -2464,7 +2463,7 @@ namespace VelriVex
                         Thread.Sleep(wait_time);
                         rStr = ReadPort();
                         if (rStr.StartsWith("OK") == false)
-                            return 2404;
+                            return 2504;
                         if (Validate_Strings(txtSensorMin6.Text))
                         {
                             WritePort("CT+SensorTable6.Min=" + txtSensorMin6.Text);
@@ -2496,7 +2495,7 @@ namespace VelriVex
                         Thread.Sleep(wait_time);
                         rStr = ReadPort();
                         if (rStr.StartsWith("OK") == false)
-                            return 2408;
+                            return 2508;
                         if (Validate_Strings(txtSensorMin10.Text))
                         {
                             WritePort("CT+SensorTable10.Min=" + txtSensorMin10.Text);
@@ -2564,7 +2563,7 @@ namespace VelriVex
                                 Thread.Sleep(wait_time);
                                 rStr = ReadPort();
                                 if (rStr.StartsWith("OK") == false)
-                                    return 2417;
+                                    return 2517;
                                 if (Validate_Strings(txtSensorMin18.Text))
                                 {
                                     WritePort("CT+SensorTable18.Min=" + txtSensorMin18.Text);
@@ -2596,7 +2595,7 @@ namespace VelriVex
                                 Thread.Sleep(wait_time);
                                 rStr = ReadPort();
                                 if (rStr.StartsWith("OK") == false)
-                                    return 2421;
+                                    return 2521;
                                 if (Validate_Strings(txtSensorMin22.Text))
                                 {
                                     WritePort("CT+SensorTable22.Min=" + txtSensorMin22.Text);
@@ -2694,7 +2693,7 @@ namespace VelriVex
                         Thread.Sleep(wait_time);
                         rStr = ReadPort();
                         if (rStr.StartsWith("OK") == false)
-                            return 2509;
+                            return 2508;
                         if (Validate_Strings(txtSensorMax10.Text))
                         {
                             WritePort("CT+SensorTable10.Max=" + txtSensorMax10.Text);
@@ -3369,245 +3368,245 @@ namespace VelriVex
                 if (rStr.StartsWith("OK"))
                 {
                     #region write all datetimes
-                    // Times go as "HH:mm" and dates as "yyyy/MM/dd". The date "/" follows the
-                    // current culture's separator, because it is not escaped in the format string.
-                    WritePort("CT+Schedule1.StartTime=" + dtpStartTime1.Value.ToString("HH:mm"));
+                    // Times go as "HH:mm" and dates as "yyyy/MM/dd". With InvariantCulture the ":"
+                    // and "/" stay as they are, whatever the PC's regional settings.
+                    WritePort("CT+Schedule1.StartTime=" + dtpStartTime1.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2700;
-                    WritePort("CT+Schedule2.StartTime=" + dtpStartTime2.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule2.StartTime=" + dtpStartTime2.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2701;
-                    WritePort("CT+Schedule3.StartTime=" + dtpStartTime3.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule3.StartTime=" + dtpStartTime3.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2702;
-                    WritePort("CT+Schedule4.StartTime=" + dtpStartTime4.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule4.StartTime=" + dtpStartTime4.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2703;
-                    WritePort("CT+Schedule5.StartTime=" + dtpStartTime5.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule5.StartTime=" + dtpStartTime5.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2704;
-                    WritePort("CT+Schedule6.StartTime=" + dtpStartTime6.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule6.StartTime=" + dtpStartTime6.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2705;
-                    WritePort("CT+Schedule7.StartTime=" + dtpStartTime7.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule7.StartTime=" + dtpStartTime7.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2706;
-                    WritePort("CT+Schedule8.StartTime=" + dtpStartTime8.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule8.StartTime=" + dtpStartTime8.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2707;
-                    WritePort("CT+Schedule9.StartTime=" + dtpStartTime9.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule9.StartTime=" + dtpStartTime9.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2708;
-                    WritePort("CT+Schedule10.StartTime=" + dtpStartTime10.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule10.StartTime=" + dtpStartTime10.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2709;
-                    WritePort("CT+Schedule11.StartTime=" + dtpStartTime11.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule11.StartTime=" + dtpStartTime11.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2710;
-                    WritePort("CT+Schedule12.StartTime=" + dtpStartTime12.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule12.StartTime=" + dtpStartTime12.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2711;
-                    WritePort("CT+Schedule1.StopTime=" + dtpStopTime1.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule1.StopTime=" + dtpStopTime1.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2800;
-                    WritePort("CT+Schedule2.StopTime=" + dtpStopTime2.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule2.StopTime=" + dtpStopTime2.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2801;
-                    WritePort("CT+Schedule3.StopTime=" + dtpStopTime3.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule3.StopTime=" + dtpStopTime3.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2802;
-                    WritePort("CT+Schedule4.StopTime=" + dtpStopTime4.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule4.StopTime=" + dtpStopTime4.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2803;
-                    WritePort("CT+Schedule5.StopTime=" + dtpStopTime5.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule5.StopTime=" + dtpStopTime5.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2804;
-                    WritePort("CT+Schedule6.StopTime=" + dtpStopTime6.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule6.StopTime=" + dtpStopTime6.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2805;
-                    WritePort("CT+Schedule7.StopTime=" + dtpStopTime7.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule7.StopTime=" + dtpStopTime7.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2806;
-                    WritePort("CT+Schedule8.StopTime=" + dtpStopTime8.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule8.StopTime=" + dtpStopTime8.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2807;
-                    WritePort("CT+Schedule9.StopTime=" + dtpStopTime9.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule9.StopTime=" + dtpStopTime9.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2808;
-                    WritePort("CT+Schedule10.StopTime=" + dtpStopTime10.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule10.StopTime=" + dtpStopTime10.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2809;
-                    WritePort("CT+Schedule11.StopTime=" + dtpStopTime11.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule11.StopTime=" + dtpStopTime11.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2810;
-                    WritePort("CT+Schedule12.StopTime=" + dtpStopTime12.Value.ToString("HH:mm"));
+                    WritePort("CT+Schedule12.StopTime=" + dtpStopTime12.Value.ToString("HH:mm", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2811;
 
-                    WritePort("CT+Schedule1.StartDate=" + dtpStartDate1.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule1.StartDate=" + dtpStartDate1.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2700;
-                    WritePort("CT+Schedule2.StartDate=" + dtpStartDate2.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule2.StartDate=" + dtpStartDate2.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2701;
-                    WritePort("CT+Schedule3.StartDate=" + dtpStartDate3.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule3.StartDate=" + dtpStartDate3.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2702;
-                    WritePort("CT+Schedule4.StartDate=" + dtpStartDate4.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule4.StartDate=" + dtpStartDate4.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2703;
-                    WritePort("CT+Schedule5.StartDate=" + dtpStartDate5.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule5.StartDate=" + dtpStartDate5.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2704;
-                    WritePort("CT+Schedule6.StartDate=" + dtpStartDate6.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule6.StartDate=" + dtpStartDate6.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2705;
-                    WritePort("CT+Schedule7.StartDate=" + dtpStartDate7.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule7.StartDate=" + dtpStartDate7.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2706;
-                    WritePort("CT+Schedule8.StartDate=" + dtpStartDate8.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule8.StartDate=" + dtpStartDate8.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2707;
-                    WritePort("CT+Schedule9.StartDate=" + dtpStartDate9.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule9.StartDate=" + dtpStartDate9.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2708;
-                    WritePort("CT+Schedule10.StartDate=" + dtpStartDate10.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule10.StartDate=" + dtpStartDate10.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2709;
-                    WritePort("CT+Schedule11.StartDate=" + dtpStartDate11.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule11.StartDate=" + dtpStartDate11.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2710;
-                    WritePort("CT+Schedule12.StartDate=" + dtpStartDate12.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule12.StartDate=" + dtpStartDate12.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2711;
-                    WritePort("CT+Schedule1.StopDate=" + dtpStopDate1.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule1.StopDate=" + dtpStopDate1.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2800;
-                    WritePort("CT+Schedule2.StopDate=" + dtpStopDate2.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule2.StopDate=" + dtpStopDate2.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2801;
-                    WritePort("CT+Schedule3.StopDate=" + dtpStopDate3.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule3.StopDate=" + dtpStopDate3.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2802;
-                    WritePort("CT+Schedule4.StopDate=" + dtpStopDate4.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule4.StopDate=" + dtpStopDate4.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2803;
-                    WritePort("CT+Schedule5.StopDate=" + dtpStopDate5.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule5.StopDate=" + dtpStopDate5.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2804;
-                    WritePort("CT+Schedule6.StopDate=" + dtpStopDate6.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule6.StopDate=" + dtpStopDate6.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2805;
-                    WritePort("CT+Schedule7.StopDate=" + dtpStopDate7.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule7.StopDate=" + dtpStopDate7.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2806;
-                    WritePort("CT+Schedule8.StopDate=" + dtpStopDate8.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule8.StopDate=" + dtpStopDate8.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2807;
-                    WritePort("CT+Schedule9.StopDate=" + dtpStopDate9.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule9.StopDate=" + dtpStopDate9.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2808;
-                    WritePort("CT+Schedule10.StopDate=" + dtpStopDate10.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule10.StopDate=" + dtpStopDate10.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2809;
-                    WritePort("CT+Schedule11.StopDate=" + dtpStopDate11.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule11.StopDate=" + dtpStopDate11.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 2810;
-                    WritePort("CT+Schedule12.StopDate=" + dtpStopDate12.Value.ToString("yyyy/MM/dd"));
+                    WritePort("CT+Schedule12.StopDate=" + dtpStopDate12.Value.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
@@ -3935,12 +3934,12 @@ namespace VelriVex
                     #endregion 
                     // Sets the device clock from this PC's local time, and only when schedules
                     // were acknowledged.
-                    WritePort("Time=" + System.DateTime.Now.ToString("HH:mm:ss"));
+                    WritePort("Time=" + System.DateTime.Now.ToString("HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time * 2);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
                         return 3112;
-                    WritePort("Date=" + System.DateTime.Now.ToString("yyyy/MM/dd"));
+                    WritePort("Date=" + System.DateTime.Now.ToString("yyyy/MM/dd", System.Globalization.CultureInfo.InvariantCulture));
                     Thread.Sleep(wait_time * 2);
                     rStr = ReadPort();
                     if (rStr.StartsWith("OK") == false)
@@ -4011,9 +4010,10 @@ namespace VelriVex
                 WritePort("CT+MAC?");
                 Thread.Sleep(wait_time);
                 rStr = ReadPort();
-                // A MAC reply longer than 4 characters is taken to mean Ethernet is present.
-                // Otherwise the Ethernet group is disabled and none of its settings are sent.
-                if (rStr.Length > 4)
+                // A MAC reply longer than 4 characters, other than the "Error" reply, is taken to
+                // mean Ethernet is present. Otherwise the Ethernet group is disabled and none of
+                // its settings are sent.
+                if (rStr.Length > 4 && !rStr.StartsWith("Error"))
                 {
                     gpbEthernet.Enabled = true;
                     #region Ethernet

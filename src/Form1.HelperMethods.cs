@@ -273,14 +273,17 @@ namespace VelriVex
         private void copyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // This copies the Text of whichever control has focus, not just text boxes, and the
-            // whole text is taken, not only the selection.
-            System.Windows.Forms.Clipboard.SetText(this.ActiveControl.Text);
+            // whole text is taken, not only the selection. With no focused control or an empty
+            // text there is nothing to copy, and the clipboard is left as it is.
+            if (this.ActiveControl != null && this.ActiveControl.Text.Length > 0)
+                System.Windows.Forms.Clipboard.SetText(this.ActiveControl.Text);
         }
 
         private void pasteToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // This replaces the focused control's entire Text with the clipboard text.
-            this.ActiveControl.Text = System.Windows.Forms.Clipboard.GetText();
+            if (this.ActiveControl != null)
+                this.ActiveControl.Text = System.Windows.Forms.Clipboard.GetText();
         }
 
         /// <summary>

@@ -265,7 +265,10 @@ namespace VelriVex
                 }
                 catch
                 {
-
+                    // As on the serial branch, an address that does not parse or connect fails
+                    // the connect.
+                    MessageBox.Show("Can't Open Port", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return 1;
                 }
             }
 
@@ -397,8 +400,8 @@ namespace VelriVex
             {
                 // A byte of value 6 marks a two-byte character. The next byte is its low byte and
                 // the marker itself is stored as the high byte, giving the UTF-32 code 0x06xx. A
-                // marker in the last position makes data[i + 1] index past the end.
-                if (data[i] == 6)
+                // marker in the last position has no low byte and is kept as a plain byte.
+                if (data[i] == 6 && i + 1 < data.Length)
                 {
                     bytes.Add(data[i + 1]);
                     // The post-increment also moves i past the byte just consumed, so the pair is
@@ -479,8 +482,7 @@ namespace VelriVex
         /// <summary>
         /// This is the reverse of String2Voltage: volts become a raw 12-bit count, and the cast
         /// truncates toward zero. With Format 0, 1.65 V gives (int)(1.65 * 4096 / 3.3) = 2048. An
-        /// unlisted Format returns "0". Format 3 divides by 36.6 here, while the forward conversion
-        /// multiplies by 36.3.
+        /// unlisted Format returns "0".
         /// </summary>
         String Voltage2String(String str, int Format)
         {
@@ -503,7 +505,7 @@ namespace VelriVex
             else if (Format == 2)
                 V = (int)(F * 4096 / 36.3);
             else if (Format == 3)
-                V = (int)(F * 4096 / 36.6);
+                V = (int)(F * 4096 / 36.3);
             else if (Format == 12)
                 V = (int)(F * 4096 / 36.3);
 
@@ -1064,6 +1066,9 @@ namespace VelriVex
                     str = ReadPort();
                     if (Fix_String(str).StartsWith("Auth_Needed!!!"))
                     {
+                        // A remembered password that the device no longer accepts is forgotten, so
+                        // the next attempt asks for it again.
+                        Password = "";
                         MessageBox.Show("Error in Password", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return 1;
                     }

@@ -1,6 +1,10 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static VelriVex.Tests.Driver;
@@ -54,11 +58,24 @@ namespace VelriVex.Tests
                 Click(f, "btnRefreshList");
                 Assert.Equal(System.IO.Ports.SerialPort.GetPortNames().Length, list.Items.Count);
 
-                list.Text = "127.0.0.1:9";
-                Click(f, "btnConnect");
-                Assert.True(Get<Button>(f, "btnImport").Enabled);
-                Assert.False(list.Enabled);
-                Assert.StartsWith("Device not found", ClickAndRead(f, "btnImport").Single());
+                list.Text = "no.such.host";
+                Assert.Equal(new[] { "Can't Open Port" }, ClickAndRead(f, "btnConnect"));
+                Assert.Equal("Connect", Get<Button>(f, "btnConnect").Text);
+
+                using (var peer = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+                {
+                    list.Text = "127.0.0.1:" + ((IPEndPoint)peer.Client.LocalEndPoint).Port;
+                    Click(f, "btnConnect");
+                    Assert.True(Get<Button>(f, "btnImport").Enabled);
+                    Assert.False(list.Enabled);
+                    Assert.StartsWith("Device not found", ClickAndRead(f, "btnImport").Single());
+                    // A reply cut after the marker byte of a two-byte character.
+                    var from = new IPEndPoint(IPAddress.Any, 0);
+                    peer.Receive(ref from);
+                    peer.Send(new byte[] { (byte)'A', 6 }, 2, from);
+                    System.Threading.Thread.Sleep(200);
+                    Assert.StartsWith("A", (string)Call(f, "ReadPort"));
+                }
                 Click(f, "btnConnect");
                 Assert.Equal("Connect", Get<Button>(f, "btnConnect").Text);
                 Assert.False(Get<Button>(f, "btnImport").Enabled);
@@ -84,6 +101,8 @@ namespace VelriVex.Tests
                     else { shown.Add(MessageText(d)); d.Close(); }
                 });
                 Assert.Equal(new[] { "Error in Password" }, shown);
+                Set(f, "Password", "stale");
+                Assert.Equal(new[] { "Error in Password" }, ClickAndRead(f, "btnImport"));
 
                 WithDialogs(() => Click(f, "btnImport"), d =>
                 {
@@ -109,7 +128,9 @@ namespace VelriVex.Tests
         {
             string shown = TempFile(".dgt"), back = TempFile(".dgt");
             // A GD32 chip gives the 15 ms fast mode on serial, which the stand-in answers within.
-            using (var device = new DeviceLink(serial: serial, chip: "GD32F103", settings: Settings("CT+RelayON1=روشن یک", "Relays.EN=0x0005")))
+            // The stand-in has no MAC (it answers "Error") and no text for number 3; schedule 1 is on (3).
+            var settings = Settings("CT+RelayON1=روشن یک", "Relays.EN=0x0005", "CT+Number3=", "CT+Schedule1.Status=3", "CT+Schedule1.StartTime=07:45");
+            using (var device = new DeviceLink(serial: serial, chip: "GD32F103", settings: settings))
             {
                 using (var f = NewForm())
                 {
@@ -120,13 +141,27 @@ namespace VelriVex.Tests
                     Assert.True(Get<CheckBox>(f, "chbREN3").Checked && !Get<CheckBox>(f, "chbREN2").Checked);
                     Assert.False(Get<TextBox>(f, "txtSetCMD9").Enabled);
                     Assert.True(Get<Button>(f, "btnExport").Enabled);
+                    Assert.True(Get<CheckBox>(f, "chbSchStaus1").Checked);
+                    Assert.Equal("07:45", Get<DateTimePicker>(f, "dtpStartTime1").Value.ToString("HH:mm"));
+                    Assert.False(Get<GroupBox>(f, "gpbEthernet").Enabled);
                     Get<TextBox>(f, "txtSetCMD1").Text = "چراغ روشن";
                     Get<TextBox>(f, "txtResetCMD8").Text = "lamp off";
                     Get<CheckBox>(f, "chbREN2").Checked = true;
                     Get<TextBox>(f, "txtMemoryON3").Text = "M3 on";
                     Get<TextBox>(f, "txtPhoneNumber1").Text = "0912345678";
-                    Assert.Equal(0, (int)Call(f, "Export_data"));
-                    f.SaveProject(shown);
+                    // Dates and times go out with "/" and ":" whatever the PC's separators.
+                    var culture = Thread.CurrentThread.CurrentCulture;
+                    var dashed = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+                    dashed.DateTimeFormat.DateSeparator = "-";
+                    dashed.DateTimeFormat.TimeSeparator = ".";
+                    Thread.CurrentThread.CurrentCulture = dashed;
+                    try
+                    {
+                        Assert.Equal(0, (int)Call(f, "Export_data"));
+                        f.SaveProject(shown);
+                    }
+                    finally { Thread.CurrentThread.CurrentCulture = culture; }
+                    Assert.False(Get<GroupBox>(f, "gpbEthernet").Enabled);
 
                     Get<TextBox>(f, "txtSetCMD1").Text = new string('x', 64);
                     Assert.Equal(new[] { "Please check your inputs" }, ClickAndRead(f, "btnExport"));
@@ -183,6 +218,7 @@ namespace VelriVex.Tests
                 device.Ask("7900=0x0008");
                 device.Ask("ADC1=1234");
                 Click(f, "toolStripMenuItemIO");
+                Get<TextBox>(f, "txtRefreshPeriod").Text = "0";  // not a period: the last one stays
                 Pump(3000);
                 Assert.True(Get<CheckBox>(f, "chbRstatus2").Checked);
                 Assert.False(Get<CheckBox>(f, "chbRstatus1").Checked);

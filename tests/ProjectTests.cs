@@ -265,6 +265,16 @@ namespace VelriVex.Tests
                 f.ActiveControl = to;
                 Click(f, "pasteToolStripMenuItem");
                 Assert.Equal("copied", to.Text);
+                // An empty text, or no focused control, copies nothing.
+                from.Text = "";
+                f.ActiveControl = from;
+                Click(f, "copyToolStripMenuItem");
+                f.ActiveControl = null;
+                Click(f, "copyToolStripMenuItem");
+                Click(f, "pasteToolStripMenuItem");
+                f.ActiveControl = to;
+                Click(f, "pasteToolStripMenuItem");
+                Assert.Equal("copied", to.Text);
             }
         }
     }
