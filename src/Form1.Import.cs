@@ -18,7 +18,7 @@ namespace VelriVex
         public int Import_data()
         {
             String ReportedData;
-            int ExtraDelay = 0;
+            int FastMode = 0;
             int MS_delay = 50;
             // The body runs when the port is already open, or when the selected entry is not a COM
             // port. A COM port that is selected but not open skips everything and returns 2.
@@ -29,14 +29,14 @@ namespace VelriVex
                 {
                     return 1;
                 }
-                // A positive ExtraDelay from CheckHardwareVersion shortens the wait after each
+                // A positive FastMode from CheckHardwareVersion shortens the wait after each
                 // query, but only on a COM port. 1 gives 15 ms, and anything above 1 gives 5 ms.
                 // Otherwise the wait stays at 50 ms. The same value later decides whether
                 // "CT+FastMode=0" is sent at the end.
-                ExtraDelay = CheckHardwareVersion();
-                if ((ExtraDelay >= 1) && (cmbComList.Text.StartsWith("COM")))
+                FastMode = CheckHardwareVersion();
+                if ((FastMode >= 1) && (cmbComList.Text.StartsWith("COM")))
                 {
-                    if (ExtraDelay == 1)
+                    if (FastMode == 1)
                     {
                         MS_delay = 15;
                     }
@@ -1043,16 +1043,16 @@ namespace VelriVex
                         // cut is the result of Fix_String. The two must agree on where the comma
                         // sits.
                         txtPhoneNumber1.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
-                        Char byte1 = ReportedData[ReportedData.IndexOf(',') + 1];
-                        if (((byte1 - '0') & 0x01) > 0)
+                        Char flags1 = ReportedData[ReportedData.IndexOf(',') + 1];
+                        if (((flags1 - '0') & 0x01) > 0)
                             chbPNcommand1.Checked = true;
                         else
                             chbPNcommand1.Checked = false;
-                        if (((byte1 - '0') & 0x02) > 0)
+                        if (((flags1 - '0') & 0x02) > 0)
                             chbPNreport1.Checked = true;
                         else
                             chbPNreport1.Checked = false;
-                        if (((byte1 - '0') & 0x04) > 0)
+                        if (((flags1 - '0') & 0x04) > 0)
                             chbPNadmin1.Checked = true;
                         else
                             chbPNadmin1.Checked = false;
@@ -1063,16 +1063,16 @@ namespace VelriVex
                     if (ReportedData.Contains(","))
                     {
                         txtPhoneNumber2.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
-                        Char byte2 = ReportedData[ReportedData.IndexOf(',') + 1];
-                        if (((byte2 - '0') & 0x01) > 0)
+                        Char flags2 = ReportedData[ReportedData.IndexOf(',') + 1];
+                        if (((flags2 - '0') & 0x01) > 0)
                             chbPNcommand2.Checked = true;
                         else
                             chbPNcommand2.Checked = false;
-                        if (((byte2 - '0') & 0x02) > 0)
+                        if (((flags2 - '0') & 0x02) > 0)
                             chbPNreport2.Checked = true;
                         else
                             chbPNreport2.Checked = false;
-                        if (((byte2 - '0') & 0x04) > 0)
+                        if (((flags2 - '0') & 0x04) > 0)
                             chbPNadmin2.Checked = true;
                         else
                             chbPNadmin2.Checked = false;
@@ -1083,16 +1083,16 @@ namespace VelriVex
                     if (ReportedData.Contains(","))
                     {
                         txtPhoneNumber3.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
-                        Char byte3 = ReportedData[ReportedData.IndexOf(',') + 1];
-                        if (((byte3 - '0') & 0x01) > 0)
+                        Char flags3 = ReportedData[ReportedData.IndexOf(',') + 1];
+                        if (((flags3 - '0') & 0x01) > 0)
                             chbPNcommand3.Checked = true;
                         else
                             chbPNcommand3.Checked = false;
-                        if (((byte3 - '0') & 0x02) > 0)
+                        if (((flags3 - '0') & 0x02) > 0)
                             chbPNreport3.Checked = true;
                         else
                             chbPNreport3.Checked = false;
-                        if (((byte3 - '0') & 0x04) > 0)
+                        if (((flags3 - '0') & 0x04) > 0)
                             chbPNadmin3.Checked = true;
                         else
                             chbPNadmin3.Checked = false;
@@ -1103,16 +1103,16 @@ namespace VelriVex
                     if (ReportedData.Contains(","))
                     {
                         txtPhoneNumber4.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
-                        Char byte4 = ReportedData[ReportedData.IndexOf(',') + 1];
-                        if (((byte4 - '0') & 0x01) > 0)
+                        Char flags4 = ReportedData[ReportedData.IndexOf(',') + 1];
+                        if (((flags4 - '0') & 0x01) > 0)
                             chbPNcommand4.Checked = true;
                         else
                             chbPNcommand4.Checked = false;
-                        if (((byte4 - '0') & 0x02) > 0)
+                        if (((flags4 - '0') & 0x02) > 0)
                             chbPNreport4.Checked = true;
                         else
                             chbPNreport4.Checked = false;
-                        if (((byte4 - '0') & 0x04) > 0)
+                        if (((flags4 - '0') & 0x04) > 0)
                             chbPNadmin4.Checked = true;
                         else
                             chbPNadmin4.Checked = false;
@@ -1123,16 +1123,16 @@ namespace VelriVex
                     if (ReportedData.Contains(","))
                     {
                         txtPhoneNumber5.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
-                        Char byte5 = ReportedData[ReportedData.IndexOf(',') + 1];
-                        if (((byte5 - '0') & 0x01) > 0)
+                        Char flags5 = ReportedData[ReportedData.IndexOf(',') + 1];
+                        if (((flags5 - '0') & 0x01) > 0)
                             chbPNcommand5.Checked = true;
                         else
                             chbPNcommand5.Checked = false;
-                        if (((byte5 - '0') & 0x02) > 0)
+                        if (((flags5 - '0') & 0x02) > 0)
                             chbPNreport5.Checked = true;
                         else
                             chbPNreport5.Checked = false;
-                        if (((byte5 - '0') & 0x04) > 0)
+                        if (((flags5 - '0') & 0x04) > 0)
                             chbPNadmin5.Checked = true;
                         else
                             chbPNadmin5.Checked = false;
@@ -1143,16 +1143,16 @@ namespace VelriVex
                     if (ReportedData.Contains(","))
                     {
                         txtPhoneNumber6.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
-                        Char byte6 = ReportedData[ReportedData.IndexOf(',') + 1];
-                        if (((byte6 - '0') & 0x01) > 0)
+                        Char flags6 = ReportedData[ReportedData.IndexOf(',') + 1];
+                        if (((flags6 - '0') & 0x01) > 0)
                             chbPNcommand6.Checked = true;
                         else
                             chbPNcommand6.Checked = false;
-                        if (((byte6 - '0') & 0x02) > 0)
+                        if (((flags6 - '0') & 0x02) > 0)
                             chbPNreport6.Checked = true;
                         else
                             chbPNreport6.Checked = false;
-                        if (((byte6 - '0') & 0x04) > 0)
+                        if (((flags6 - '0') & 0x04) > 0)
                             chbPNadmin6.Checked = true;
                         else
                             chbPNadmin6.Checked = false;
@@ -1163,16 +1163,16 @@ namespace VelriVex
                     if (ReportedData.Contains(","))
                     {
                         txtPhoneNumber7.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
-                        Char byte7 = ReportedData[ReportedData.IndexOf(',') + 1];
-                        if (((byte7 - '0') & 0x01) > 0)
+                        Char flags7 = ReportedData[ReportedData.IndexOf(',') + 1];
+                        if (((flags7 - '0') & 0x01) > 0)
                             chbPNcommand7.Checked = true;
                         else
                             chbPNcommand7.Checked = false;
-                        if (((byte7 - '0') & 0x02) > 0)
+                        if (((flags7 - '0') & 0x02) > 0)
                             chbPNreport7.Checked = true;
                         else
                             chbPNreport7.Checked = false;
-                        if (((byte7 - '0') & 0x04) > 0)
+                        if (((flags7 - '0') & 0x04) > 0)
                             chbPNadmin7.Checked = true;
                         else
                             chbPNadmin7.Checked = false;
@@ -1183,16 +1183,16 @@ namespace VelriVex
                     if (ReportedData.Contains(","))
                     {
                         txtPhoneNumber8.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
-                        Char byte8 = ReportedData[ReportedData.IndexOf(',') + 1];
-                        if (((byte8 - '0') & 0x01) > 0)
+                        Char flags8 = ReportedData[ReportedData.IndexOf(',') + 1];
+                        if (((flags8 - '0') & 0x01) > 0)
                             chbPNcommand8.Checked = true;
                         else
                             chbPNcommand8.Checked = false;
-                        if (((byte8 - '0') & 0x02) > 0)
+                        if (((flags8 - '0') & 0x02) > 0)
                             chbPNreport8.Checked = true;
                         else
                             chbPNreport8.Checked = false;
-                        if (((byte8 - '0') & 0x04) > 0)
+                        if (((flags8 - '0') & 0x04) > 0)
                             chbPNadmin8.Checked = true;
                         else
                             chbPNadmin8.Checked = false;
@@ -1205,16 +1205,16 @@ namespace VelriVex
                     if (ReportedData.Contains(","))
                     {
                         txtPhoneNumber9.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
-                        Char byte9 = ReportedData[ReportedData.IndexOf(',') + 1];
-                        if (((byte9 - '0') & 0x01) > 0)
+                        Char flags9 = ReportedData[ReportedData.IndexOf(',') + 1];
+                        if (((flags9 - '0') & 0x01) > 0)
                             chbPNcommand9.Checked = true;
                         else
                             chbPNcommand9.Checked = false;
-                        if (((byte9 - '0') & 0x02) > 0)
+                        if (((flags9 - '0') & 0x02) > 0)
                             chbPNreport9.Checked = true;
                         else
                             chbPNreport9.Checked = false;
-                        if (((byte9 - '0') & 0x04) > 0)
+                        if (((flags9 - '0') & 0x04) > 0)
                             chbPNadmin9.Checked = true;
                         else
                             chbPNadmin9.Checked = false;
@@ -1225,16 +1225,16 @@ namespace VelriVex
                     if (ReportedData.Contains(","))
                     {
                         txtPhoneNumber10.Text = Fix_String(ReportedData).Substring(0, ReportedData.IndexOf(','));
-                        Char byte10 = ReportedData[ReportedData.IndexOf(',') + 1];
-                        if (((byte10 - '0') & 0x01) > 0)
+                        Char flags10 = ReportedData[ReportedData.IndexOf(',') + 1];
+                        if (((flags10 - '0') & 0x01) > 0)
                             chbPNcommand10.Checked = true;
                         else
                             chbPNcommand10.Checked = false;
-                        if (((byte10 - '0') & 0x02) > 0)
+                        if (((flags10 - '0') & 0x02) > 0)
                             chbPNreport10.Checked = true;
                         else
                             chbPNreport10.Checked = false;
-                        if (((byte10 - '0') & 0x04) > 0)
+                        if (((flags10 - '0') & 0x04) > 0)
                             chbPNadmin10.Checked = true;
                         else
                             chbPNadmin10.Checked = false;
@@ -4412,7 +4412,7 @@ namespace VelriVex
 
                 // When the fast timing was chosen, "CT+FastMode=0" is sent at the end, with a
                 // delay on each side.
-                if (ExtraDelay >= 1)
+                if (FastMode >= 1)
                 {
                     Thread.Sleep(MS_delay);
                     WritePort("CT+FastMode=0");
