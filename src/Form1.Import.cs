@@ -1,5 +1,4 @@
 using System;
-using System.IO.Ports;
 using System.Threading;
 using System.Windows.Forms;
 using System.Drawing;
@@ -24,8 +23,7 @@ namespace VelriVex
             // port. A COM port that is selected but not open skips everything and returns 2.
             if (serialPort1.IsOpen || cmbComList.Text.StartsWith("COM") == false)
             {
-                int status = Start_ImportExport();
-                if (status == 1)
+                if (Start_ImportExport() == 1)
                 {
                     return 1;
                 }
@@ -173,8 +171,7 @@ namespace VelriVex
                 ReportedData = ReadPort();
                 try
                 {
-                    Int32 Status = Int32.Parse(Fix_String(ReportedData).Substring(9), System.Globalization.NumberStyles.HexNumber);
-                    Update_relay_Status(Status);
+                    Update_relay_Status(Int32.Parse(Fix_String(ReportedData).Substring(9), System.Globalization.NumberStyles.HexNumber));
                 }
                 catch { }
                 // The reply to this first RelayON query is read and thrown away. It drains the
@@ -4399,8 +4396,7 @@ namespace VelriVex
                     ReportedData = ReadPort();
                     try
                     {
-                        Int32 Status = Int32.Parse(Fix_String(ReportedData).Substring(4), System.Globalization.NumberStyles.HexNumber);
-                        Update_Memory_Status(Status);
+                        Update_Memory_Status(Int32.Parse(Fix_String(ReportedData).Substring(4), System.Globalization.NumberStyles.HexNumber));
                     }
                     catch { }
                 }
