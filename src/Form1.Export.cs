@@ -4096,7 +4096,7 @@ namespace VelriVex
                     System.Threading.Thread.Sleep(wait_time * 2);
                     // The WiFi mode index is sent as a number. An "OK" unlocks the station and
                     // access point settings, while any other reply disables the WiFi group.
-                    WritePort("CT+WIFIMODE=" + ((int)cmbWIFIMode.SelectedIndex).ToString());
+                    WritePort("CT+WIFIMODE=" + cmbWIFIMode.SelectedIndex.ToString());
                     System.Threading.Thread.Sleep(wait_time * 2);
                     rStr = ReadPort();
 
