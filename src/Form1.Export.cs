@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Threading;
-using System.IO.Ports;
-using System.Collections.Generic;
 
 namespace VelriVex
 {
