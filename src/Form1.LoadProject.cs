@@ -3681,13 +3681,11 @@ namespace VelriVex
                 }
                 else if (strline.StartsWith("M=0x"))  //M=0x
                 {
-                    int en;
                     try
                     {
-                        en = int.Parse(strline.Substring("M=0x".Length), System.Globalization.NumberStyles.HexNumber);
                         // The whole parsed mask is handed to Update_Memory_Status. A malformed
                         // value skips that call and leaves the current memory state as it was.
-                        Update_Memory_Status(en);
+                        Update_Memory_Status(int.Parse(strline.Substring("M=0x".Length), System.Globalization.NumberStyles.HexNumber));
                     }
                     catch
                     {
