@@ -135,7 +135,7 @@ namespace VelriVex
             return text.ToString();
         }
 
-        private void UpdateActionList(int mini)
+        private void UpdateActionList(int model)
         {
             String[] Actions = { "Send relays status", "Send inputs status", "Send analogs status", "Send power status", "Send signal status",
                 "Send general report", "Send SMS to all operators", "Send SMS to one operator", "Call operator", "Call number",
@@ -249,11 +249,11 @@ namespace VelriVex
                     String IP = "";
                     int Port = 1001;
 
-                    int IndexofNc = cmbComList.Text.IndexOf(":");
-                    if(IndexofNc > 0)
+                    int colonIndex = cmbComList.Text.IndexOf(":");
+                    if(colonIndex > 0)
                     {
-                        IP = cmbComList.Text.Substring(0, IndexofNc);
-                         Port= Convert.ToInt32(cmbComList.Text.Substring(IndexofNc+1));
+                        IP = cmbComList.Text.Substring(0, colonIndex);
+                         Port= Convert.ToInt32(cmbComList.Text.Substring(colonIndex+1));
                     }
                     else
                     {
@@ -306,18 +306,18 @@ namespace VelriVex
                     // low two bytes are used. The high byte is sent only when it is non-zero, so
                     // ASCII text goes out as one byte per character. For example, "A" (0x41) gives
                     // just 0x41.
-                    byte[] xx = Encoding.UTF32.GetBytes(data);
+                    byte[] utf32 = Encoding.UTF32.GetBytes(data);
                     // Half the UTF-32 length leaves room for two bytes per character. That is the
                     // most the loop can write, so j never overruns the buffer.
-                    byte[] bytes = new byte[xx.Length / 2];
+                    byte[] bytes = new byte[utf32.Length / 2];
                     int j = 0;
-                    for (int i = 0; i < xx.Length; i += 4)
+                    for (int i = 0; i < utf32.Length; i += 4)
                     {
                         // A character above 0xFF is sent high byte first, then low byte. The
                         // receiver cannot tell this apart from two separate one-byte characters.
-                        if (xx[i + 1] != 0)
-                            bytes[j++] = xx[i + 1];
-                        bytes[j++] = xx[i];
+                        if (utf32[i + 1] != 0)
+                            bytes[j++] = utf32[i + 1];
+                        bytes[j++] = utf32[i];
                     }
 
                     try
@@ -340,14 +340,14 @@ namespace VelriVex
             {
                 // This is the same packing as the serial branch, so both transports put identical
                 // bytes on the wire for a command.
-                byte[] xx = Encoding.UTF32.GetBytes(data);
-                byte[] bytes = new byte[xx.Length / 2];
+                byte[] utf32 = Encoding.UTF32.GetBytes(data);
+                byte[] bytes = new byte[utf32.Length / 2];
                 int j = 0;
-                for (int i = 0; i < xx.Length; i += 4)
+                for (int i = 0; i < utf32.Length; i += 4)
                 {
-                    if (xx[i + 1] != 0)
-                        bytes[j++] = xx[i + 1];
-                    bytes[j++] = xx[i];
+                    if (utf32[i + 1] != 0)
+                        bytes[j++] = utf32[i + 1];
+                    bytes[j++] = utf32[i];
                 }
                 // The datagram carries only the first j packed bytes. Any unused tail of the
                 // buffer is not sent.
@@ -419,8 +419,7 @@ namespace VelriVex
                     bytes.Add(0);
                 }
             }
-            byte[] xx2 = bytes.ToArray();
-            return Encoding.UTF32.GetString(xx2);
+            return Encoding.UTF32.GetString(bytes.ToArray());
         }
 
         Boolean Validate_Strings(string str)
@@ -452,32 +451,32 @@ namespace VelriVex
         /// </summary>
         String String2Voltage(String str,int Format)
         {
-            int V = 0;
+            int raw = 0;
             if (chbAnalogOldFormat.Checked == false)
             {
                 return str;
             }
-            if (Int32.TryParse(str, out V) == false)
+            if (Int32.TryParse(str, out raw) == false)
             {
                 return "";
             }
             // A Format value not listed below leaves the reading unscaled, so the result is raw /
             // 4096.
-            float f = V;
+            float volts = raw;
             if (Format == 0)
-                f *= 3.3f;
+                volts *= 3.3f;
             else if (Format == 1)
-                f *= 6.6f;
+                volts *= 6.6f;
             else if (Format == 2)
-                f *= 36.3f;
+                volts *= 36.3f;
             else if (Format == 3)
-                f *= 36.3f;
+                volts *= 36.3f;
             else if (Format == 12)
-                f *= 36.3f;
+                volts *= 36.3f;
 
            
-            f /= 4096.0f;
-            return Math.Round((decimal)f, 2, MidpointRounding.AwayFromZero).ToString("0.00");
+            volts /= 4096.0f;
+            return Math.Round((decimal)volts, 2, MidpointRounding.AwayFromZero).ToString("0.00");
         }
         /// <summary>
         /// This is the reverse of String2Voltage: volts become a raw 12-bit count, and the cast
@@ -486,30 +485,30 @@ namespace VelriVex
         /// </summary>
         String Voltage2String(String str, int Format)
         {
-            float F = 1;
+            float volts = 1;
             if (chbAnalogOldFormat.Checked == false)
             {
                 return str;
             }
-            if (float.TryParse(str, out F) == false)
+            if (float.TryParse(str, out volts) == false)
             {
                 return "";
             }
 
-            int V = 0;
+            int raw = 0;
 
             if (Format == 0)
-                V =(int)(F *4096 / 3.3);
+                raw =(int)(volts *4096 / 3.3);
             else if (Format == 1)
-                V = (int)(F * 4096 / 6.6);
+                raw = (int)(volts * 4096 / 6.6);
             else if (Format == 2)
-                V = (int)(F * 4096 / 36.3);
+                raw = (int)(volts * 4096 / 36.3);
             else if (Format == 3)
-                V = (int)(F * 4096 / 36.3);
+                raw = (int)(volts * 4096 / 36.3);
             else if (Format == 12)
-                V = (int)(F * 4096 / 36.3);
+                raw = (int)(volts * 4096 / 36.3);
 
-            return V + "";
+            return raw + "";
         }
 
         /// <summary>
@@ -845,7 +844,7 @@ namespace VelriVex
         /// Handlers are detached while the boxes are set from the device bitmask. Without this,
         /// each change would fire the relay handlers and could send commands back to the device.
         /// </summary>
-        void Update_relay_Status(int ENValue)
+        void Update_relay_Status(int statusBits)
         {
             chbRstatus1.CheckedChanged -= new System.EventHandler(this.checkBox1_CheckedChanged);
             chbRstatus2.CheckedChanged -= new System.EventHandler(this.checkBox2_CheckedChanged);
@@ -866,8 +865,8 @@ namespace VelriVex
 
             for (int i = 0; i < 16; i++)
             {
-                // Bit i of ENValue is relay i + 1. Bits above 15 are ignored.
-                if ((ENValue & (1 << i)) > 0)
+                // Bit i of statusBits is relay i + 1. Bits above 15 are ignored.
+                if ((statusBits & (1 << i)) > 0)
                 {
                     RelayStatus_Array[i].Checked = true;
                 }
@@ -894,7 +893,7 @@ namespace VelriVex
             chbRstatus15.CheckedChanged += new System.EventHandler(this.chbRstatus15_CheckedChanged);
             chbRstatus16.CheckedChanged += new System.EventHandler(this.chbRstatus16_CheckedChanged);
         }
-        void Update_Memory_Status(int ENValue)
+        void Update_Memory_Status(int statusBits)
         {
 
             for (int i = 0; i < 16; i++)
@@ -902,7 +901,7 @@ namespace VelriVex
                 // The handler is detached per box so that setting the state from the device does
                 // not count as a user toggle.
                 MemoryStatus_Array[i].CheckedChanged -= new System.EventHandler(this.MemoryButtonCheckedChange);
-                if ((ENValue & (1 << i)) > 0)
+                if ((statusBits & (1 << i)) > 0)
                 {
                     MemoryStatus_Array[i].Checked = true;
                 }
@@ -918,11 +917,11 @@ namespace VelriVex
         /// Here the checkboxes are set with their handlers still attached, so any CheckedChanged
         /// handlers on LogicStatus_Array run.
         /// </summary>
-        void Update_logic_Status(int ENValue)
+        void Update_logic_Status(int statusBits)
         {
             for (int i = 0; i < 16; i++)
             {
-                if ((ENValue & (1 << i)) > 0)
+                if ((statusBits & (1 << i)) > 0)
                 {
                     LogicStatus_Array[i].Checked = true;
                 }
@@ -934,11 +933,11 @@ namespace VelriVex
             }
         }
 
-        void Update_inputs_Status(int ENValue)
+        void Update_inputs_Status(int statusBits)
         {
             // Bit n is input n + 1. Red with text "1" means the bit is set. Only the low 8 bits
             // are shown.
-            if ((ENValue & (1 << 0)) > 0)
+            if ((statusBits & (1 << 0)) > 0)
             {
                 btnDigitalStatus1.BackColor = Color.Red;
                 btnDigitalStatus1.Text = "1";
@@ -948,7 +947,7 @@ namespace VelriVex
                 btnDigitalStatus1.BackColor = Color.LightGreen;
                 btnDigitalStatus1.Text = "0";
             }
-            if ((ENValue & (1 << 1)) > 0)
+            if ((statusBits & (1 << 1)) > 0)
             {
                 btnDigitalStatus2.BackColor = Color.Red;
                 btnDigitalStatus2.Text = "1";
@@ -958,7 +957,7 @@ namespace VelriVex
                 btnDigitalStatus2.BackColor = Color.LightGreen;
                 btnDigitalStatus2.Text = "0";
             }
-            if ((ENValue & (1 << 2)) > 0)
+            if ((statusBits & (1 << 2)) > 0)
             {
                 btnDigitalStatus3.BackColor = Color.Red;
                 btnDigitalStatus3.Text = "1";
@@ -968,7 +967,7 @@ namespace VelriVex
                 btnDigitalStatus3.BackColor = Color.LightGreen;
                 btnDigitalStatus3.Text = "0";
             }
-            if ((ENValue & (1 << 3)) > 0)
+            if ((statusBits & (1 << 3)) > 0)
             {
                 btnDigitalStatus4.BackColor = Color.Red;
                 btnDigitalStatus4.Text = "1";
@@ -978,7 +977,7 @@ namespace VelriVex
                 btnDigitalStatus4.BackColor = Color.LightGreen;
                 btnDigitalStatus4.Text = "0";
             }
-            if ((ENValue & (1 << 4)) > 0)
+            if ((statusBits & (1 << 4)) > 0)
             {
                 btnDigitalStatus5.BackColor = Color.Red;
                 btnDigitalStatus5.Text = "1";
@@ -988,7 +987,7 @@ namespace VelriVex
                 btnDigitalStatus5.BackColor = Color.LightGreen;
                 btnDigitalStatus5.Text = "0";
             }
-            if ((ENValue & (1 << 5)) > 0)
+            if ((statusBits & (1 << 5)) > 0)
             {
                 btnDigitalStatus6.BackColor = Color.Red;
                 btnDigitalStatus6.Text = "1";
@@ -998,7 +997,7 @@ namespace VelriVex
                 btnDigitalStatus6.BackColor = Color.LightGreen;
                 btnDigitalStatus6.Text = "0";
             }
-            if ((ENValue & (1 << 6)) > 0)
+            if ((statusBits & (1 << 6)) > 0)
             {
                 btnDigitalStatus7.BackColor = Color.Red;
                 btnDigitalStatus7.Text = "1";
@@ -1008,7 +1007,7 @@ namespace VelriVex
                 btnDigitalStatus7.BackColor = Color.LightGreen;
                 btnDigitalStatus7.Text = "0";
             }
-            if ((ENValue & (1 << 7)) > 0)
+            if ((statusBits & (1 << 7)) > 0)
             {
                 btnDigitalStatus8.BackColor = Color.Red;
                 btnDigitalStatus8.Text = "1";
@@ -1043,10 +1042,10 @@ namespace VelriVex
             str = ReadPort();
             if (Fix_String(str).StartsWith("Auth_Needed!!!"))
             {
-                SMS_Controller_v4.Form_GetPassword gp = new SMS_Controller_v4.Form_GetPassword();
+                SMS_Controller_v4.Form_GetPassword passwordForm = new SMS_Controller_v4.Form_GetPassword();
                 // A remembered password is sent without showing the dialog. When Password is
                 // non-empty, the dialog is never shown.
-                if (Password.Length > 0 || gp.ShowDialog(this) == DialogResult.OK)
+                if (Password.Length > 0 || passwordForm.ShowDialog(this) == DialogResult.OK)
                 {
                     if (Password.Length > 0)
                     {
@@ -1054,10 +1053,10 @@ namespace VelriVex
                     }
                     else
                     {
-                        WritePort("Pass=" + gp.Password);
+                        WritePort("Pass=" + passwordForm.Password);
                         // A password the user chose not to remember is cleared. It is only stored
                         // after the device accepts it.
-                        if (!gp.Remember)
+                        if (!passwordForm.Remember)
                             Password = "";
                     }
                     Thread.Sleep(Delay * 3);
@@ -1078,8 +1077,8 @@ namespace VelriVex
                         {
                             // The typed password is kept only after the device answers with its
                             // identity string, which confirms it was accepted.
-                            if (Password.Length == 0 && gp.Remember)
-                                Password = gp.Password;
+                            if (Password.Length == 0 && passwordForm.Remember)
+                                Password = passwordForm.Password;
                         }
                     }
                 }
