@@ -383,16 +383,16 @@ namespace VelriVex {
                     // k ends in bit k. For example, if only elements 0 and 2 are checked, the
                     // result is 0x005. The index 9 - i requires the array to hold at least 10
                     // entries.
-                    int n = 0;
+                    int mask = 0;
                     for (int i = 0; i < 10; i++) {
-                        n *= 2;
+                        mask *= 2;
                         if (PhoneEnable_Array[9 - i].Checked) {
-                            n += 1;
+                            mask += 1;
                         }
                     }
                     // Ten bits give at most 0x3FF, so "X3" never truncates. Unlike the relay,
                     // input and analog masks, this key carries the "CT+" prefix.
-                    writer.WriteLine("CT+Phone.en=0x" + n.ToString("X3"));
+                    writer.WriteLine("CT+Phone.en=0x" + mask.ToString("X3"));
                     writer.WriteLine("//Number1_Note=" + encode_note(Number1_Note.Text));
                     writer.WriteLine("//Number2_Note=" + encode_note(Number2_Note.Text));
                     writer.WriteLine("//Number3_Note=" + encode_note(Number3_Note.Text));
@@ -935,27 +935,27 @@ namespace VelriVex {
                     for (int i = 0; i < 16; i++) {
                         writer.WriteLine("CT+MemoryOFF" + (i + 1).ToString() + "=" + txtMemoryOFF_Array[i].Text);
                     }
-                    // The variable n is reused here and reset to 0. The array is read backwards,
+                    // The variable mask is reused here and reset to 0. The array is read backwards,
                     // so MemoryEnable_Array[k] lands in bit k. For example, if only element 15 is
                     // checked, the result is "0x8000".
-                    n = 0;
+                    mask = 0;
                     for (int i = 0; i < 16; i++) {
-                        n *= 2;
+                        mask *= 2;
                         if (MemoryEnable_Array[15 - i].Checked) {
-                            n += 1;
+                            mask += 1;
                         }
                     }
-                    writer.WriteLine("M.EN=0x" + n.ToString("X4"));
+                    writer.WriteLine("M.EN=0x" + mask.ToString("X4"));
                     // Uses the same bit layout for the memory status checkboxes, saved under the
                     // key "M".
-                    n = 0;
+                    mask = 0;
                     for (int i = 0; i < 16; i++) {
-                        n *= 2;
+                        mask *= 2;
                         if (MemoryStatus_Array[15 - i].Checked) {
-                            n += 1;
+                            mask += 1;
                         }
                     }
-                    writer.WriteLine("M=0x" + n.ToString("X4"));
+                    writer.WriteLine("M=0x" + mask.ToString("X4"));
                     writer.WriteLine("//Memory1_Note=" + encode_note(Memory1_Note.Text));
                     writer.WriteLine("//Memory2_Note=" + encode_note(Memory2_Note.Text));
                     writer.WriteLine("//Memory3_Note=" + encode_note(Memory3_Note.Text));
@@ -974,23 +974,23 @@ namespace VelriVex {
                     writer.WriteLine("//Memory16_Note=" + encode_note(Memory16_Note.Text));
 
                     //interface
-                    n = 0;
-                    if (chbSerial.Checked) n += 1;
-                    if (chbUSB.Checked) n += 2;
-                    if (chbGSM.Checked) n += 4;
-                    if (chbRemote.Checked) n += 8;
+                    mask = 0;
+                    if (chbSerial.Checked) mask += 1;
+                    if (chbUSB.Checked) mask += 2;
+                    if (chbGSM.Checked) mask += 4;
+                    if (chbRemote.Checked) mask += 8;
                     // Wi-Fi counts as enabled for any mode index above 0. Index 0, or -1 when
                     // nothing is selected, leaves bit 4 clear.
-                    if (cmbWIFIMode.SelectedIndex > 0) n += 16;
-                    if (chbBluetooth.Checked) n += 32;
-                    if (chbHTTP.Checked) n += 64;
-                    if (chbTelnet.Checked) n += 128;
-                    if (chbTCP.Checked) n += 256;
-                    if (chbUDP.Checked) n += 512;
-                    if (chbModbus.Checked) n += 1024;
-                    if (chbIOExpander.Checked) n += 2048;
-                    if (chbCloud.Checked) n += 4096;
-                    writer.WriteLine("CT+InterfacEnable=0x" + n.ToString("X4"));
+                    if (cmbWIFIMode.SelectedIndex > 0) mask += 16;
+                    if (chbBluetooth.Checked) mask += 32;
+                    if (chbHTTP.Checked) mask += 64;
+                    if (chbTelnet.Checked) mask += 128;
+                    if (chbTCP.Checked) mask += 256;
+                    if (chbUDP.Checked) mask += 512;
+                    if (chbModbus.Checked) mask += 1024;
+                    if (chbIOExpander.Checked) mask += 2048;
+                    if (chbCloud.Checked) mask += 4096;
+                    writer.WriteLine("CT+InterfacEnable=0x" + mask.ToString("X4"));
 
                     writer.WriteLine("CT+ModbusAddress=" + txtModbusAddress.Text);
                     writer.WriteLine("CT+ExpandIOAddress=" + txtIOAdress.Text);
@@ -1047,14 +1047,14 @@ namespace VelriVex {
                     // GUI enable mask uses the array's own length, so element k maps to bit k.
                     // With more than 16 entries, "X4" prints more than four digits rather than
                     // truncating.
-                    n = 0;
+                    mask = 0;
                     for (int i = 0; i < GUIEnable_Array.Length; i++) {
-                        n *= 2;
+                        mask *= 2;
                         if (GUIEnable_Array[GUIEnable_Array.Length - 1 - i].Checked) {
-                            n += 1;
+                            mask += 1;
                         }
                     }
-                    writer.WriteLine("CT+GUIEnable=0x" + n.ToString("X4"));
+                    writer.WriteLine("CT+GUIEnable=0x" + mask.ToString("X4"));
 
                     writer.WriteLine("CT+GUIUpdate=" + txtGUIRefresh.Text);
                     writer.WriteLine("CT+GUILogo=" + txtGUILOGO.Text);
