@@ -1,17 +1,5 @@
-using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
-using System.IO.Ports;
-using System.Net.NetworkInformation;
-using System.Net.Sockets;
-using System.Security.Cryptography;
-using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
-using static VelriVex.Form1;
-using Button = System.Windows.Forms.Button;
-using CheckBox = System.Windows.Forms.CheckBox;
-using Image = System.Drawing.Image;
-using Point = System.Drawing.Point;
 
 namespace VelriVex {
     public partial class Form1 : Form {
