@@ -535,7 +535,7 @@ namespace VelriVex
                 this.WeekFilter[0] = FilterForm.FilterNumber;
                 // The caption is built from the same value that was stored, so the button text and
                 // WeekFilter[0] stay in step.
-                btnWeek1.Text = int2WeekDays((int)FilterForm.FilterNumber);
+                btnWeek1.Text = int2WeekDays(FilterForm.FilterNumber);
             }
         }
 
@@ -546,8 +546,8 @@ namespace VelriVex
             {
                 // Each week button N reads and writes WeekFilter[N-1]. Button 1 uses index 0 and
                 // button 12 uses index 11.
-                this.WeekFilter[1] = (int)FilterForm.FilterNumber;
-                btnWeek2.Text = int2WeekDays((int)FilterForm.FilterNumber);
+                this.WeekFilter[1] = FilterForm.FilterNumber;
+                btnWeek2.Text = int2WeekDays(FilterForm.FilterNumber);
             }
         }
 
@@ -556,8 +556,8 @@ namespace VelriVex
             SMS_Controller_v3.WeekFilter FilterForm = new SMS_Controller_v3.WeekFilter(this.WeekFilter[2]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.WeekFilter[2] = (int)FilterForm.FilterNumber;
-                btnWeek3.Text = int2WeekDays((int)FilterForm.FilterNumber);
+                this.WeekFilter[2] = FilterForm.FilterNumber;
+                btnWeek3.Text = int2WeekDays(FilterForm.FilterNumber);
             }
         }
 
@@ -566,8 +566,8 @@ namespace VelriVex
             SMS_Controller_v3.WeekFilter FilterForm = new SMS_Controller_v3.WeekFilter(this.WeekFilter[3]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.WeekFilter[3] = (int)FilterForm.FilterNumber;
-                btnWeek4.Text = int2WeekDays((int)FilterForm.FilterNumber);
+                this.WeekFilter[3] = FilterForm.FilterNumber;
+                btnWeek4.Text = int2WeekDays(FilterForm.FilterNumber);
             }
         }
 
@@ -576,8 +576,8 @@ namespace VelriVex
             SMS_Controller_v3.WeekFilter FilterForm = new SMS_Controller_v3.WeekFilter(this.WeekFilter[4]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.WeekFilter[4] = (int)FilterForm.FilterNumber;
-                btnWeek5.Text = int2WeekDays((int)FilterForm.FilterNumber);
+                this.WeekFilter[4] = FilterForm.FilterNumber;
+                btnWeek5.Text = int2WeekDays(FilterForm.FilterNumber);
             }
         }
 
@@ -586,8 +586,8 @@ namespace VelriVex
             SMS_Controller_v3.WeekFilter FilterForm = new SMS_Controller_v3.WeekFilter(this.WeekFilter[5]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.WeekFilter[5] = (int)FilterForm.FilterNumber;
-                btnWeek6.Text = int2WeekDays((int)FilterForm.FilterNumber);
+                this.WeekFilter[5] = FilterForm.FilterNumber;
+                btnWeek6.Text = int2WeekDays(FilterForm.FilterNumber);
             }
         }
 
@@ -596,8 +596,8 @@ namespace VelriVex
             SMS_Controller_v3.WeekFilter FilterForm = new SMS_Controller_v3.WeekFilter(this.WeekFilter[6]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.WeekFilter[6] = (int)FilterForm.FilterNumber;
-                btnWeek7.Text = int2WeekDays((int)FilterForm.FilterNumber);
+                this.WeekFilter[6] = FilterForm.FilterNumber;
+                btnWeek7.Text = int2WeekDays(FilterForm.FilterNumber);
             }
         }
 
@@ -606,8 +606,8 @@ namespace VelriVex
             SMS_Controller_v3.WeekFilter FilterForm = new SMS_Controller_v3.WeekFilter(this.WeekFilter[7]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.WeekFilter[7] = (int)FilterForm.FilterNumber;
-                btnWeek8.Text = int2WeekDays((int)FilterForm.FilterNumber);
+                this.WeekFilter[7] = FilterForm.FilterNumber;
+                btnWeek8.Text = int2WeekDays(FilterForm.FilterNumber);
             }
         }
 
@@ -616,8 +616,8 @@ namespace VelriVex
             SMS_Controller_v3.WeekFilter FilterForm = new SMS_Controller_v3.WeekFilter(this.WeekFilter[8]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.WeekFilter[8] = (int)FilterForm.FilterNumber;
-                btnWeek9.Text = int2WeekDays((int)FilterForm.FilterNumber);
+                this.WeekFilter[8] = FilterForm.FilterNumber;
+                btnWeek9.Text = int2WeekDays(FilterForm.FilterNumber);
             }
         }
 
@@ -626,8 +626,8 @@ namespace VelriVex
             SMS_Controller_v3.WeekFilter FilterForm = new SMS_Controller_v3.WeekFilter(this.WeekFilter[9]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.WeekFilter[9] = (int)FilterForm.FilterNumber;
-                btnWeek10.Text = int2WeekDays((int)FilterForm.FilterNumber);
+                this.WeekFilter[9] = FilterForm.FilterNumber;
+                btnWeek10.Text = int2WeekDays(FilterForm.FilterNumber);
             }
         }
 
@@ -636,8 +636,8 @@ namespace VelriVex
             SMS_Controller_v3.WeekFilter FilterForm = new SMS_Controller_v3.WeekFilter(this.WeekFilter[10]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.WeekFilter[10] = (int)FilterForm.FilterNumber;
-                btnWeek11.Text = int2WeekDays((int)FilterForm.FilterNumber);
+                this.WeekFilter[10] = FilterForm.FilterNumber;
+                btnWeek11.Text = int2WeekDays(FilterForm.FilterNumber);
             }
         }
 
@@ -646,8 +646,8 @@ namespace VelriVex
             SMS_Controller_v3.WeekFilter FilterForm = new SMS_Controller_v3.WeekFilter(this.WeekFilter[11]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.WeekFilter[11] = (int)FilterForm.FilterNumber;
-                btnWeek12.Text = int2WeekDays((int)FilterForm.FilterNumber);
+                this.WeekFilter[11] = FilterForm.FilterNumber;
+                btnWeek12.Text = int2WeekDays(FilterForm.FilterNumber);
             }
         }
 
@@ -659,7 +659,7 @@ namespace VelriVex
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
                 this.MonthFilter[0] = FilterForm.FilterNumber;
-                btnMonth1.Text = int2Months((int)FilterForm.FilterNumber);
+                btnMonth1.Text = int2Months(FilterForm.FilterNumber);
             }
         }
 
@@ -668,8 +668,8 @@ namespace VelriVex
             SMS_Controller_v3.MonthFilter FilterForm = new SMS_Controller_v3.MonthFilter(this.MonthFilter[1]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.MonthFilter[1] = (int)FilterForm.FilterNumber;
-                btnMonth2.Text = int2Months((int)FilterForm.FilterNumber);
+                this.MonthFilter[1] = FilterForm.FilterNumber;
+                btnMonth2.Text = int2Months(FilterForm.FilterNumber);
             }
         }
 
@@ -678,8 +678,8 @@ namespace VelriVex
             SMS_Controller_v3.MonthFilter FilterForm = new SMS_Controller_v3.MonthFilter(this.MonthFilter[2]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.MonthFilter[2] = (int)FilterForm.FilterNumber;
-                btnMonth3.Text = int2Months((int)FilterForm.FilterNumber);
+                this.MonthFilter[2] = FilterForm.FilterNumber;
+                btnMonth3.Text = int2Months(FilterForm.FilterNumber);
             }
         }
 
@@ -688,8 +688,8 @@ namespace VelriVex
             SMS_Controller_v3.MonthFilter FilterForm = new SMS_Controller_v3.MonthFilter(this.MonthFilter[3]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.MonthFilter[3] = (int)FilterForm.FilterNumber;
-                btnMonth4.Text = int2Months((int)FilterForm.FilterNumber);
+                this.MonthFilter[3] = FilterForm.FilterNumber;
+                btnMonth4.Text = int2Months(FilterForm.FilterNumber);
             }
         }
 
@@ -698,8 +698,8 @@ namespace VelriVex
             SMS_Controller_v3.MonthFilter FilterForm = new SMS_Controller_v3.MonthFilter(this.MonthFilter[4]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.MonthFilter[4] = (int)FilterForm.FilterNumber;
-                btnMonth5.Text = int2Months((int)FilterForm.FilterNumber);
+                this.MonthFilter[4] = FilterForm.FilterNumber;
+                btnMonth5.Text = int2Months(FilterForm.FilterNumber);
             }
         }
 
@@ -708,8 +708,8 @@ namespace VelriVex
             SMS_Controller_v3.MonthFilter FilterForm = new SMS_Controller_v3.MonthFilter(this.MonthFilter[5]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.MonthFilter[5] = (int)FilterForm.FilterNumber;
-                btnMonth6.Text = int2Months((int)FilterForm.FilterNumber);
+                this.MonthFilter[5] = FilterForm.FilterNumber;
+                btnMonth6.Text = int2Months(FilterForm.FilterNumber);
             }
         }
 
@@ -718,8 +718,8 @@ namespace VelriVex
             SMS_Controller_v3.MonthFilter FilterForm = new SMS_Controller_v3.MonthFilter(this.MonthFilter[6]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.MonthFilter[6] = (int)FilterForm.FilterNumber;
-                btnMonth7.Text = int2Months((int)FilterForm.FilterNumber);
+                this.MonthFilter[6] = FilterForm.FilterNumber;
+                btnMonth7.Text = int2Months(FilterForm.FilterNumber);
             }
         }
 
@@ -728,8 +728,8 @@ namespace VelriVex
             SMS_Controller_v3.MonthFilter FilterForm = new SMS_Controller_v3.MonthFilter(this.MonthFilter[7]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.MonthFilter[7] = (int)FilterForm.FilterNumber;
-                btnMonth8.Text = int2Months((int)FilterForm.FilterNumber);
+                this.MonthFilter[7] = FilterForm.FilterNumber;
+                btnMonth8.Text = int2Months(FilterForm.FilterNumber);
             }
         }
 
@@ -738,8 +738,8 @@ namespace VelriVex
             SMS_Controller_v3.MonthFilter FilterForm = new SMS_Controller_v3.MonthFilter(this.MonthFilter[8]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.MonthFilter[8] = (int)FilterForm.FilterNumber;
-                btnMonth9.Text = int2Months((int)FilterForm.FilterNumber);
+                this.MonthFilter[8] = FilterForm.FilterNumber;
+                btnMonth9.Text = int2Months(FilterForm.FilterNumber);
             }
         }
 
@@ -748,8 +748,8 @@ namespace VelriVex
             SMS_Controller_v3.MonthFilter FilterForm = new SMS_Controller_v3.MonthFilter(this.MonthFilter[9]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.MonthFilter[9] = (int)FilterForm.FilterNumber;
-                btnMonth10.Text = int2Months((int)FilterForm.FilterNumber);
+                this.MonthFilter[9] = FilterForm.FilterNumber;
+                btnMonth10.Text = int2Months(FilterForm.FilterNumber);
             }
         }
 
@@ -758,8 +758,8 @@ namespace VelriVex
             SMS_Controller_v3.MonthFilter FilterForm = new SMS_Controller_v3.MonthFilter(this.MonthFilter[10]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.MonthFilter[10] = (int)FilterForm.FilterNumber;
-                btnMonth11.Text = int2Months((int)FilterForm.FilterNumber);
+                this.MonthFilter[10] = FilterForm.FilterNumber;
+                btnMonth11.Text = int2Months(FilterForm.FilterNumber);
             }
         }
 
@@ -768,8 +768,8 @@ namespace VelriVex
             SMS_Controller_v3.MonthFilter FilterForm = new SMS_Controller_v3.MonthFilter(this.MonthFilter[11]);
             if (FilterForm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
-                this.MonthFilter[11] = (int)FilterForm.FilterNumber;
-                btnMonth12.Text = int2Months((int)FilterForm.FilterNumber);
+                this.MonthFilter[11] = FilterForm.FilterNumber;
+                btnMonth12.Text = int2Months(FilterForm.FilterNumber);
             }
         }
 
