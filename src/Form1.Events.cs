@@ -1,8 +1,4 @@
 using System;
-using System.Data;
-using System.Linq;
-using System.Threading;
-using System.IO.Ports;
 using System.Text;
 using System.Windows.Forms;
 

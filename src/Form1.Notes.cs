@@ -1,10 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using System.IO.Ports;
-using System.Windows.Forms.DataVisualization.Charting;
-using System.Diagnostics;
-using AirTrafficControl;
 namespace VelriVex
 {
     public partial class Form1 : Form

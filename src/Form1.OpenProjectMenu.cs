@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using System.IO.Ports;
 
-using System.Net.Sockets;
 
 
 namespace VelriVex
