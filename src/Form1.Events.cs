@@ -103,12 +103,12 @@ namespace VelriVex
             }
 
         }
-        public static string ByteArrayToString(byte[] ba)
+        public static string ByteArrayToString(byte[] bytes)
         {
             // Each byte becomes two lowercase hex digits, for example {0x0A, 0xFF} gives "0aff". A
             // null array throws.
-            StringBuilder hex = new StringBuilder(ba.Length * 2);
-            foreach (byte b in ba)
+            StringBuilder hex = new StringBuilder(bytes.Length * 2);
+            foreach (byte b in bytes)
                 hex.AppendFormat("{0:x2}", b);
             return hex.ToString();
         }
@@ -168,8 +168,8 @@ namespace VelriVex
         private void btnAbout_Click(object sender, EventArgs e)
         {
 
-            AboutBox1 bx = new AboutBox1();
-            bx.ShowDialog();
+            AboutBox1 aboutBox = new AboutBox1();
+            aboutBox.ShowDialog();
         }
 
         #endregion 
@@ -412,9 +412,9 @@ namespace VelriVex
             // Retrieving the list of embedded resources within the same namespace as the
             // current form
 
-            foreach (string r in assembly.GetManifestResourceNames())
+            foreach (string resourceName in assembly.GetManifestResourceNames())
             {
-                Console.WriteLine(r);
+                Console.WriteLine(resourceName);
             }
             // Getting a stream object for the specific embedded resource
 
@@ -462,7 +462,7 @@ namespace VelriVex
             else
             this.panelDTMF.Enabled = true;
         }
-        private void SetCommand(int index, ref TextBox txtvoice )
+        private void SetCommand(int index, ref TextBox txtTarget )
         {
             // Indices 0 to 12 are fixed query and action strings. From 13 upward, the meaning
             // depends on Relay_Count: first come the N set commands, then the N reset commands.
@@ -470,27 +470,27 @@ namespace VelriVex
             if (index > 12 )    // more than 12 are variable in the high end
             {
                 if (index < 13 + Relay_Count)
-                    txtvoice.Text = txtRelayON_Array[index - 13].Text;
+                    txtTarget.Text = txtRelayON_Array[index - 13].Text;
                 else if (index < 13 + 2 * Relay_Count)
-                    txtvoice.Text = txtRelayOFF_Array[index - 13 - Relay_Count].Text;
+                    txtTarget.Text = txtRelayOFF_Array[index - 13 - Relay_Count].Text;
             }
             else
             switch (index)
             {
                
-                case 0: txtvoice.Text = "relays=?"; break;
-                case 1: txtvoice.Text = "inputs=?"; break;
-                case 2: txtvoice.Text = "adcs=?"; break;
-                case 3: txtvoice.Text = "power=?"; break;
-                case 4: txtvoice.Text = "SIGNAL=?"; break;
-                case 5: txtvoice.Text = "REPORT"; break;
-                case 6: txtvoice.Text = "SMS(text)"; break;
-                case 7: txtvoice.Text = "SMS(1,text)"; break;
-                case 8: txtvoice.Text = "CALL(1)"; break;
-                case 9: txtvoice.Text = "CALL(091xxxxxxxx)"; break;
-                case 10: txtvoice.Text = "relays|0xfff"; break;
-                case 11: txtvoice.Text = "relays&0xfff"; break;
-                case 12: txtvoice.Text = "relays!0xfff"; break;            
+                case 0: txtTarget.Text = "relays=?"; break;
+                case 1: txtTarget.Text = "inputs=?"; break;
+                case 2: txtTarget.Text = "adcs=?"; break;
+                case 3: txtTarget.Text = "power=?"; break;
+                case 4: txtTarget.Text = "SIGNAL=?"; break;
+                case 5: txtTarget.Text = "REPORT"; break;
+                case 6: txtTarget.Text = "SMS(text)"; break;
+                case 7: txtTarget.Text = "SMS(1,text)"; break;
+                case 8: txtTarget.Text = "CALL(1)"; break;
+                case 9: txtTarget.Text = "CALL(091xxxxxxxx)"; break;
+                case 10: txtTarget.Text = "relays|0xfff"; break;
+                case 11: txtTarget.Text = "relays&0xfff"; break;
+                case 12: txtTarget.Text = "relays!0xfff"; break;            
                 default: break;
             }
         }
@@ -577,8 +577,8 @@ namespace VelriVex
         #region "Remote Code section event section"
         private string GetRemoteCode ()
         {
-            int retstate = 0;
-            Remote bx = new Remote();
+            int portClosedHere = 0;
+            Remote remoteDialog = new Remote();
             // The port is put into remote echo mode and then closed, so the Remote dialog can open
             // the same port by name. This branch also runs when the name does not start with
             // "COM", even if the port is not open.
@@ -589,18 +589,18 @@ namespace VelriVex
                 // changes owner.
                 System.Threading.Thread.Sleep(50);
                 serialPort1.Close();
-                retstate = 1;
+                portClosedHere = 1;
             }
-            bx.serialPort1.PortName = cmbComList.Text;
-            bx.serialPort1.BaudRate = serialPort1.BaudRate;
+            remoteDialog.serialPort1.PortName = cmbComList.Text;
+            remoteDialog.serialPort1.BaudRate = serialPort1.BaudRate;
             // The dialog is modal and uses the same port name and baud rate as the main
             // connection.
-            DialogResult status =  bx.ShowDialog();
-            string code = bx.RemoteCode;
-            bx.Dispose();
+            DialogResult status =  remoteDialog.ShowDialog();
+            string code = remoteDialog.RemoteCode;
+            remoteDialog.Dispose();
             // The port is reopened only if this method closed it. Echo is then switched off, and
             // bytes left over from learning are discarded.
-            if (retstate > 0)
+            if (portClosedHere > 0)
             {
                 serialPort1.Open();
                 System.Threading.Thread.Sleep(50);

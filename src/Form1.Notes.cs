@@ -659,8 +659,8 @@ namespace VelriVex
             /// </summary>
             private void aboutToolStripMenuItem1_Click(object sender, EventArgs e)
             {
-                AboutBox1 a = new AboutBox1();
-                a.ShowDialog();
+                AboutBox1 aboutBox = new AboutBox1();
+                aboutBox.ShowDialog();
             }
             #endregion
 
