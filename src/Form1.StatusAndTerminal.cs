@@ -312,12 +312,12 @@ namespace VelriVex
             // The limit of 30 caps the pieces, so anything past the 29th line stays joined in the
             // last one. Empty pieces from doubled newlines are dropped, so they never use up a
             // label.
-            var RD = Data.Split(new string[] { "\n" }, 30, StringSplitOptions.RemoveEmptyEntries);
+            var reportLines = Data.Split(new string[] { "\n" }, 30, StringSplitOptions.RemoveEmptyEntries);
             int n = 0;
-            var lines = new System.Windows.Forms.ToolStripLabel[]
+            var labels = new System.Windows.Forms.ToolStripLabel[]
               { tsl1, tsl2, tsl3, tsl4, tsl5, tsl6, tsl7, tsl8, tsl9, tsl10 };
 
-            foreach (var line in RD)
+            foreach (var line in reportLines)
             {
                 // update table status
                 if (line.StartsWith("ADC1="))
@@ -394,8 +394,8 @@ namespace VelriVex
                     {
                         // This prefix sends its hex value to the logic status display instead of
                         // the relays.
-                        int RelayInt = int.Parse((line.Substring(7)), System.Globalization.NumberStyles.HexNumber);
-                        Update_logic_Status(RelayInt);
+                        int logicBits = int.Parse((line.Substring(7)), System.Globalization.NumberStyles.HexNumber);
+                        Update_logic_Status(logicBits);
                     }
                     catch
                     {
@@ -405,8 +405,8 @@ namespace VelriVex
                 {
                     try
                     {
-                        int RelayInt = int.Parse((line.Substring(4)), System.Globalization.NumberStyles.HexNumber);
-                        Update_Memory_Status(RelayInt);
+                        int memoryBits = int.Parse((line.Substring(4)), System.Globalization.NumberStyles.HexNumber);
+                        Update_Memory_Status(memoryBits);
                     }
                     catch
                     {
@@ -416,8 +416,8 @@ namespace VelriVex
                 {
                     try
                     {
-                        int RelayInt = int.Parse((line.Substring(9)), System.Globalization.NumberStyles.HexNumber);
-                        Update_inputs_Status(RelayInt);
+                        int inputBits = int.Parse((line.Substring(9)), System.Globalization.NumberStyles.HexNumber);
+                        Update_inputs_Status(inputBits);
                     }
                     catch
                     {
@@ -433,17 +433,17 @@ namespace VelriVex
                     {
                         // The else below pairs with the inner prefix test, not with n < 10. So
                         // every line with any other prefix is shown only when filter is 2.
-                        if (filter == 1) lines[n++].Text = line;
+                        if (filter == 1) labels[n++].Text = line;
                     }
                     else
                     {
-                        if (filter == 2) lines[n++].Text = line;
+                        if (filter == 2) labels[n++].Text = line;
                     }
             }
             // Labels left over from a longer earlier report are blanked, so stale values never
             // stay on screen.
             while (n < 10)
-                lines[n++].Text = "";
+                labels[n++].Text = "";
         }
 
 
@@ -483,7 +483,7 @@ namespace VelriVex
         /// </summary>
         private void ReadTerminal(object sender, EventArgs e)
         {
-            string Data = "";
+            string text = "";
             int bytes = 0;
             var data = new byte[1];
             if (serialPort1.IsOpen)
@@ -511,7 +511,7 @@ namespace VelriVex
 
                     if (bytes > 0)
                     {
-                        var ndata = new System.Collections.Generic.List<byte>();
+                        var widened = new System.Collections.Generic.List<byte>();
                         // Widens every received byte to four bytes, so UTF-32 decoding yields one
                         // character per byte. When a byte is 6, it and the byte after it are
                         // written in swapped order and consumed as a pair. With input {0x41, 0x06,
@@ -523,33 +523,33 @@ namespace VelriVex
                             // kept as a plain byte, so the rest of the chunk is still shown.
                             if (data[i] == 6 && i + 1 < data.Length)
                             {
-                                ndata.Add(data[i + 1]);
-                                ndata.Add(data[i++]);
-                                ndata.Add(0);
-                                ndata.Add(0);
+                                widened.Add(data[i + 1]);
+                                widened.Add(data[i++]);
+                                widened.Add(0);
+                                widened.Add(0);
                             }
                             else
                             {
-                                ndata.Add(data[i]);
-                                ndata.Add(0);
-                                ndata.Add(0);
-                                ndata.Add(0);
+                                widened.Add(data[i]);
+                                widened.Add(0);
+                                widened.Add(0);
+                                widened.Add(0);
                             }
                         }
 
-                        data = ndata.ToArray();
-                        Data = System.Text.Encoding.UTF32.GetString(data);
+                        data = widened.ToArray();
+                        text = System.Text.Encoding.UTF32.GetString(data);
                         // Parsing runs on the raw "\n" text, before the newlines are rewritten for
                         // display.
-                        ParseReportData(Data, 0);
+                        ParseReportData(text, 0);
 
 
-                        Data = Data.Replace("\n", Environment.NewLine);
+                        text = text.Replace("\n", Environment.NewLine);
                         // Each chunk ends with a line break, so the next chunk starts on a new
                         // terminal line, even if the device split a report in the middle.
-                        if (!Data.EndsWith(Environment.NewLine)) Data += Environment.NewLine;
+                        if (!text.EndsWith(Environment.NewLine)) text += Environment.NewLine;
 
-                        txtTerminal.AppendText(Data);
+                        txtTerminal.AppendText(text);
 
                     }
                 }
