@@ -1,10 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using System.IO.Ports;
-using System.Windows.Forms.DataVisualization.Charting;
-using System.Diagnostics;
-using AirTrafficControl;
 namespace VelriVex
 {
     public partial class Form1 : Form
@@ -663,8 +659,8 @@ namespace VelriVex
             /// </summary>
             private void aboutToolStripMenuItem1_Click(object sender, EventArgs e)
             {
-                AboutBox1 a = new AboutBox1();
-                a.ShowDialog();
+                AboutBox1 aboutBox = new AboutBox1();
+                aboutBox.ShowDialog();
             }
             #endregion
 
