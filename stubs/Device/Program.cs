@@ -47,10 +47,10 @@ class Device
         // State the settings file does not give starts from the relay power-on defaults or zero.
         if (!settings.ContainsKey("relays"))
         {
-            int r = 0;
+            int relays = 0;
             for (int i = 0; i < 16; i++)
-                if (Get("Relaydefault" + (i + 1)) == "1") r |= 1 << i;
-            SetMask("relays", r);
+                if (Get("Relaydefault" + (i + 1)) == "1") relays |= 1 << i;
+            SetMask("relays", relays);
         }
         foreach (string k in new[] { "inputs", "M", "7900" })
             if (!settings.ContainsKey(k)) SetMask(k, 0);
@@ -148,8 +148,8 @@ class Device
         }
         string value = Get(key);
         if (value == null) return "Error";
-        foreach (string e in EchoKeys)
-            if (e.Equals(key, StringComparison.OrdinalIgnoreCase)) return e + "=" + value;
+        foreach (string echoKey in EchoKeys)
+            if (echoKey.Equals(key, StringComparison.OrdinalIgnoreCase)) return echoKey + "=" + value;
         m = Regex.Match(key, @"^AnalogStatus(\d+)$", RegexOptions.IgnoreCase);
         if (m.Success) return "AnalogStatus" + m.Groups[1].Value + "=" + value;
         return value;
@@ -179,12 +179,12 @@ static class Program
     // byte and then its low byte, any other character as one byte.
     static byte[] Pack(string s)
     {
-        byte[] xx = Encoding.UTF32.GetBytes(s);
+        byte[] utf32 = Encoding.UTF32.GetBytes(s);
         var bytes = new List<byte>();
-        for (int i = 0; i < xx.Length; i += 4)
+        for (int i = 0; i < utf32.Length; i += 4)
         {
-            if (xx[i + 1] != 0) bytes.Add(xx[i + 1]);
-            bytes.Add(xx[i]);
+            if (utf32[i + 1] != 0) bytes.Add(utf32[i + 1]);
+            bytes.Add(utf32[i]);
         }
         return bytes.ToArray();
     }
@@ -250,9 +250,9 @@ static class Program
                 byte[] data = udp.Receive(ref from);
                 peer = from;
                 // One datagram is one command, with no terminator.
-                var u = new Unpacker();
+                var unpacker = new Unpacker();
                 var sb = new StringBuilder();
-                foreach (byte b in data) { char? c = u.Feed(b); if (c != null) sb.Append(c.Value); }
+                foreach (byte b in data) { char? c = unpacker.Feed(b); if (c != null) sb.Append(c.Value); }
                 string reply = Reply(sb.ToString());
                 if (reply != null) send(reply);
             }
@@ -265,12 +265,12 @@ static class Program
             send = s => { byte[] b = Pack(s + "\n"); lock (output) { output.Write(b, 0, b.Length); output.Flush(); } };
             Console.Error.WriteLine("serving " + path);
             // Over serial each command ends with a newline ("\r\n" or "\n").
-            var u = new Unpacker();
+            var unpacker = new Unpacker();
             var line = new StringBuilder();
-            int x;
-            while ((x = input.ReadByte()) >= 0)
+            int next;
+            while ((next = input.ReadByte()) >= 0)
             {
-                char? c = u.Feed((byte)x);
+                char? c = unpacker.Feed((byte)next);
                 if (c == null) continue;
                 if (c != '\n') { line.Append(c.Value); continue; }
                 string reply = Reply(line.ToString());
