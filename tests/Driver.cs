@@ -58,7 +58,7 @@ namespace VelriVex.Tests
         }
 
         /// <summary>The text of a Mono message box.</summary>
-        public static string MessageText(Form box) => (string)box.GetType().GetField("msgbox_text", Any).GetValue(box);
+        public static string MessageText(Form box) => Get<string>(box, "msgbox_text");
 
         /// <summary>Presses the named button of a dialog.</summary>
         public static void Press(Form dialog, string button) => Get<Button>(dialog, button).PerformClick();

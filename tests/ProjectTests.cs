@@ -10,8 +10,6 @@ namespace VelriVex.Tests
     /// <summary>Project files, defaults and editors, done from the main window.</summary>
     public class ProjectTests
     {
-        static string DefaultFile => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Default.dgt");
-
         [Fact]
         public void SaveAsThenOpenGivesBackEverySettingAndNote()
         {
@@ -69,7 +67,7 @@ namespace VelriVex.Tests
                 Click(f, "newProjectToolStripMenuItem");
                 Assert.Equal("", Get<string>(f, "FileLocation"));
                 f.SaveProject(saved);
-                Assert.Equal(File.ReadAllText(DefaultFile), File.ReadAllText(saved));
+                Assert.Equal(File.ReadAllText(DeviceLink.DefaultFile), File.ReadAllText(saved));
 
                 int asked = 0;
                 WithDialogs(() => Click(f, "saveProjectToolStripMenuItem1"), d => { asked++; d.Close(); });
