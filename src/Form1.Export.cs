@@ -17,7 +17,7 @@ namespace VelriVex
         public int Export_data()
         {
             string rStr;
-            int i = 0, fastLevel = 0, tmpValue = 0, wait_time = 100;
+            int i = 0, FastMode = 0, tmpValue = 0, wait_time = 100;
             // A single "|" evaluates both sides, which is harmless here. Export goes ahead when
             // the serial port is open or when the selected connection is not a COM port.
             if (serialPort1.IsOpen | (cmbComList.Text.StartsWith("COM") == false))
@@ -32,12 +32,12 @@ namespace VelriVex
                 // command on a COM link, from 100 ms down to 15 ms for 1 and 5 ms for anything
                 // higher. The same value decides at the end whether FastMode or the buzzer command
                 // is sent.
-                fastLevel = CheckHardwareVersion();
-                if (fastLevel >= 1)
+                FastMode = CheckHardwareVersion();
+                if (FastMode >= 1)
                 {
                     if (cmbComList.Text.StartsWith("COM"))
                     {
-                        if (fastLevel == 1)
+                        if (FastMode == 1)
                             wait_time = 15;
                         else
                             wait_time = 5;
@@ -4257,10 +4257,10 @@ namespace VelriVex
                 #endregion
                 prbProgress.Value = 100;
 
-                // The end of the export depends on the hardware check. For fastLevel of 1 or more,
+                // The end of the export depends on the hardware check. For FastMode of 1 or more,
                 // FastMode=2 is sent and its reply is ignored. Otherwise a buzzer signal is sent,
                 // and its failure returns 2800, the same code as a Schedule1 stop failure.
-                if(fastLevel>=1)
+                if(FastMode>=1)
                 {
                     Thread.Sleep(wait_time);
                     WritePort("CT+FastMode=2");
