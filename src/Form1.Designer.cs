@@ -188,8 +188,8 @@ namespace VelriVex
             this.btnReset8 = new System.Windows.Forms.Button();
             this.btnReset9 = new System.Windows.Forms.Button();
             this.btnReset10 = new System.Windows.Forms.Button();
-            this.button11 = new System.Windows.Forms.Button();
-            this.button12 = new System.Windows.Forms.Button();
+            this.btnReset11 = new System.Windows.Forms.Button();
+            this.btnReset12 = new System.Windows.Forms.Button();
             this.label10 = new System.Windows.Forms.Label();
             this.Relay1_Note = new System.Windows.Forms.Label();
             this.Relay2_Note = new System.Windows.Forms.Label();
@@ -1368,7 +1368,7 @@ namespace VelriVex
             this.importFromDeviceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exportToDeviceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.defaultToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.loadDefaultProjectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.quitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
@@ -1753,8 +1753,8 @@ namespace VelriVex
             this.tabPageRelays.Controls.Add(this.btnReset8);
             this.tabPageRelays.Controls.Add(this.btnReset9);
             this.tabPageRelays.Controls.Add(this.btnReset10);
-            this.tabPageRelays.Controls.Add(this.button11);
-            this.tabPageRelays.Controls.Add(this.button12);
+            this.tabPageRelays.Controls.Add(this.btnReset11);
+            this.tabPageRelays.Controls.Add(this.btnReset12);
             this.tabPageRelays.Controls.Add(this.label10);
             this.tabPageRelays.Controls.Add(this.Relay1_Note);
             this.tabPageRelays.Controls.Add(this.Relay2_Note);
@@ -1968,7 +1968,7 @@ namespace VelriVex
             this.chbRstatus1.TabIndex = 18;
             this.chbRstatus1.Text = "ON";
             this.chbRstatus1.UseVisualStyleBackColor = true;
-            this.chbRstatus1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.chbRstatus1.CheckedChanged += new System.EventHandler(this.chbRstatus1_CheckedChanged);
             // 
             // chbRstatus2
             // 
@@ -1979,7 +1979,7 @@ namespace VelriVex
             this.chbRstatus2.TabIndex = 19;
             this.chbRstatus2.Text = "ON";
             this.chbRstatus2.UseVisualStyleBackColor = true;
-            this.chbRstatus2.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
+            this.chbRstatus2.CheckedChanged += new System.EventHandler(this.chbRstatus2_CheckedChanged);
             // 
             // chbRstatus3
             // 
@@ -1990,7 +1990,7 @@ namespace VelriVex
             this.chbRstatus3.TabIndex = 20;
             this.chbRstatus3.Text = "ON";
             this.chbRstatus3.UseVisualStyleBackColor = true;
-            this.chbRstatus3.CheckedChanged += new System.EventHandler(this.checkBox3_CheckedChanged);
+            this.chbRstatus3.CheckedChanged += new System.EventHandler(this.chbRstatus3_CheckedChanged);
             // 
             // chbRstatus4
             // 
@@ -2001,7 +2001,7 @@ namespace VelriVex
             this.chbRstatus4.TabIndex = 21;
             this.chbRstatus4.Text = "ON";
             this.chbRstatus4.UseVisualStyleBackColor = true;
-            this.chbRstatus4.CheckedChanged += new System.EventHandler(this.checkBox4_CheckedChanged);
+            this.chbRstatus4.CheckedChanged += new System.EventHandler(this.chbRstatus4_CheckedChanged);
             // 
             // chbRstatus5
             // 
@@ -2012,7 +2012,7 @@ namespace VelriVex
             this.chbRstatus5.TabIndex = 22;
             this.chbRstatus5.Text = "ON";
             this.chbRstatus5.UseVisualStyleBackColor = true;
-            this.chbRstatus5.CheckedChanged += new System.EventHandler(this.checkBox5_CheckedChanged);
+            this.chbRstatus5.CheckedChanged += new System.EventHandler(this.chbRstatus5_CheckedChanged);
             // 
             // chbRstatus6
             // 
@@ -2023,7 +2023,7 @@ namespace VelriVex
             this.chbRstatus6.TabIndex = 23;
             this.chbRstatus6.Text = "ON";
             this.chbRstatus6.UseVisualStyleBackColor = true;
-            this.chbRstatus6.CheckedChanged += new System.EventHandler(this.checkBox6_CheckedChanged);
+            this.chbRstatus6.CheckedChanged += new System.EventHandler(this.chbRstatus6_CheckedChanged);
             // 
             // chbRstatus7
             // 
@@ -2034,7 +2034,7 @@ namespace VelriVex
             this.chbRstatus7.TabIndex = 24;
             this.chbRstatus7.Text = "ON";
             this.chbRstatus7.UseVisualStyleBackColor = true;
-            this.chbRstatus7.CheckedChanged += new System.EventHandler(this.checkBox7_CheckedChanged);
+            this.chbRstatus7.CheckedChanged += new System.EventHandler(this.chbRstatus7_CheckedChanged);
             // 
             // chbRstatus8
             // 
@@ -2045,7 +2045,7 @@ namespace VelriVex
             this.chbRstatus8.TabIndex = 25;
             this.chbRstatus8.Text = "ON";
             this.chbRstatus8.UseVisualStyleBackColor = true;
-            this.chbRstatus8.CheckedChanged += new System.EventHandler(this.checkBox8_CheckedChanged);
+            this.chbRstatus8.CheckedChanged += new System.EventHandler(this.chbRstatus8_CheckedChanged);
             // 
             // chbRstatus9
             // 
@@ -2056,7 +2056,7 @@ namespace VelriVex
             this.chbRstatus9.TabIndex = 26;
             this.chbRstatus9.Text = "ON";
             this.chbRstatus9.UseVisualStyleBackColor = true;
-            this.chbRstatus9.CheckedChanged += new System.EventHandler(this.checkBox9_CheckedChanged);
+            this.chbRstatus9.CheckedChanged += new System.EventHandler(this.chbRstatus9_CheckedChanged);
             // 
             // chbRstatus10
             // 
@@ -2067,7 +2067,7 @@ namespace VelriVex
             this.chbRstatus10.TabIndex = 27;
             this.chbRstatus10.Text = "ON";
             this.chbRstatus10.UseVisualStyleBackColor = true;
-            this.chbRstatus10.CheckedChanged += new System.EventHandler(this.checkBox10_CheckedChanged);
+            this.chbRstatus10.CheckedChanged += new System.EventHandler(this.chbRstatus10_CheckedChanged);
             // 
             // chbRstatus11
             // 
@@ -2078,7 +2078,7 @@ namespace VelriVex
             this.chbRstatus11.TabIndex = 28;
             this.chbRstatus11.Text = "ON";
             this.chbRstatus11.UseVisualStyleBackColor = true;
-            this.chbRstatus11.CheckedChanged += new System.EventHandler(this.checkBox11_CheckedChanged);
+            this.chbRstatus11.CheckedChanged += new System.EventHandler(this.chbRstatus11_CheckedChanged);
             // 
             // chbRstatus12
             // 
@@ -2089,7 +2089,7 @@ namespace VelriVex
             this.chbRstatus12.TabIndex = 29;
             this.chbRstatus12.Text = "ON";
             this.chbRstatus12.UseVisualStyleBackColor = true;
-            this.chbRstatus12.CheckedChanged += new System.EventHandler(this.checkBox12_CheckedChanged);
+            this.chbRstatus12.CheckedChanged += new System.EventHandler(this.chbRstatus12_CheckedChanged);
             // 
             // chbRstatus13
             // 
@@ -3154,25 +3154,25 @@ namespace VelriVex
             this.btnReset10.UseVisualStyleBackColor = true;
             this.btnReset10.Click += new System.EventHandler(this.btnReset10_Click);
             // 
-            // button11
+            // btnReset11
             // 
-            this.button11.Location = new System.Drawing.Point(856, 298);
-            this.button11.Name = "button11";
-            this.button11.Size = new System.Drawing.Size(50, 23);
-            this.button11.TabIndex = 143;
-            this.button11.Text = "OFF";
-            this.button11.UseVisualStyleBackColor = true;
-            this.button11.Click += new System.EventHandler(this.button11_Click);
+            this.btnReset11.Location = new System.Drawing.Point(856, 298);
+            this.btnReset11.Name = "btnReset11";
+            this.btnReset11.Size = new System.Drawing.Size(50, 23);
+            this.btnReset11.TabIndex = 143;
+            this.btnReset11.Text = "OFF";
+            this.btnReset11.UseVisualStyleBackColor = true;
+            this.btnReset11.Click += new System.EventHandler(this.btnReset11_Click);
             // 
-            // button12
+            // btnReset12
             // 
-            this.button12.Location = new System.Drawing.Point(856, 325);
-            this.button12.Name = "button12";
-            this.button12.Size = new System.Drawing.Size(50, 23);
-            this.button12.TabIndex = 144;
-            this.button12.Text = "OFF";
-            this.button12.UseVisualStyleBackColor = true;
-            this.button12.Click += new System.EventHandler(this.button12_Click);
+            this.btnReset12.Location = new System.Drawing.Point(856, 325);
+            this.btnReset12.Name = "btnReset12";
+            this.btnReset12.Size = new System.Drawing.Size(50, 23);
+            this.btnReset12.TabIndex = 144;
+            this.btnReset12.Text = "OFF";
+            this.btnReset12.UseVisualStyleBackColor = true;
+            this.btnReset12.Click += new System.EventHandler(this.btnReset12_Click);
             // 
             // label10
             // 
@@ -14883,7 +14883,7 @@ namespace VelriVex
                 this.importFromDeviceToolStripMenuItem,
                 this.exportToDeviceToolStripMenuItem,
                 this.defaultToolStripMenuItem,
-                this.toolStripMenuItem1,
+                this.loadDefaultProjectToolStripMenuItem,
                 this.quitToolStripMenuItem});
             this.deviceToolStripMenuItem.Name = "deviceToolStripMenuItem";
             this.deviceToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
@@ -14910,12 +14910,12 @@ namespace VelriVex
             this.defaultToolStripMenuItem.Text = "Load Default Settings";
             this.defaultToolStripMenuItem.Click += new System.EventHandler(this.defaultToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem1
+            // loadDefaultProjectToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(180, 22);
-            this.toolStripMenuItem1.Text = "Reload Default Project (export stays locked)";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.loadDefaultProjectToolStripMenuItem.Name = "loadDefaultProjectToolStripMenuItem";
+            this.loadDefaultProjectToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.loadDefaultProjectToolStripMenuItem.Text = "Reload Default Project (export stays locked)";
+            this.loadDefaultProjectToolStripMenuItem.Click += new System.EventHandler(this.loadDefaultProjectToolStripMenuItem_Click);
             // 
             // quitToolStripMenuItem
             // 
@@ -15355,8 +15355,8 @@ namespace VelriVex
         private System.Windows.Forms.Button btnReset8;
         private System.Windows.Forms.Button btnReset9;
         private System.Windows.Forms.Button btnReset10;
-        private System.Windows.Forms.Button button11;
-        private System.Windows.Forms.Button button12;
+        private System.Windows.Forms.Button btnReset11;
+        private System.Windows.Forms.Button btnReset12;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label Relay1_Note;
         private System.Windows.Forms.Label Relay2_Note;
@@ -16535,7 +16535,7 @@ namespace VelriVex
         private System.Windows.Forms.ToolStripMenuItem importFromDeviceToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exportToDeviceToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem defaultToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem loadDefaultProjectToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem quitToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem2;

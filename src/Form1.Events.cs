@@ -288,15 +288,12 @@ namespace VelriVex
             WritePort("CT+OUT10=0");
         }
 
-        /// <summary>
-        /// Although named button11 and button12, these handlers reset outputs 11 and 12.
-        /// </summary>
-        private void button11_Click(object sender, EventArgs e)
+        private void btnReset11_Click(object sender, EventArgs e)
         {
             WritePort("CT+OUT11=0");
         }
 
-        private void button12_Click(object sender, EventArgs e)
+        private void btnReset12_Click(object sender, EventArgs e)
         {
             WritePort("CT+OUT12=0");
         }
@@ -305,7 +302,7 @@ namespace VelriVex
         /// The command follows the new checkbox state. Any programmatic change to Checked also
         /// sends a command to the controller.
         /// </summary>
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void chbRstatus1_CheckedChanged(object sender, EventArgs e)
         {
             if (chbRstatus1.Checked == true)
                 WritePort("CT+OUT1=1");
@@ -313,7 +310,7 @@ namespace VelriVex
                 WritePort("CT+OUT1=0");
         }
 
-        private void checkBox2_CheckedChanged(object sender, EventArgs e)
+        private void chbRstatus2_CheckedChanged(object sender, EventArgs e)
         {
             if (chbRstatus2.Checked == true)
                 WritePort("CT+OUT2=1");
@@ -321,7 +318,7 @@ namespace VelriVex
                 WritePort("CT+OUT2=0");
         }
 
-        private void checkBox3_CheckedChanged(object sender, EventArgs e)
+        private void chbRstatus3_CheckedChanged(object sender, EventArgs e)
         {
             if (chbRstatus3.Checked == true)
                 WritePort("CT+OUT3=1");
@@ -329,7 +326,7 @@ namespace VelriVex
                 WritePort("CT+OUT3=0");
         }
 
-        private void checkBox4_CheckedChanged(object sender, EventArgs e)
+        private void chbRstatus4_CheckedChanged(object sender, EventArgs e)
         {
             if (chbRstatus4.Checked == true)
                 WritePort("CT+OUT4=1");
@@ -337,7 +334,7 @@ namespace VelriVex
                 WritePort("CT+OUT4=0");
         }
 
-        private void checkBox5_CheckedChanged(object sender, EventArgs e)
+        private void chbRstatus5_CheckedChanged(object sender, EventArgs e)
         {
             if (chbRstatus5.Checked == true)
                 WritePort("CT+OUT5=1");
@@ -345,7 +342,7 @@ namespace VelriVex
                 WritePort("CT+OUT5=0");
         }
 
-        private void checkBox6_CheckedChanged(object sender, EventArgs e)
+        private void chbRstatus6_CheckedChanged(object sender, EventArgs e)
         {
             if (chbRstatus6.Checked == true)
                 WritePort("CT+OUT6=1");
@@ -353,7 +350,7 @@ namespace VelriVex
                 WritePort("CT+OUT6=0");
         }
 
-        private void checkBox7_CheckedChanged(object sender, EventArgs e)
+        private void chbRstatus7_CheckedChanged(object sender, EventArgs e)
         {
             if (chbRstatus7.Checked == true)
                 WritePort("CT+OUT7=1");
@@ -361,7 +358,7 @@ namespace VelriVex
                 WritePort("CT+OUT7=0");
         }
 
-        private void checkBox8_CheckedChanged(object sender, EventArgs e)
+        private void chbRstatus8_CheckedChanged(object sender, EventArgs e)
         {
             if (chbRstatus8.Checked == true)
                 WritePort("CT+OUT8=1");
@@ -370,7 +367,7 @@ namespace VelriVex
         }
 
     
-        private void checkBox9_CheckedChanged(object sender, EventArgs e)
+        private void chbRstatus9_CheckedChanged(object sender, EventArgs e)
         {
             if (chbRstatus9.Checked == true)
                 WritePort("CT+OUT9=1");
@@ -378,7 +375,7 @@ namespace VelriVex
                 WritePort("CT+OUT9=0");
         }
 
-        private void checkBox10_CheckedChanged(object sender, EventArgs e)
+        private void chbRstatus10_CheckedChanged(object sender, EventArgs e)
         {
             if (chbRstatus10.Checked == true)
                 WritePort("CT+OUT10=1");
@@ -388,7 +385,7 @@ namespace VelriVex
 
      
 
-        private void checkBox11_CheckedChanged(object sender, EventArgs e)
+        private void chbRstatus11_CheckedChanged(object sender, EventArgs e)
         {
             if (chbRstatus11.Checked == true)
                 WritePort("CT+OUT11=1");
@@ -396,7 +393,7 @@ namespace VelriVex
                 WritePort("CT+OUT11=0");
         }
 
-        private void checkBox12_CheckedChanged(object sender, EventArgs e)
+        private void chbRstatus12_CheckedChanged(object sender, EventArgs e)
         {
             if (chbRstatus12.Checked == true)
                 WritePort("CT+OUT12=1");

@@ -157,7 +157,7 @@ namespace VelriVex
             /// This menu item restores the default project through LoadDefaultProject. Whatever is
             /// currently entered on the form is replaced without a save prompt here.
             /// </summary>
-            private void toolStripMenuItem1_Click(object sender, EventArgs e)
+            private void loadDefaultProjectToolStripMenuItem_Click(object sender, EventArgs e)
             {
                 LoadDefaultProject();
             }

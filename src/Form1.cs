@@ -846,18 +846,18 @@ namespace VelriVex
         /// </summary>
         void Update_relay_Status(int statusBits)
         {
-            chbRstatus1.CheckedChanged -= new System.EventHandler(this.checkBox1_CheckedChanged);
-            chbRstatus2.CheckedChanged -= new System.EventHandler(this.checkBox2_CheckedChanged);
-            chbRstatus3.CheckedChanged -= new System.EventHandler(this.checkBox3_CheckedChanged);
-            chbRstatus4.CheckedChanged -= new System.EventHandler(this.checkBox4_CheckedChanged);
-            chbRstatus5.CheckedChanged -= new System.EventHandler(this.checkBox5_CheckedChanged);
-            chbRstatus6.CheckedChanged -= new System.EventHandler(this.checkBox6_CheckedChanged);
-            chbRstatus7.CheckedChanged -= new System.EventHandler(this.checkBox7_CheckedChanged);
-            chbRstatus8.CheckedChanged -= new System.EventHandler(this.checkBox8_CheckedChanged);
-            chbRstatus9.CheckedChanged -= new System.EventHandler(this.checkBox9_CheckedChanged);
-            chbRstatus10.CheckedChanged -= new System.EventHandler(this.checkBox10_CheckedChanged);
-            chbRstatus11.CheckedChanged -= new System.EventHandler(this.checkBox11_CheckedChanged);
-            chbRstatus12.CheckedChanged -= new System.EventHandler(this.checkBox12_CheckedChanged);
+            chbRstatus1.CheckedChanged -= new System.EventHandler(this.chbRstatus1_CheckedChanged);
+            chbRstatus2.CheckedChanged -= new System.EventHandler(this.chbRstatus2_CheckedChanged);
+            chbRstatus3.CheckedChanged -= new System.EventHandler(this.chbRstatus3_CheckedChanged);
+            chbRstatus4.CheckedChanged -= new System.EventHandler(this.chbRstatus4_CheckedChanged);
+            chbRstatus5.CheckedChanged -= new System.EventHandler(this.chbRstatus5_CheckedChanged);
+            chbRstatus6.CheckedChanged -= new System.EventHandler(this.chbRstatus6_CheckedChanged);
+            chbRstatus7.CheckedChanged -= new System.EventHandler(this.chbRstatus7_CheckedChanged);
+            chbRstatus8.CheckedChanged -= new System.EventHandler(this.chbRstatus8_CheckedChanged);
+            chbRstatus9.CheckedChanged -= new System.EventHandler(this.chbRstatus9_CheckedChanged);
+            chbRstatus10.CheckedChanged -= new System.EventHandler(this.chbRstatus10_CheckedChanged);
+            chbRstatus11.CheckedChanged -= new System.EventHandler(this.chbRstatus11_CheckedChanged);
+            chbRstatus12.CheckedChanged -= new System.EventHandler(this.chbRstatus12_CheckedChanged);
             chbRstatus13.CheckedChanged -= new System.EventHandler(this.chbRstatus13_CheckedChanged);
             chbRstatus14.CheckedChanged -= new System.EventHandler(this.chbRstatus14_CheckedChanged);
             chbRstatus15.CheckedChanged -= new System.EventHandler(this.chbRstatus15_CheckedChanged);
@@ -876,18 +876,18 @@ namespace VelriVex
 
                 }
             }
-            chbRstatus1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
-            chbRstatus2.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
-            chbRstatus3.CheckedChanged += new System.EventHandler(this.checkBox3_CheckedChanged);
-            chbRstatus4.CheckedChanged += new System.EventHandler(this.checkBox4_CheckedChanged);
-            chbRstatus5.CheckedChanged += new System.EventHandler(this.checkBox5_CheckedChanged);
-            chbRstatus6.CheckedChanged += new System.EventHandler(this.checkBox6_CheckedChanged);
-            chbRstatus7.CheckedChanged += new System.EventHandler(this.checkBox7_CheckedChanged);
-            chbRstatus8.CheckedChanged += new System.EventHandler(this.checkBox8_CheckedChanged);
-            chbRstatus9.CheckedChanged += new System.EventHandler(this.checkBox9_CheckedChanged);
-            chbRstatus10.CheckedChanged += new System.EventHandler(this.checkBox10_CheckedChanged);
-            chbRstatus11.CheckedChanged += new System.EventHandler(this.checkBox11_CheckedChanged);
-            chbRstatus12.CheckedChanged += new System.EventHandler(this.checkBox12_CheckedChanged);
+            chbRstatus1.CheckedChanged += new System.EventHandler(this.chbRstatus1_CheckedChanged);
+            chbRstatus2.CheckedChanged += new System.EventHandler(this.chbRstatus2_CheckedChanged);
+            chbRstatus3.CheckedChanged += new System.EventHandler(this.chbRstatus3_CheckedChanged);
+            chbRstatus4.CheckedChanged += new System.EventHandler(this.chbRstatus4_CheckedChanged);
+            chbRstatus5.CheckedChanged += new System.EventHandler(this.chbRstatus5_CheckedChanged);
+            chbRstatus6.CheckedChanged += new System.EventHandler(this.chbRstatus6_CheckedChanged);
+            chbRstatus7.CheckedChanged += new System.EventHandler(this.chbRstatus7_CheckedChanged);
+            chbRstatus8.CheckedChanged += new System.EventHandler(this.chbRstatus8_CheckedChanged);
+            chbRstatus9.CheckedChanged += new System.EventHandler(this.chbRstatus9_CheckedChanged);
+            chbRstatus10.CheckedChanged += new System.EventHandler(this.chbRstatus10_CheckedChanged);
+            chbRstatus11.CheckedChanged += new System.EventHandler(this.chbRstatus11_CheckedChanged);
+            chbRstatus12.CheckedChanged += new System.EventHandler(this.chbRstatus12_CheckedChanged);
             chbRstatus13.CheckedChanged += new System.EventHandler(this.chbRstatus13_CheckedChanged);
             chbRstatus14.CheckedChanged += new System.EventHandler(this.chbRstatus14_CheckedChanged);
             chbRstatus15.CheckedChanged += new System.EventHandler(this.chbRstatus15_CheckedChanged);

@@ -188,7 +188,7 @@ namespace VelriVex.Tests
                 Click(f, "btnSet12");
                 Pump(300);
                 Assert.Equal("relays=0x0804", device.Ask("relays=?"));
-                Click(f, "button12");
+                Click(f, "btnReset12");
                 Click(f, "btnReset3");
                 Get<CheckBox>(f, "chbRstatus16").Checked = true;
                 Pump(300);
