@@ -43,7 +43,7 @@ namespace VelriVex
                         // started the timer. Setting Interval on a running Forms timer restarts
                         // its count with the new period.
                         Refreshtimer.Interval = RefreshtimerInterval;
-                        Refreshtimer.Tick += new System.EventHandler(this.Refreshtimer_Tick_1 );
+                        Refreshtimer.Tick += new System.EventHandler(this.Refreshtimer_Tick );
                         toolStripProgressBar1.Maximum = 10;
                     }
                 }

@@ -156,7 +156,7 @@ namespace VelriVex
         /// one REPORT poll. With a refresh period of 5 the interval is 500 ms, so a poll happens
         /// every 5.5 s.
         /// </summary>
-        private void Refreshtimer_Tick_1(object sender, EventArgs e)
+        private void Refreshtimer_Tick(object sender, EventArgs e)
         {
             if (toolStripProgressBar1.Value!=10)
             {
@@ -230,9 +230,9 @@ namespace VelriVex
                 Refreshtimer.Enabled = true;
                 Refreshtimer.Start();
                 Refreshtimer.Interval = RefreshtimerInterval;
-                // Maximum 10 matches the count of 10 checked in Refreshtimer_Tick_1.
+                // Maximum 10 matches the count of 10 checked in Refreshtimer_Tick.
                 toolStripProgressBar1.Maximum = 10;
-                Refreshtimer.Tick += Refreshtimer_Tick_1;
+                Refreshtimer.Tick += Refreshtimer_Tick;
             }
 
             // Filter 2 selects the sensor lines that ParseReportData writes to the status bar.
@@ -248,7 +248,7 @@ namespace VelriVex
                 Refreshtimer.Start();
                 Refreshtimer.Interval = RefreshtimerInterval;
                 toolStripProgressBar1.Maximum = 10;
-                Refreshtimer.Tick += Refreshtimer_Tick_1;
+                Refreshtimer.Tick += Refreshtimer_Tick;
             }
 
             // Filter 1 selects the relay, input, memory, ADC and voltage lines.
